@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using GalvoZa.BMXNet;
-using GalvoZa.CRS.Console.Common;
 using GalvoZa.CRS.Properties;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -13,7 +12,7 @@ using Infragistics.Win.UltraWinToolbars;
 
 namespace GalvoZa.CRS
 {
-	public partial class Main : Form
+	public partial class MainWin10 : Form
 	{
         #region reportpanelevents
         /// <summary>
@@ -533,226 +532,10 @@ namespace GalvoZa.CRS
                  LabTaxonomyTab.Tag = "1";
              }
          }
-        /// <summary>
-        /// Every checked taxonomy type is queued through its own call and shows its own prompts.
-        /// The summary message lists the text of each checked box.
-        /// </summary>
-        private void LabTaxonomyQueue_Click(object sender, EventArgs e)
-         {
-             string runType = null;
-             string flag = null;
-             string msg = null;
-             string runType2 = null;
-             if (LabTaxonomyElderCare.Checked)
-             {
-                 runType = "BGP "+ SelectedYear.ToString() +" LAB TAX REPORT ELDER";
-                 flag = "4";
-                 runType2 = "ELD";
-                 LabTaxonomyQueueReport(runType, flag, runType2);
-                 msg = msg + "\n\r" + LabTaxonomyElderCare.Text;
-             }
-             if (LabTaxonomyGPRA.Checked)
-             {
-                 runType = "BGP "+ SelectedYear.ToString()+" LAB TAX REPORT GPRA";
-                 flag = "1";
-                 runType2 = "GPRA";
-                 LabTaxonomyQueueReport(runType, flag, runType2);
-                 msg = msg + "\n\r" + LabTaxonomyGPRA.Text;
-             }
-             if (LabTaxonomyONM.Checked)
-             {
-                 runType = "BGP "+ SelectedYear.ToString() +" LAB TAX REPORT ONM";
-                 flag = "7";
-                 runType2 = "ONM";
-                 LabTaxonomyQueueReport(runType, flag, runType2);
-                 msg = msg + "\n\r" + LabTaxonomyONM.Text;
-             }
-             if (LabTaxonomySelectedMeasures.Checked)
-             {
-                 runType = "BGP "+ SelectedYear.ToString() +" LAB TAX REPORT CRS";
-                 flag = "2";
-                 runType2 = "SEL";
-                 LabTaxonomyQueueReport(runType, flag, runType2);
-                 msg = msg + "\n\r" + LabTaxonomySelectedMeasures.Text;
-             }
-             // If msg is still null, no box was checked and nothing was queued.
-             if (msg == null)
-             {
-                 MessageBox.Show("You must select at least one Taxonomy", "Required", MessageBoxButtons.OK);
-             }
-             else
-             {
-                 MessageBox.Show(msg + "\n\r\n\rHave been queued", "Queued", MessageBoxButtons.OK);
-                 LabTaxonomyQueue.Enabled = false;
-                 LabTaxonomyReset();
-                 LabTaxonomyReport();
-             }
-         }
-        private void LabTaxonomyCancel_Click(object sender, EventArgs e)
-         {
-             LabTaxonomyReset();
-         }
-        private void LabTaxonomyHelp_Click(object sender, EventArgs e)
-         {
-             DisplayHelp(ultraTabControlMain.SelectedTab.Key);
-         }
-        private void LabTaxonomyReset()
-         {
-             LabTaxonomyElderCare.Checked = false;
-             LabTaxonomyGPRA.Checked = false;
-             LabTaxonomyONM.Checked = false;
-             LabTaxonomySelectedMeasures.Checked = false;
-             LabTaxonomyQueue.Enabled = true;
-             LabTaxonomyRunDate.Value = DateTime.Now;
-             // This sets the tag to "" rather than null, so the following LabTaxonomyReport call
-             // sees a non-null tag and only refreshes the run date. It does not reset the panel a
-             // second time.
-             LabTaxonomyTab.Tag = "";
-             LabTaxonomyFilename.Text = "";
-         }
-        private void LabTaxonomyQueueReport(string type, string flag, string suffix)
-         {
-             string filename = null;
-             if (LabTaxonomyFilename.Text == "")
-             {
-                 MessageBox.Show("You must select a filename", "Required", MessageBoxButtons.OK);
-             }
-             else
-             {
-                 filename = LabTaxonomyFilename.Text;
-                 if (Ru.SpecialCharacters(filename))
-                 {
-                     MessageBox.Show("Characters " + InvalidCharacters + "are not allowed in the filename", "Not Allowed", MessageBoxButtons.OK);
-                 }
-                 else if (Ru.ReportNameDuplicate(Ds, "ReportStatus", filename))
-                 {
-                     MessageBox.Show("A file by this name already exists.  Please choose another.", "Error", MessageBoxButtons.OK);
-                 }
-                 else
-                 {
-                     // A past run date is moved up to now before it is formatted for the request.
-                     if (LabTaxonomyRunDate.Value < DateTime.Now)
-                     {
-                         LabTaxonomyRunDate.Value = DateTime.Now;
-                     }
-                     string runDateAndTime = Ru.VBDateConvertertoIFM(LabTaxonomyRunDate.Value.ToString().Piece(" ", 1)) + "." + Ru.VBtoIFMTime(LabTaxonomyRunDate.Value.Hour, LabTaxonomyRunDate.Value.Minute);
-
-                     string msg = "BGPG " + SelectedYear.ToString() +" LAB TAXONOMY RPT^" + 
-                                 type +
-                                 "|" +
-                                 runDateAndTime +
-                                 "|" +
-                                 flag +
-                                 "|" + 
-                                 filename +
-                                 suffix;
-
-                     string tab = "LabTaxonomy";
-                     try
-                     {
-                         Rd.CheckTable(msg, tab, true, Ds, RemoteSession, RemoteSession.AppContext);
-                         GetReportStatus();
-                     }
-                     catch (Exception ex)
-                     {
-                         ShutdownNow = Ru.GenericError(ex, msg);
-                     }
-                 }
-             }
-         }
-
         #endregion
          
 
          #region Taxonomy Report
-         private void MedTaxonomyReport()
-         {
-             // A null tag means first use, so the panel is reset and marked. Otherwise only the
-             // run date is refreshed.
-             if (MedTaxonomyTab.Tag != null)
-             {
-                 Ru.RefreshRunDate(MedTaxonomyRunDate);
-             }
-             else
-             {
-                 MedTaxonomyReset();
-                 MedTaxonomyTab.Tag = "1";
-             }
-         }
-
-         private void MedTaxonomyQueue_Click(object sender, EventArgs e)
-         {
-             string runType = null;
-             string flag = null;
-             string msg = null;
-             string runType2 = null;
-             if (MedTaxonomyElderCare.Checked)
-             {
-                 runType = "BGP " + SelectedYear.ToString()+" MED TAX REPORT ELDER";
-                 flag = "4";
-                 runType2 = "ELD";
-                 MedTaxonomyQueueReport(runType, flag, runType2);
-                 msg = msg + "\n\r" + MedTaxonomyElderCare.Text;
-             }
-             if (MedTaxonomyGPRA.Checked)
-             {
-                 runType = "BGP " + SelectedYear.ToString() +" MED TAX REPORT GPRA";
-                 flag = "1";
-                 runType2 = "GPRA";
-                 MedTaxonomyQueueReport(runType, flag, runType2);
-                 msg = msg + "\n\r" + MedTaxonomyGPRA.Text;
-             }
-             if (MedTaxonomyONM.Checked)
-             {
-                 runType = "BGP "+ SelectedYear.ToString() + " MED TAX REPORT ONM";
-                 flag = "7";
-                 runType2 = "ONM";
-                 MedTaxonomyQueueReport(runType, flag, runType2);
-                 msg = msg + "\n\r" + MedTaxonomyONM.Text;
-             }
-             if (MedTaxonomySelectedMeasures.Checked)
-             {
-                 runType = "BGP " + SelectedYear.ToString() +  " MED TAX REPORT CRS";
-                 flag = "2";
-                 runType2 = "SEL";
-                 MedTaxonomyQueueReport(runType, flag, runType2);
-                 msg = msg + "\n\r" + MedTaxonomySelectedMeasures.Text;
-             }
-             if (msg == null)
-             {
-                 MessageBox.Show("You must select at least one Taxonomy", "Required", MessageBoxButtons.OK);
-             }
-             else
-             {
-                 MessageBox.Show(msg + "\n\r\n\rHave been queued", "Queued", MessageBoxButtons.OK);
-                 MedTaxonomyQueue.Enabled = false;
-                 MedTaxonomyReset();
-                 MedTaxonomyReport();
-             }
-         }
-
-         private void MedTaxonomyCancel_Click(object sender, EventArgs e)
-         {
-             MedTaxonomyReset();
-         }
-
-         private void MedTaxonomyHelp_Click(object sender, EventArgs e)
-         {
-             DisplayHelp(ultraTabControlMain.SelectedTab.Key);
-         }
-         private void MedTaxonomyReset()
-         {
-             MedTaxonomyElderCare.Checked = false;
-             MedTaxonomyGPRA.Checked = false;
-             MedTaxonomyONM.Checked = false;
-             MedTaxonomySelectedMeasures.Checked = false;
-             MedTaxonomyQueue.Enabled = true;
-             MedTaxonomyRunDate.Value = DateTime.Now;
-             // This is set to "" rather than null, so the next MedTaxonomyReport call only
-             // refreshes the run date and does not reset again.
-             MedTaxonomyTab.Tag = "";
-             MedTaxonomyFilename.Text = "";
-         }
          #endregion
     }
 }

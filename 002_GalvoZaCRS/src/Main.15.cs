@@ -800,12 +800,6 @@ namespace GalvoZa.CRS
         #endregion
 
         #region Reports
-        private void ReportList(UltraComboEditor uc)
-        {
-            string[] lists = { "R-Random Patient List", "P-Patient Lists by Provider", "A-All Patients" };
-            Ru.AddToUltraComboBox(uc, lists, 0);
-        }
-
         private void ReportTypeOfMeasures(UltraComboEditor uc)
         {
             string[] measures = {

@@ -7,15 +7,13 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
 using GalvoZa.BMXNet;
-using GalvoZa.BMXNet.MVehu;
 
 // This Header Added For Code 508 Compliance 
-using GalvoZa.CodeConformity.Controls;
 // End of Header Add for Code 508 Compliance
 
 namespace GalvoZa.CRS
 {
-    public partial class Main : Form
+    public partial class MainWin10 : Form
     {
         private void NationalGPRAForecastPatientListQueueReport()
         {

@@ -55,13 +55,13 @@ namespace GalvoZa.CRS
     {
 
 
-        public GalvoZa.CRS.Main Mn
+        public GalvoZa.CRS.MainWin10 Mn
         {
 
             set { _Mn = value; }
             get { return _Mn; }
         }
-        private GalvoZa.CRS.Main _Mn = null;
+        private GalvoZa.CRS.MainWin10 _Mn = null;
         internal GalvoZa.CRS.RPMSData rd
         {
 

@@ -10,12 +10,6 @@ namespace GalvoZa.CRS
 {
     public partial class MainWin10
     {
-        /// <summary>
-        /// Reset at the start of each Queue click. The queue helper sets it only after a report
-        /// reaches the server, so the summary message appears only when at least one report was
-        /// queued.
-        /// </summary>
-        private bool TaxonomyReportsQueued;
         private void LabTaxonomyQueue_Click( object sender, EventArgs e)
         {
             string ReportTitle = (string)null;

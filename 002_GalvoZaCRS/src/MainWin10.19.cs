@@ -12,8 +12,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using GalvoZa.BMXNet;
-using BMXNET40;
-using BMXWIN40;
 using GalvoZa.CRS.Properties;
 namespace GalvoZa.CRS
 {

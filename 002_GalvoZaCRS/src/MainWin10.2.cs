@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GalvoZa.BMXNet;
 using GalvoZa.BMXNet.WinForm;
 using GalvoZa.BMXNet.WinForm.Configuration;
-using GalvoZa.BMXNet.WinForm.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -25,7 +24,6 @@ namespace GalvoZa.CRS
         /// Lock-out state is held as a time plus the Lockout int and Timeout below. None of these
         /// setters compares or validates them, so the rules live with the callers.
         /// </summary>
-        private DateTime _LockoutTime;
         public DateTime LockoutTime
         {
             get
@@ -38,7 +36,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _Timeout;
         public int Timeout
         {
             get
@@ -55,7 +52,6 @@ namespace GalvoZa.CRS
         /// This flag is only stored here. Setting it shuts nothing down by itself; code that loops
         /// or waits must poll it.
         /// </summary>
-        private bool _ShutdownNow; // set to 'True' when in Shut Down mode
         public bool ShutdownNow
         {
             get
@@ -68,7 +64,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _ShowDemoMessage;
         public bool ShowDemoMessage
         {
             get
@@ -85,7 +80,6 @@ namespace GalvoZa.CRS
         /// This holds one child form reference at a time. Assigning a new one drops the old
         /// reference without closing that form.
         /// </summary>
-        private Form _ChildDialog;
         public Form ChildDialog
         {
             get
@@ -98,7 +92,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _exit;
         public bool Exit
         {
             get
@@ -116,7 +109,6 @@ namespace GalvoZa.CRS
         /// LoginCancelled and Exit. The setters do not make them mutually exclusive, so a caller
         /// may leave both success and cancel set.
         /// </summary>
-        private bool _loginSuccess;
         public bool LoginSuccess
         {
             get
@@ -129,7 +121,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _userCancelled;
         public bool UserCancelled
         {
             get
@@ -142,7 +133,6 @@ namespace GalvoZa.CRS
             }
         }	// user actively cancels (Logon button)
 
-        private bool _loginCancelled;
         public bool LoginCancelled
         {
             get
@@ -155,7 +145,6 @@ namespace GalvoZa.CRS
             }
         }	// logon is cancelled
 
-        private bool _menuEnabled;
         public bool MenuEnabled
         {
             get
@@ -168,7 +157,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _systemAccess;
         public bool SystemAccess
         {
             get
@@ -185,7 +173,6 @@ namespace GalvoZa.CRS
         /// This is only a stored result. Nothing here compares BgpVersion with CurrentVersion to
         /// set it.
         /// </summary>
-        private bool _versionMismatch;
         public bool VersionMismatch
         {
             get
@@ -198,7 +185,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _lockout;
         public int Lockout
         {
             get
@@ -211,7 +197,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _DUZ;
         public string DUZ	// User signed in
         {
             get
@@ -224,7 +209,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _DUZ2;
         public string DUZ2	// User that is signed into data entry, etc.
         {
             get
@@ -237,7 +221,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _DUZ2Name;
         public string DUZ2Name
         {
             get
@@ -254,7 +237,6 @@ namespace GalvoZa.CRS
         /// This is kept apart from CurrentVersion and SelectedVersion. Each is assigned
         /// independently.
         /// </summary>
-        private string _bgpVersion;
         public string BgpVersion
         {
             get
@@ -271,7 +253,6 @@ namespace GalvoZa.CRS
         /// The session, framework, connection spec and the Ru/Rd helpers are stored as given.
         /// Replacing one does not replace or dispose the others.
         /// </summary>
-        private RemoteSession _remoteSession;
         public RemoteSession RemoteSession 	// Contains our RPMS connection and connection spec
         {
             get
@@ -284,7 +265,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private WinFramework _framework;
         public WinFramework Framework 	// workspace provides access to app hosting environment
         {
             get
@@ -297,7 +277,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private RpmsConnectionSpec _RPMSConnectSpec;
         public RpmsConnectionSpec RPMSConnectSpec
         {
             get
@@ -310,7 +289,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private RPMSUtil _Ru;
         public RPMSUtil Ru
         {
             get
@@ -323,7 +301,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private RPMSData _Rd;
         public RPMSData Rd
         {
             get
@@ -340,7 +317,6 @@ namespace GalvoZa.CRS
         /// Each list view gets its own sorter instance slot. Sharing one instance across views
         /// would share sort state.
         /// </summary>
-        private ListViewColumnSorter _TaxonomyColumnSorter;
         public ListViewColumnSorter TaxonomyColumnSorter
         {
             get
@@ -353,7 +329,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private ListViewColumnSorter _TaxonomySelectedColumnSorter;
         public ListViewColumnSorter TaxonomySelectedColumnSorter
         {
             get
@@ -366,7 +341,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private ListViewColumnSorter _UploadFilesColumnSorter;
         public ListViewColumnSorter UploadFilesColumnSorter
         {
             get
@@ -379,7 +353,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private CRS.Messages _Msgs;
         internal CRS.Messages Msgs
         {
             get
@@ -396,7 +369,6 @@ namespace GalvoZa.CRS
         /// This returns the stored DataSet itself. Tables added or cleared through it are seen by
         /// every reader.
         /// </summary>
-        private DataSet _ds;
         public DataSet Ds
         {
             get
@@ -409,7 +381,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private UltraToolbarsManager _ultm;
         public UltraToolbarsManager Ultm
         {
             get
@@ -422,7 +393,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private UltraStatusBar _usb;
         public UltraStatusBar Usb
         {
             get
@@ -435,7 +405,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _AlreadyThere;
         public bool AlreadyThere
         {
             get
@@ -448,7 +417,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _CurrentVersion;
         public string CurrentVersion
         {
             get
@@ -461,7 +429,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _SelectedVersion;
         public string SelectedVersion
         {
             get
@@ -479,7 +446,6 @@ namespace GalvoZa.CRS
         /// None is computed from another, so changing the year means setting each one the caller
         /// relies on.
         /// </summary>
-        private int _SelectedEntireYear;
         public int SelectedEntireYear
         {
             get
@@ -492,7 +458,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _SelectedYear;
         public int SelectedYear
         {
             get
@@ -505,7 +470,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _SelectedYearAbbreviated;
         public int SelectedYearAbbreviated
         {
             get
@@ -518,7 +482,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _RoutinePrefix;
         public string RoutinePrefix
         {
             get
@@ -531,7 +494,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _HeightWeightSiteParameter;
         public bool HeightWeightSiteParameter
         {
             get
@@ -544,7 +506,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _HelpFile;
         public string HelpFile
         {
             get
@@ -557,7 +518,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _DefaultDirectory;
         public string DefaultDirectory
         {
             get
@@ -570,7 +530,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _MFISite;
         public bool MFISite
         {
             get
@@ -583,7 +542,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _DemoPatientAlreadyAsked;
         public bool DemoPatientAlreadyAsked
         {
             get
@@ -596,7 +554,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _TaxonomyCheckTable;
         public string TaxonomyCheckTable
         {
             get
@@ -609,7 +566,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _IntroTextFile;
         public string IntroTextFile
         {
             get
@@ -626,7 +582,6 @@ namespace GalvoZa.CRS
         /// The LastTab strings each remember one tab group's last choice. They are independent, so
         /// restoring one group never affects another.
         /// </summary>
-        private string _LastTabNationalGPRA;
         public string LastTabNationalGPRA
         {
             get
@@ -639,7 +594,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _LastTabMU;
         public string LastTabMU
         {
             get
@@ -652,7 +606,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _LastTabLocal;
         public string LastTabLocal
         {
             get
@@ -665,7 +618,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _LastTabOther;
         public string LastTabOther
         {
             get
@@ -678,7 +630,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _LastTabTaxonomy;
         public string LastTabTaxonomy
         {
             get
@@ -691,7 +642,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _LastTabArea;
         public string LastTabArea
         {
             get
@@ -704,7 +654,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _LastTabAreaOther;
         public string LastTabAreaOther
         {
             get
@@ -717,7 +666,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _LastTabReportAutomation;
         public string LastTabReportAutomation
         {
             get
@@ -734,7 +682,6 @@ namespace GalvoZa.CRS
         /// This flag is only stored here. Tab event handlers must test it themselves to skip work
         /// during a redraw.
         /// </summary>
-        private bool _RedrawingTabs;
         public bool RedrawingTabs
         {
             get
@@ -747,7 +694,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _FirstTime;
         public bool FirstTime
         {
             get
@@ -760,7 +706,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _ExportDirectoryName;
         public string ExportDirectoryName
         {
             get
@@ -773,7 +718,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _GridLastSort;
         public string GridLastSort
         {
             get
@@ -789,7 +733,6 @@ namespace GalvoZa.CRS
         /// <summary>
         /// This holds the last toolbar tool reference given. It is not checked against Ultm.
         /// </summary>
-        private ToolBase _ActiveTool;
         public ToolBase ActiveTool
         {
             get
@@ -802,7 +745,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _GPRAYear;
         public string GPRAYear
         {
             get
@@ -819,7 +761,6 @@ namespace GalvoZa.CRS
         /// This is the array form of the current search picks. SearchItemsSelectedItemsString is
         /// stored separately, and neither setter derives one from the other.
         /// </summary>
-        private string[] _SearchItemsSelected;
         public string[] SearchItemsSelected
         {
             get
@@ -832,7 +773,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _SearchItemsSelectedItemsString;
         /// <summary>
         /// This is the joined-string form of the search picks. It is independent of
         /// SearchItemsSelected, so callers must set both together.
@@ -843,7 +783,6 @@ namespace GalvoZa.CRS
             set => _SearchItemsSelectedItemsString = value;
             }
 
-        private string[] _HelpMapID;
         public string[] HelpMapID
         {
             get
@@ -859,7 +798,6 @@ namespace GalvoZa.CRS
         /// <summary>
         /// This is a string of characters used by callers. Nothing here applies it to any input.
         /// </summary>
-        private string _InvalidCharacters;
         public string InvalidCharacters
         {
             get
@@ -898,7 +836,6 @@ namespace GalvoZa.CRS
         /// a Count is not Length of its array and a flag is not array-not-empty unless the caller
         /// assigns them so. Change them as a set.
         /// </summary>
-        private int _NationalGPRAPatientListMeasuresSelectedCount;
         public int NationalGPRAPatientListMeasuresSelectedCount
         {
             get
@@ -911,7 +848,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _NationalGPRAPatientListMeasuresSelected;
         public bool NationalGPRAPatientListMeasuresSelected
         {
             get
@@ -928,7 +864,6 @@ namespace GalvoZa.CRS
         /// The getter hands out the stored array itself, not a copy. Changing an element through it
         /// changes the shared selection for every reader.
         /// </summary>
-        private string[] _NationalGPRAPatientListMeasures;
         public string[] NationalGPRAPatientListMeasures
         {
             get
@@ -941,7 +876,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _NationalGPRAPatientListListsSelected;
         public bool NationalGPRAPatientListListsSelected
         {
             get
@@ -958,7 +892,6 @@ namespace GalvoZa.CRS
         /// This count is stored, not computed from NationalGPRASearchTemplateMeasures. It can
         /// disagree with that array's length if only one of the two is updated.
         /// </summary>
-        private int _NationalGPRASearchTemplateMeasuresSelectedCount;
         public int NationalGPRASearchTemplateMeasuresSelectedCount
         {
             get
@@ -971,7 +904,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _NationalGPRASearchTemplateMeasuresSelected;
         public bool NationalGPRASearchTemplateMeasuresSelected
         {
             get
@@ -984,7 +916,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _NationalGPRASearchTemplateMeasures;
         public string[] NationalGPRASearchTemplateMeasures
         {
             get
@@ -997,7 +928,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _NationalGPRASearchTemplateListsSelected;
         public bool NationalGPRASearchTemplateListsSelected
         {
             get
@@ -1010,7 +940,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _NationalGPRASearchTemplateLists;
         public string[] NationalGPRASearchTemplateLists
         {
             get
@@ -1027,7 +956,6 @@ namespace GalvoZa.CRS
         /// This is stored apart from NationalGPRASearchTemplateLists. It does not track that
         /// array's length by itself.
         /// </summary>
-        private int _NationalGPRASearchTemplateListsCount;
         public int NationalGPRASearchTemplateListsCount
         {
             get
@@ -1045,7 +973,6 @@ namespace GalvoZa.CRS
         /// NationalGPRASearchTemplateTemplatesSelected holds the wider pick and is not linked to it
         /// here.
         /// </summary>
-        private string _NationalGPRASearchTemplateIEN;
         public string NationalGPRASearchTemplateIEN
         {
             get
@@ -1058,7 +985,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _NationalGPRASearchTemplateTemplatesSelected;
         public string[] NationalGPRASearchTemplateTemplatesSelected
         {
             get
@@ -1075,7 +1001,6 @@ namespace GalvoZa.CRS
         /// The forecast IEN and name pairs below (patient, clinic, search template) are each set
         /// separately. Nothing ties a name to its IEN, so write both together.
         /// </summary>
-        private string _NationalGPRAForecastPatientListPatientIEN;
         public string NationalGPRAForecastPatientListPatientIEN
         {
             get
@@ -1088,7 +1013,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _NationalGPRAForecastPatientListPatientName;
         public string NationalGPRAForecastPatientListPatientName
         {
             get
@@ -1101,7 +1025,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _NationalGPRAForecastPatientListClinicIEN;
         public string NationalGPRAForecastPatientListClinicIEN
         {
             get
@@ -1114,7 +1037,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _NationalGPRAForecastPatientListClinicName;
         public string NationalGPRAForecastPatientListClinicName
         {
             get
@@ -1127,7 +1049,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _NationalGPRAForecastPatientListClinics;
         public string[] NationalGPRAForecastPatientListClinics
         {
             get
@@ -1140,7 +1061,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _NationalGPRAForecastPatientListPatients;
         public string[] NationalGPRAForecastPatientListPatients
         {
             get
@@ -1153,7 +1073,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _NationalGPRAForecastPatientListSearchTemplateIEN;
         public string NationalGPRAForecastPatientListSearchTemplateIEN
         {
             get
@@ -1166,7 +1085,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _NationalGPRAForecastPatientListSearchTemplateName;
         public string NationalGPRAForecastPatientListSearchTemplateName
         {
             get
@@ -1183,7 +1101,6 @@ namespace GalvoZa.CRS
         /// This is kept beside NationalGPRAForecastPatientListSearchTemplateIEN rather than
         /// replacing it. Both can hold values at once.
         /// </summary>
-        private string _NationalGPRAForecastPatientListSearchTemplateNewIEN;
         public string NationalGPRAForecastPatientListSearchTemplateNewIEN
         {
             get
@@ -1200,7 +1117,6 @@ namespace GalvoZa.CRS
         /// Designated-provider and dashboard provider lists are separate arrays. Filling one does
         /// not fill the other.
         /// </summary>
-        private string[] _NationalGPRADesignatedProviderProviders;
         public string[] NationalGPRADesignatedProviderProviders
         {
             get
@@ -1213,7 +1129,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _NationalGPRADashboardProviders;
         public string[] NationalGPRADashboardProviders
         {
             get
@@ -1230,7 +1145,6 @@ namespace GalvoZa.CRS
         /// The MUEP and MUHos groups mirror each other field for field but share no storage. A
         /// change to one report's picks never shows in the other.
         /// </summary>
-        private string[] _MUEPClinicalQAMeasuresReportMeasures;
         public string[] MUEPClinicalQAMeasuresReportMeasures
         {
             get
@@ -1243,7 +1157,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _MUEPClinicalQAMeasuresReportPatientLists;
         public string[] MUEPClinicalQAMeasuresReportPatientLists
         {
             get
@@ -1256,7 +1169,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _MUEPClinicalQAMeasuresReportMeasuresSelected;
         public bool MUEPClinicalQAMeasuresReportMeasuresSelected
         {
             get
@@ -1269,7 +1181,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _MUEPClinicalQAMeasuresReportPatientListsSelected;
         public bool MUEPClinicalQAMeasuresReportPatientListsSelected
         {
             get
@@ -1286,7 +1197,6 @@ namespace GalvoZa.CRS
         /// This joined string is set on its own. It is not rebuilt from
         /// MUEPClinicalQAMeasuresReportMeasures.
         /// </summary>
-        private string _MUEPClinicalQAMeasuresReportMeasuresString;
         public string MUEPClinicalQAMeasuresReportMeasuresString
         {
             get
@@ -1299,7 +1209,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _MUEPClinicalQAMeasuresReportPatientListsString;
         public string MUEPClinicalQAMeasuresReportPatientListsString
         {
             get
@@ -1316,7 +1225,6 @@ namespace GalvoZa.CRS
         /// Hospital counterpart of the MUEP set. The same rule applies: the array, flag and string
         /// must be assigned together by the caller.
         /// </summary>
-        private string[] _MUHosClinicalQAMeasuresReportMeasures;
         public string[] MUHosClinicalQAMeasuresReportMeasures
         {
             get
@@ -1329,7 +1237,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _MUHosClinicalQAMeasuresReportPatientLists;
         public string[] MUHosClinicalQAMeasuresReportPatientLists
         {
             get
@@ -1342,7 +1249,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _MUHosClinicalQAMeasuresReportMeasuresSelected;
         public bool MUHosClinicalQAMeasuresReportMeasuresSelected
         {
             get
@@ -1355,7 +1261,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _MUHosClinicalQAMeasuresReportPatientListsSelected;
         public bool MUHosClinicalQAMeasuresReportPatientListsSelected
         {
             get
@@ -1368,7 +1273,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _MUHosClinicalQAMeasuresReportMeasuresString;
         public string MUHosClinicalQAMeasuresReportMeasuresString
         {
             get
@@ -1381,7 +1285,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _MUHosClinicalQAMeasuresReportPatientListsString;
         public string MUHosClinicalQAMeasuresReportPatientListsString
         {
             get
@@ -1398,13 +1301,11 @@ namespace GalvoZa.CRS
         /// This is a single string, unlike the array-based selections around it. Its format is
         /// whatever the caller stores.
         /// </summary>
-        private string _SelectedMeasuresProviders;
         public string SelectedMeasuresProviders
                      {
             get => _SelectedMeasuresProviders;
             set => _SelectedMeasuresProviders = value;
             }
-        private string _SelectedMeasuresTaxonomy;
         public string SelectedMeasuresTaxonomy
                      {
             get => _SelectedMeasuresTaxonomy;
@@ -1413,7 +1314,6 @@ namespace GalvoZa.CRS
         /// <summary>
         /// This is a flag only. Setting it performs no exit itself; readers must check it.
         /// </summary>
-        private bool _SelectedMeasuresExitReport;
         public bool SelectedMeasuresExitReport
                      {
             get => _SelectedMeasuresExitReport;
@@ -1425,7 +1325,6 @@ namespace GalvoZa.CRS
         /// Use the array's Length, and guard for an unassigned array, since no initializer is given
         /// here.
         /// </summary>
-        private string[] _SelectedMeasuresCommunitySpecifiedMeasures;
         public string[] SelectedMeasuresCommunitySpecifiedMeasures
         {
             get
@@ -1438,7 +1337,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _SelectedMeasuresCommunitySpecifiedPatientLists;
         public string[] SelectedMeasuresCommunitySpecifiedPatientLists
         {
             get
@@ -1451,7 +1349,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _SelectedMeasuresCommunitySpecifiedMeasuresSelected;
         public bool SelectedMeasuresCommunitySpecifiedMeasuresSelected
         {
             get
@@ -1464,7 +1361,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _SelectedMeasuresCommunitySpecifiedPatientListsSelected;
         public bool SelectedMeasuresCommunitySpecifiedPatientListsSelected
         {
             get
@@ -1477,7 +1373,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _SelectedMeasuresCommunitySpecifiedMeasuresString;
         public string SelectedMeasuresCommunitySpecifiedMeasuresString
         {
             get
@@ -1490,7 +1385,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _SelectedMeasuresCommunitySpecifiedPatientListsString;
         public string SelectedMeasuresCommunitySpecifiedPatientListsString
         {
             get
@@ -1507,7 +1401,6 @@ namespace GalvoZa.CRS
         /// This is a bool choice kept with the selected-measures state. It carries no list of its
         /// own.
         /// </summary>
-        private bool _SelectedMeasuresRateofEducationbyProvider;
         public bool SelectedMeasuresRateofEducationbyProvider
                      {
             get => _SelectedMeasuresRateofEducationbyProvider;
@@ -1518,7 +1411,6 @@ namespace GalvoZa.CRS
         /// The patient panel set has a measures string but no patient-lists string. Code that
         /// expects both shapes, as in the community sets, will find only the measures one.
         /// </summary>
-        private string[] _SelectedMeasuresPatientPanelMeasures;
         public string[] SelectedMeasuresPatientPanelMeasures
         {
             get
@@ -1531,7 +1423,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _SelectedMeasuresPatientPanelMeasuresSelected;
         public bool SelectedMeasuresPatientPanelMeasuresSelected
         {
             get
@@ -1544,7 +1435,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _SelectedMeasuresPatientPanelMeasuresString;
         public string SelectedMeasuresPatientPanelMeasuresString
         {
             get
@@ -1557,7 +1447,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _SelectedMeasuresPatientPanelPatientLists;
         public string[] SelectedMeasuresPatientPanelPatientLists
         {
             get
@@ -1570,7 +1459,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _SelectedMeasuresPatientPanelPatientListsSelected;
         public bool SelectedMeasuresPatientPanelPatientListsSelected
         {
             get
@@ -1583,7 +1471,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _SelectedMeasuresAllCommunitiesMeasures;
         public string[] SelectedMeasuresAllCommunitiesMeasures
         {
             get
@@ -1596,7 +1483,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _SelectedMeasuresAllCommunitiesMeasuresSelected;
         public bool SelectedMeasuresAllCommunitiesMeasuresSelected
         {
             get
@@ -1609,7 +1495,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _SelectedMeasuresAllCommunitiesMeasuresString;
         public string SelectedMeasuresAllCommunitiesMeasuresString
         {
             get
@@ -1625,7 +1510,6 @@ namespace GalvoZa.CRS
         /// <summary>
         /// This count is stored, not derived from SelectedMeasuresAllCommunitiesMeasures.Length.
         /// </summary>
-        private int _SelectedMeasuresAllCommunitiesMeasuresCount;
         public int SelectedMeasuresAllCommunitiesMeasuresCount
         {
             get
@@ -1638,7 +1522,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _SelectedMeasuresAllCommunitiesPatientLists;
         public string[] SelectedMeasuresAllCommunitiesPatientLists
         {
             get
@@ -1651,7 +1534,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _SelectedMeasuresAllCommunitiesPatientListsSelected;
         public bool SelectedMeasuresAllCommunitiesPatientListsSelected
         {
             get
@@ -1668,7 +1550,6 @@ namespace GalvoZa.CRS
         /// The triple "m" is part of the member name. Callers must spell it the same way, and it
         /// does not match the spelling used by the measures count above.
         /// </summary>
-        private int _SelectedMeasuresAllCommmunitiesPatientListsCount;
         public int SelectedMeasuresAllCommmunitiesPatientListsCount
         {
             get
@@ -1685,7 +1566,6 @@ namespace GalvoZa.CRS
         /// This flag is set and read by callers. Nothing here queues or clears reports when it
         /// changes.
         /// </summary>
-        private bool _TaxonomyReportsQueued;
         public bool TaxonomyReportsQueued
         {
             get
@@ -1702,7 +1582,6 @@ namespace GalvoZa.CRS
         /// The other-national patient-list set mirrors the national one. It has its own storage and
         /// counts, so the two never share picks.
         /// </summary>
-        private int _OtherNationalMeasuresPatientListMeasuresSelectedCount;
         public int OtherNationalMeasuresPatientListMeasuresSelectedCount
         {
             get
@@ -1715,7 +1594,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherNationalMeasuresPatientListMeasuresSelected;
         public bool OtherNationalMeasuresPatientListMeasuresSelected
         {
             get
@@ -1728,7 +1606,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _OtherNationalMeasuresPatientListMeasures;
         public string[] OtherNationalMeasuresPatientListMeasures
         {
             get
@@ -1741,7 +1618,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherNationalMeasuresPatientListListsSelected;
         public bool OtherNationalMeasuresPatientListListsSelected
         {
             get
@@ -1754,7 +1630,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _OtherNationalMeasuresPatientListLists;
         public string[] OtherNationalMeasuresPatientListLists
         {
             get
@@ -1767,7 +1642,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _OtherNationalMeasuresPatientListListsCount;
         public int OtherNationalMeasuresPatientListListsCount
         {
             get
@@ -1784,7 +1658,6 @@ namespace GalvoZa.CRS
         /// This is one IEN with no name partner, unlike the forecast entries. It is independent of
         /// the lists array.
         /// </summary>
-        private string _OtherNationalMeasuresPatientListIEN;
         public string OtherNationalMeasuresPatientListIEN
         {
             get
@@ -1801,7 +1674,6 @@ namespace GalvoZa.CRS
         /// In the elder care set, the array, flag, string and count are all independent. A count of
         /// 0 does not mean the array is unset, or the reverse.
         /// </summary>
-        private string[] _OtherElderCareMeasures;
         public string[] OtherElderCareMeasures
         {
             get
@@ -1814,7 +1686,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherElderCareMeasuresSelected;
         public bool OtherElderCareMeasuresSelected
         {
             get
@@ -1827,7 +1698,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _OtherElderCareMeasuresString;
         public string OtherElderCareMeasuresString
         {
             get
@@ -1840,7 +1710,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _OtherElderCareMeasuresCount;
         public int OtherElderCareMeasuresCount
         {
             get
@@ -1853,7 +1722,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _OtherElderCarePatientLists;
         public string[] OtherElderCarePatientLists
         {
             get
@@ -1866,7 +1734,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherElderCarePatientListsSelected;
         public bool OtherElderCarePatientListsSelected
         {
             get
@@ -1879,7 +1746,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _OtherElderCarePatientListsCount;
         public int OtherElderCarePatientListsCount
         {
             get
@@ -1896,7 +1762,6 @@ namespace GalvoZa.CRS
         /// The IPC set follows the same four-part shape. It adds a search template IEN and a
         /// forwarded "new" IEN.
         /// </summary>
-        private string[] _OtherIPCMeasures;
         public string[] OtherIPCMeasures
         {
             get
@@ -1909,7 +1774,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherIPCMeasuresSelected;
         public bool OtherIPCMeasuresSelected
         {
             get
@@ -1922,7 +1786,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _OtherIPCMeasuresString;
         public string OtherIPCMeasuresString
         {
             get
@@ -1935,7 +1798,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _OtherIPCMeasuresCount;
         public int OtherIPCMeasuresCount
         {
             get
@@ -1948,7 +1810,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _OtherIPCPatientLists;
         public string[] OtherIPCPatientLists
         {
             get
@@ -1961,7 +1822,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherIPCPatientListsSelected;
         public bool OtherIPCPatientListsSelected
         {
             get
@@ -1974,7 +1834,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _OtherIPCPatientListsCount;
         public int OtherIPCPatientListsCount
         {
             get
@@ -1991,7 +1850,6 @@ namespace GalvoZa.CRS
         /// This is the existing template IEN. The new one is reached through
         /// OtherIPCSearchTemplateNewIEN1, and both may be set together.
         /// </summary>
-        private string _OtherIPCSearchTemplateIEN;
         public string OtherIPCSearchTemplateIEN
         {
             get
@@ -2017,7 +1875,6 @@ namespace GalvoZa.CRS
         /// The patient education community and panel sets each keep separate measures and patient
         /// lists, with their own counts. Neither copies into the other.
         /// </summary>
-        private string[] _OtherPatientEducationCommunityMeasures;
         public string[] OtherPatientEducationCommunityMeasures
         {
             get
@@ -2030,7 +1887,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherPatientEducationCommunityMeasuresSelected;
         public bool OtherPatientEducationCommunityMeasuresSelected
         {
             get
@@ -2043,7 +1899,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _OtherPatientEducationCommunityMeasuresString;
         public string OtherPatientEducationCommunityMeasuresString
         {
             get
@@ -2056,7 +1911,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _OtherPatientEducationCommunityMeasuresCount;
         public int OtherPatientEducationCommunityMeasuresCount
         {
             get
@@ -2069,7 +1923,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _OtherPatientEducationCommunityPatientLists;
         public string[] OtherPatientEducationCommunityPatientLists
         {
             get
@@ -2082,7 +1935,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherPatientEducationCommunityPatientListsSelected;
         public bool OtherPatientEducationCommunityPatientListsSelected
         {
             get
@@ -2095,7 +1947,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _OtherPatientEducationCommunityPatientListsCount;
         public int OtherPatientEducationCommunityPatientListsCount
         {
             get
@@ -2108,7 +1959,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _OtherPatientEducationPanelMeasures;
         public string[] OtherPatientEducationPanelMeasures
         {
             get
@@ -2121,7 +1971,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherPatientEducationPanelMeasuresSelected;
         public bool OtherPatientEducationPanelMeasuresSelected
         {
             get
@@ -2134,7 +1983,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _OtherPatientEducationPanelMeasuresString;
         public string OtherPatientEducationPanelMeasuresString
         {
             get
@@ -2147,7 +1995,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _OtherPatientEducationPanelMeasuresCount;
         public int OtherPatientEducationPanelMeasuresCount
         {
             get
@@ -2160,7 +2007,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _OtherPatientEducationPanelPatientLists;
         public string[] OtherPatientEducationPanelPatientLists
         {
             get
@@ -2173,7 +2019,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _OtherPatientEducationPanelPatientListsSelected;
         public bool OtherPatientEducationPanelPatientListsSelected
         {
             get
@@ -2186,7 +2031,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private int _OtherPatientEducationPanelPatientListsCount;
         public int OtherPatientEducationPanelPatientListsCount
         {
             get
@@ -2203,7 +2047,6 @@ namespace GalvoZa.CRS
         /// This is a change marker only. Whoever acts on it must also reset it, since no setter
         /// here clears it.
         /// </summary>
-        private bool _SetupTaxonomyChanged;
         public bool SetupTaxonomyChanged
         {
             get
@@ -2220,7 +2063,6 @@ namespace GalvoZa.CRS
         /// This stores the chosen option as a string. Compare it with the same text the writer
         /// used.
         /// </summary>
-        private string _SetupTaxonomyRadioButtonValue;
         public string SetupTaxonomyRadioButtonValue
         {
             get
@@ -2238,7 +2080,6 @@ namespace GalvoZa.CRS
         /// Assigning one never rebuilds the other, so whoever writes one must write the other too,
         /// or readers will see two different facility sets.
         /// </summary>
-        private string _SetupAreaAutomatedFacilities;
         public string SetupAreaAutomatedFacilities
         {
             get
@@ -2260,7 +2101,6 @@ namespace GalvoZa.CRS
             get => SetupAreaAutomatedRecipients; set => SetupAreaAutomatedRecipients = value;
         }
 
-        private string[] _SetupAreaAutomatedFacilitiesArray;
         public string[] SetupAreaAutomatedFacilitiesArray
         {
             get
@@ -2277,7 +2117,6 @@ namespace GalvoZa.CRS
         /// These are the parsed recipients. Nothing here keeps them in step with
         /// SetupAreaAutomatedRecipientsList.
         /// </summary>
-        private string[] _SetupAreaAutomatedRecipientsArray;
         public string[] SetupAreaAutomatedRecipientsArray
         {
             get
@@ -2290,7 +2129,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string _SetupManualRemoteDirectory;
         public string SetupManualRemoteDirectory
         {
             get
@@ -2307,7 +2145,6 @@ namespace GalvoZa.CRS
         /// The community and MFI location update flags are separate. Setting one says nothing about
         /// the other.
         /// </summary>
-        private bool _SiteParametersCommunityTaxonomyUpdated;
         public bool SiteParametersCommunityTaxonomyUpdated
         {
             get
@@ -2320,7 +2157,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private bool _SiteParametersMFILocationTaxonomyUpdated;
         public bool SiteParametersMFILocationTaxonomyUpdated
         {
             get
@@ -2337,7 +2173,6 @@ namespace GalvoZa.CRS
         /// The three area facility arrays (all, perf, part perf) are distinct selections. Filling
         /// one leaves the others as they were.
         /// </summary>
-        private string[] _AreaGPRAFacilities;
         public string[] AreaGPRAFacilities
         {
             get
@@ -2350,7 +2185,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _AreaGPRAPerfFacilities;
         public string[] AreaGPRAPerfFacilities
         {
             get
@@ -2363,7 +2197,6 @@ namespace GalvoZa.CRS
             }
         }
 
-        private string[] _AreaGPRAPartPerfFacilities;
         public string[] AreaGPRAPartPerfFacilities
         {
             get

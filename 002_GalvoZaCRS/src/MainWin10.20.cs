@@ -1,4 +1,3 @@
-using Ini;
 using System;
 using System.IO;
 using System.Data;
@@ -6,15 +5,7 @@ using System.Windows.Forms;
 using GalvoZa.BMXNet;
 using Infragistics.Win.UltraWinGrid;
 using Debugger = System.Diagnostics.Debugger;
-using GalvoZa.General.Events;
-using GalvoZa.General.Report.Constants;
-using GalvoZa.General.Constants;
-using GalvoZa.General.PCC;
-using CRSCommon = GalvoZa.General.Constants.CRSCommon;
-using GalvoZa.General.AppConstants;
-using GalvoZa.General.Constants.V2;
 using System.Diagnostics;
-using BMX = GalvoZa.BMXNet.BMXNetBroker;
 namespace GalvoZa.CRS
 {
     public partial class MainWin10 : Form

@@ -1,19 +1,14 @@
 using System.Collections.Generic;
-using BMX.Utils;
-using BMXNet;
-using GalvoZa.CRS.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinToolbars;
-using Reports;
 using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using Utils;
 
 namespace GalvoZa.CRS
 {

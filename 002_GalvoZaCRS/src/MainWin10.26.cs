@@ -7,7 +7,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using BMXNet;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win;

@@ -29,12 +29,6 @@ namespace GalvoZa.CRS
         #region Properties
 
         /// <summary>
-        /// This auto-property has its own hidden backing field, separate from _remoteSession below.
-        /// Assigning one never changes the other.
-        /// </summary>
-        public RemoteSession RemoteSession { get; set; }
-
-        /// <summary>
         /// A field initializer runs before the constructor body, so this holds the moment the form
         /// was built until something reassigns it.
         /// </summary>

@@ -17,6 +17,7 @@ namespace GalvoZa.CRS
     using Infragistics.Win.UltraWinStatusBar;
     using Infragistics.Win.UltraWinListView;
     using Microsoft.Win32;
+    using Appearance = Infragistics.Win.Appearance;
 
 
     public partial class MainWin10 : System.Windows.Forms.Form

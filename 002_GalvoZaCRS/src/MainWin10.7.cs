@@ -203,9 +203,9 @@ namespace GalvoZa.CRS
                 rpmso.OpenWord(FileDialogOpener.FileName);
             }
         }
-        public void CRSMain()
+        public static void CRSMain()
         {
-            Main mn = new Main();
+            MainWin10 mn = new MainWin10();
             System.Windows.Forms.Application.EnableVisualStyles();
             System.Windows.Forms.Application.Run(mn);
         }

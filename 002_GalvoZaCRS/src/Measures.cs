@@ -19,7 +19,7 @@ namespace GalvoZa.CRS
 
         internal System.Windows.Forms.ListView Measure;
         internal System.Windows.Forms.ListView MeasureSelected;
-        Main _Mn;
+        MainWin10 _Mn;
         private Infragistics.Win.Misc.UltraButton CancelButton;
         private Infragistics.Win.Misc.UltraButton OKButton;
         private System.Windows.Forms.GroupBox gbSearchItems;
@@ -593,7 +593,7 @@ namespace GalvoZa.CRS
             get { return _Rd; }
             set { _Rd = value; }
         }
-        public Main Mn
+        public MainWin10 Mn
         {
             get { return _Mn; }
             set { _Mn = value; }

@@ -3,17 +3,12 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using Apelon.API;
-using BMX_Framework;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using System.Timers;
-using GalvoZa.VistA.Messages;
 using Infragistics.Win.UltraWinListView;
-using DPCP;
-using ElderCare;
 
 namespace GalvoZa.CRS {
     public partial class MainWin10 : System.Windows.Forms.Form {

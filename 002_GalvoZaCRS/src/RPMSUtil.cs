@@ -42,6 +42,8 @@ namespace GalvoZa.CRS
             set { _lvw = value; }
         }
 
+        public string Delimiter { get { return "~"; } }
+
         /// <summary>
         /// The inner exception message, when present, replaces the outer one. A lost socket
         /// connection closes the application after the message is shown. The result is always

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using System.Collections.Generic;
 using GalvoZa.CRS;
 using Infragistics.Win.UltraWinGrid;
-using BMX;
 namespace GalvoZa.CRS
 {
     /// <summary>

@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinEditors;
-using BMXNET;
 using System.IO;
-using GalvoZa.CRS.selections;
 
 namespace GalvoZa.CRS
 {

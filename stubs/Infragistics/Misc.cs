@@ -1,0 +1,72 @@
+// Replacement for the Infragistics Misc controls (outside code that can't be had), built on
+// System.Windows.Forms; only the members the CRS program uses.
+namespace Infragistics.Win.Misc
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public class UltraLabel : Label { }
+
+    /// <summary>
+    /// A button whose Appearance.Image is shown on it. The appearance is never null, and changes
+    /// made through it after it was assigned reach the button.
+    /// </summary>
+    public class UltraButton : Button
+    {
+        private Infragistics.Win.Appearance _Appearance;
+
+        public UltraButton()
+        {
+            Appearance = new Infragistics.Win.Appearance();
+        }
+
+        public Infragistics.Win.Appearance Appearance
+        {
+            get { return _Appearance; }
+            set
+            {
+                if (_Appearance != null)
+                {
+                    _Appearance.Changed -= OnAppearanceChanged;
+                }
+
+                _Appearance = value ?? new Infragistics.Win.Appearance();
+                _Appearance.Changed += OnAppearanceChanged;
+                OnAppearanceChanged(_Appearance, EventArgs.Empty);
+            }
+        }
+
+        public UIElementButtonStyle ButtonStyle { get; set; }
+
+        private void OnAppearanceChanged(object sender, EventArgs e)
+        {
+            Image = _Appearance.Image as Image;
+            TextImageRelation = TextImageRelation.ImageBeforeText;
+            ImageAlign = _Appearance.ImageHAlign == HAlign.Right ? ContentAlignment.MiddleRight
+                : _Appearance.ImageHAlign == HAlign.Left ? ContentAlignment.MiddleLeft : ContentAlignment.MiddleCenter;
+        }
+    }
+
+    public class UltraPanel : Panel
+    {
+        /// <summary>
+        /// The area that holds the child controls: the panel itself.
+        /// </summary>
+        public Control ClientArea => this;
+    }
+
+    public class UltraSplitter : Splitter
+    {
+        public int RestoreExtent { get; set; }
+    }
+
+    public class UltraPopupControlContainer : Component
+    {
+        public UltraPopupControlContainer(IContainer container)
+        {
+            container?.Add(this);
+        }
+    }
+}
