@@ -137,8 +137,8 @@ namespace GalvoZa.CRS
         }
 
         /// <summary>
-        /// Opens the file with the program the system has for its type. A failure is shown and
-        /// not thrown.
+        /// Opens the file with the program the system has for its type: the shell on Windows,
+        /// xdg-open elsewhere. A failure is shown and not thrown.
         /// </summary>
         private void OpenFile(string path)
         {
@@ -146,6 +146,11 @@ namespace GalvoZa.CRS
             {
                 ProcessStartInfo psi = new ProcessStartInfo(path);
                 psi.UseShellExecute = true;
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    psi = new ProcessStartInfo("xdg-open", "\"" + path + "\"");
+                    psi.UseShellExecute = false;
+                }
                 Process.Start(psi);
             }
             catch (Exception ex)

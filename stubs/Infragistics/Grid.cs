@@ -41,6 +41,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : DataGridView
     {
         private bool _LayoutPending;
+        private DataGridViewColumn _LaidOutColumn;
 
         public UltraGrid()
         {
@@ -80,6 +81,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnDataSourceChanged(e);
             _LayoutPending = DataSource != null;
+            _LaidOutColumn = null;
             RaiseInitializeLayout();
         }
 
@@ -112,12 +114,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void RaiseInitializeLayout()
         {
-            if (!_LayoutPending || ColumnCount == 0)
+            // The columns may be generated again after binding (Mono does so when the grid joins
+            // its form), so the layout is raised again for a new set of columns.
+            if (DataSource == null || ColumnCount == 0 || (!_LayoutPending && Columns[0] == _LaidOutColumn))
             {
                 return;
             }
 
             _LayoutPending = false;
+            _LaidOutColumn = Columns[0];
             InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
         }
     }

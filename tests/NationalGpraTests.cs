@@ -1,0 +1,27 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CRS.Tests
+{
+    public class NationalGpraTests
+    {
+        [Fact]
+        public void GpraTabQueuesItsReport()
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start())
+                {
+                    crs.OpenTab("gpra", "gpra");
+                    crs.Get<TextBox>("NationalGPRAFileName").Text = "gpra1";
+                    crs.Click("NationalGPRAQueue");
+
+                    Assert.Contains("Queued: Report has been queued", crs.Shown);
+                    Assert.Contains("gpra1", crs.GridNames());
+                    Assert.Contains("gpra1", crs.Queued().Keys);
+                }
+            });
+        }
+    }
+}
