@@ -23,5 +23,24 @@ namespace CRS.Tests
                 }
             });
         }
+
+        [Fact]
+        public void PatientListTabQueuesTheChosenMeasuresAndLists()
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start())
+                {
+                    crs.OpenTab("gpra", "gprapatlist");
+                    crs.Measures();
+                    crs.Click("NationalGPRAPatientListMeasuresSelect");
+                    crs.Get<TextBox>("NationalGPRAPatientListFileName").Text = "plist";
+                    crs.Click("NationalGPRAPatientListQueue");
+
+                    Assert.Contains("Queued: Report has been queued", crs.Shown);
+                    Assert.Contains("Parameter 13^1*Diabetes: Glycemic Control~101*", crs.Queued()["plist"]);
+                }
+            });
+        }
     }
 }

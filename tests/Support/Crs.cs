@@ -84,6 +84,48 @@ namespace CRS.Tests
             Answer(f => Ui.Get<Button[]>(f, "buttons").First(b => b != null && b.Text.Replace("&", "") == result.ToString()).PerformClick());
         }
 
+        /// <summary>
+        /// Answers the next Search dialog: types the text, searches, picks the hits whose name
+        /// starts with one of the names (the first hit when none is given) and presses OK.
+        /// </summary>
+        public void Search(string text, params string[] names)
+        {
+            Answer(f =>
+            {
+                Ui.Get<TextBox>(f, "SearchText").Text = text;
+                Ui.Get<Button>(f, "SearchButton").PerformClick();
+                ListView hits = Ui.Get<ListView>(f, "Results");
+                foreach (ListViewItem hit in hits.Items)
+                {
+                    hit.Selected = names.Length == 0 ? hit.Index == 0 : names.Any(n => hit.SubItems[1].Text.StartsWith(n));
+                }
+                Ui.Get<Button>(f, "OK").PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Answers the next Measures dialog (measures, patient lists or facilities): at every step
+        /// moves the first count entries of the left list to the right and presses OK, until the
+        /// dialog closes.
+        /// </summary>
+        public void Measures(int count = 1)
+        {
+            Answer(f =>
+            {
+                for (int step = 0; step < 20 && f.Visible; step++)
+                {
+                    ListView left = Ui.Get<ListView>(f, "Measure");
+                    for (int i = 0; i < left.Items.Count; i++)
+                    {
+                        left.Items[i].Selected = i < count;
+                    }
+                    Ui.Get<Button>(f, "Add").PerformClick();
+                    Ui.Get<Button>(f, "OKButton").PerformClick();
+                    Application.DoEvents();
+                }
+            });
+        }
+
         public T Get<T>(string name)
         {
             return Ui.Get<T>(Form, name);
@@ -178,7 +220,16 @@ namespace CRS.Tests
                 Shown.Add(f.Text + ": " + text);
                 if (_Answers.Count > 0)
                 {
-                    _Answers.Dequeue()(f);
+                    try
+                    {
+                        _Answers.Dequeue()(f);
+                    }
+                    catch (Exception x)
+                    {
+                        // A handler that does not fit the dialog must not leave it open.
+                        Shown.Add("answer failed: " + x.Message);
+                        f.Close();
+                    }
                 }
                 else if (f.GetType().Name == "MessageBoxForm")
                 {
