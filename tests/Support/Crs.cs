@@ -19,7 +19,7 @@ namespace CRS.Tests
     /// the program shows is recorded in Shown ("caption: text") and answered: by the next handler
     /// queued with Answer, else with its first button.
     /// </summary>
-    internal sealed class Crs : IDisposable
+    internal sealed partial class Crs : IDisposable
     {
         private readonly Queue<Action<Form>> _Answers = new Queue<Action<Form>>();
         private readonly HashSet<Form> _Seen = new HashSet<Form>();
