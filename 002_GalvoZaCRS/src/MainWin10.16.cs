@@ -124,7 +124,7 @@ namespace GalvoZa.CRS
                 Filename = LabTaxonomyFilename.Text;
                 if (Ru.SpecialCharacters(Filename))
                     MessageBox.Show("Characters " + InvalidCharacters + "are not allowed in the filename", "Not Allowed", MessageBoxButtons.OK);
-                else if (Ru.ReportNameDuplicate(this.Ds, "ReportStatus", Filename))
+                else if (Ru.ReportNameDuplicate(this.Ds, "ReportStatus", Filename + suffix))
                     MessageBox.Show("A file by this name already exists.  Please choose another.", "Error", MessageBoxButtons.OK);
                 else
                 {
@@ -281,7 +281,7 @@ namespace GalvoZa.CRS
                 Filename = MedTaxonomyFilename.Text;
                 if (Ru.SpecialCharacters(Filename))
                     MessageBox.Show("Characters " + InvalidCharacters + "are not allowed in the filename", "Not Allowed", MessageBoxButtons.OK);
-                else if (Ru.ReportNameDuplicate(this.Ds, "ReportStatus", Filename))
+                else if (Ru.ReportNameDuplicate(this.Ds, "ReportStatus", Filename + suffix))
                     MessageBox.Show("A file by this name already exists.  Please choose another.", "Error", MessageBoxButtons.OK);
                 else
                 {
