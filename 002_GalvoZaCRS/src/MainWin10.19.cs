@@ -327,11 +327,11 @@ namespace GalvoZa.CRS
 				// characters are the year part of the IFM date.
 				CurrentYear = CurrentYear.Substring(0,3) + "0000"; // ignore day month
 				string VariableYear = null;
-				// The first "-" piece of the date range picker's value decides whether a variable
+				// The first ")" piece of the date range picker's value decides whether a variable
 				// report year is sent. Only when that piece is "5" does the full report-year date
 				// go out. For every other range VariableYear stays null and contributes an empty
 				// piece.
-				if (M.Piece(AreaGPRAPartPerfDateRange.Value.ToString(), "-", 1) == "5") { VariableYear = AreaGPRAPartPerfReportYear.Value.Date.ToString();  }
+				if (M.Piece(AreaGPRAPartPerfDateRange.Value.ToString(), ")", 1) == "5") { VariableYear = AreaGPRAPartPerfReportYear.Value.Date.ToString();  }
 				string OutputType = M.Piece(AreaGPRAPartPerfOutputType.Text,"-",1);
 				string FileName = AreaGPRAPartPerfFilename.Text;
 				if (FileName == "") { MessageBox.Show("File Name is required","Required",MessageBoxButtons.OK); return; }
@@ -506,10 +506,10 @@ namespace GalvoZa.CRS
 				// converter emits the year first.
 				CurrentYear = CurrentYear.Substring(0,3) + "0000"; // ignore day month
 				string VariableYear = null;
-				// Same rule as the part-performance queue: only a date range whose first "-" piece
+				// Same rule as the part-performance queue: only a date range whose first ")" piece
 				// is "5" sends the report-year picker's date as VariableYear. The server side
 				// treats that value as overriding the fixed report year.
-				if (M.Piece(AreaONMDateRange.Value.ToString(), "-", 1) == "5") { VariableYear = AreaONMReportYear.Value.Date.ToString();  }
+				if (M.Piece(AreaONMDateRange.Value.ToString(), ")", 1) == "5") { VariableYear = AreaONMReportYear.Value.Date.ToString();  }
 				string OutputType = M.Piece(AreaONMOutputType.Text,"-",1);
 				string FileName = AreaONMFilename.Text;
 				if (FileName == "") { MessageBox.Show("File Name is required","Required",MessageBoxButtons.OK); return; }

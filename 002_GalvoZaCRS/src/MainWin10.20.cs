@@ -48,7 +48,7 @@ namespace GalvoZa.CRS
                 string qendDate = null;
                 // The last date of service is sent only when the first piece of the date range
                 // value is "5". Otherwise that piece of the call is left empty.
-                if (M.Piece(AreaElderDateRange.Value.ToString(), "-", 1) == "5")
+                if (M.Piece(AreaElderDateRange.Value.ToString(), ")", 1) == "5")
                     qendDate = AreaElderReportYear.Value.Date.ToString();
                 // Output File Type
                 string outputFileType = M.Piece(AreaElderOutputType.Text, "-", 1);
@@ -249,7 +249,7 @@ namespace GalvoZa.CRS
                 rdate = rdate.Substring(0, 3) + "0000";
                 // Last Date of Service in Quarter
                 string qendDate = null;
-                if (M.Piece(AreaPtEdDateRange.Value.ToString(), "-", 1) == "5")
+                if (M.Piece(AreaPtEdDateRange.Value.ToString(), ")", 1) == "5")
                     qendDate = AreaPtEdReportYear.Value.Date.ToString();
                 // Output File Type
                 string outputFileType = M.Piece(AreaPtEdOutputType.Text, "-", 1);
