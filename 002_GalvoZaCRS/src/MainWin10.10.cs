@@ -213,7 +213,7 @@ namespace GalvoZa.CRS
             this.MUHosClinicalQAMeasuresReportBaseLineYear.Value = new DateTime(2016, 1, 1);
             this.MUHosClinicalQAMeasuresReportStartDate.Value = System.DateTime.Now;
             this.MUHosClinicalQAMeasuresReportRunDate.Value = System.DateTime.Now;
-            ReportTypeOfMeasures(this.MUHosClinicalQAMeasuresReportTypeOfMeasure);
+            ReportTypeOfMUHosMeasures(this.MUHosClinicalQAMeasuresReportTypeOfMeasure);
             ReportListTypeMUEP(this.MUHosClinicalQAMeasuresReportListType);
             ReportOutputTypesMU(this.MUHosClinicalQAMeasuresReportOutputType);
             ReportPatientType(this.MUHosClinicalQAMeasuresReportPatientType);
