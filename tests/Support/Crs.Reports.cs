@@ -66,11 +66,12 @@ namespace CRS.Tests
             });
         }
 
-        /// <summary>A copy of the stand-in's seed with these rows (seed XML) added.</summary>
+        /// <summary>A copy of the stand-in's own seed with these rows (seed XML) added.</summary>
         public static string Seed(string rows)
         {
-            string seed = Path.Combine(Path.GetTempPath(), "crs-seed-" + Guid.NewGuid().ToString("N") + ".xml");
-            File.WriteAllText(seed, File.ReadAllText(StandInSettings.SeedFile).Replace("</BMXNetSeed>", rows + "\n</BMXNetSeed>"));
+            string seed = Path.Combine(Path.GetTempPath(), "crs-seed-" + Process.GetCurrentProcess().Id + ".xml");
+            string own = Path.Combine(Path.GetDirectoryName(typeof(RpmsServer).Assembly.Location), "BMXNetSeed.xml");
+            File.WriteAllText(seed, File.ReadAllText(own).Replace("</BMXNetSeed>", rows + "\n</BMXNetSeed>"));
             return seed;
         }
 
