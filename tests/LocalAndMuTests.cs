@@ -14,6 +14,8 @@ namespace CRS.Tests
             {
                 using (Crs crs = Crs.Start())
                 {
+                    // The designer hides the murp ribbon tool (Visible = false): the test clicks
+                    // it, which a user can't.
                     crs.OpenTab("murp", "mueprp");
                     crs.Measures(2);
                     crs.Click("MUEPClinicalQAMeasuresReportTypeOfMeasureSelect");
@@ -44,6 +46,8 @@ namespace CRS.Tests
             {
                 using (Crs crs = Crs.Start())
                 {
+                    // The designer hides the murp ribbon tool (Visible = false): the test clicks
+                    // it, which a user can't.
                     crs.OpenTab("murp", "muephos");
                     crs.Click("MUHosClinicalQAMeasuresReportClear");
                     crs.Set("MUHosClinicalQAMeasuresReportTypeOfMeasure", "All Hospital Measures");

@@ -195,7 +195,7 @@ namespace CRS.Tests
         }
 
         [Fact]
-        public void ForecastPatientListTabQueuesTheClinicsAddOnAndSearchTemplate()
+        public void ForecastPatientListTabQueuesClinicsWithTemplateOrAnySetOfPatients()
         {
             Ui.Run(() =>
             {
@@ -217,6 +217,13 @@ namespace CRS.Tests
                     string[] f = crs.Fields("fcst");
                     Assert.Equal(new[] { "C", "", FileMan(DateTime.Now), FileMan(DateTime.Now.AddDays(7)), "42~41~", "", "" }, f.Take(7));
                     Assert.Equal(new[] { "", "fcst", "O", "O", FileMan(DateTime.Now), "21", "2026" }, f.Skip(8));
+
+                    crs.Set("NationalGPRAForecastPatientListSelectBy", "A-Any Set of Patients");
+                    crs.Search("DEMO", "DEMO,PATIENT ONE", "DEMO,PATIENT TWO");
+                    crs.Click("NationalGPRAForecastPatientListSelect");
+                    crs.Set("NationalGPRAForecastPatientListFileName", "fcst2");
+                    crs.Click("NationalGPRAForecastPatientListQueue");
+                    Assert.Equal(new[] { "A", "", "", "", "", "101~102~", "" }, crs.Fields("fcst2").Take(7));
                 }
             });
         }

@@ -552,13 +552,15 @@ namespace GalvoZa.CRS
             else if (selectBy == "P" || selectBy == "A")
             {
                 String[] cl = { "BMXIEN~0", "Patient~-2" };
-                Search(NationalGPRAForecastPatientListSelection, true, 2, "B", 0.01, 0, "Patient", -2, "", 0, "Patient", "", 0, false, cl);
-                // The queue reads the chosen patients from these, so they follow the list.
-                string[] Patients = new string[NationalGPRAForecastPatientListSelection.Items.Count];
-                for (int i = 0; i < Patients.Length; i++)
+                // Any set of patients takes several patients, one patient a single one. The list
+                // shows the first pick; the queue reads every pick from these.
+                SearchItemsSelectedItemsString = null;
+                Search(NationalGPRAForecastPatientListSelection, selectBy == "P", 2, "B", 0.01, 0, "Patient", -2, "", 0, "Patient", "", 0, false, cl);
+                if (SearchItemsSelectedItemsString == null)
                 {
-                    Patients[i] = NationalGPRAForecastPatientListSelection.Items[i].Text;
+                    return;
                 }
+                string[] Patients = SearchItemsSelectedItemsString.Split('|');
                 if (selectBy == "P")
                 {
                     NationalGPRAForecastPatientListPatientIEN = Patients.Length > 0 ? Patients[Patients.Length - 1] : null;
