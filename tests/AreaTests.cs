@@ -37,7 +37,7 @@ namespace CRS.Tests
         /// <summary>Sets a user-defined period ending on that date, then picks a facility.</summary>
         private static void UserDefinedPeriod(Crs crs, string tab, DateTime end)
         {
-            crs.Type(Prefix[tab] + "DateRange", "5) User Defined Report Period");
+            crs.Set(Prefix[tab] + "DateRange", "5) User Defined Report Period");
             crs.Get<DateTimePicker>(Prefix[tab] + "ReportYear").Value = end;
             Facilities(crs, tab);
         }
@@ -55,9 +55,9 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "areagpra");
-                    crs.Check("AreaGPRAFacility");
+                    crs.Set("AreaGPRAFacility", true);
                     Facilities(crs, "areagpra", 2);
-                    crs.Type("AreaGPRAOutputType", "D-Microsoft Excel Format");
+                    crs.Set("AreaGPRAOutputType", "D-Microsoft Excel Format");
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areagpra", "ag"));
 
                     Assert.Matches(Crs.Like("F|D|1|?|*1001~DEMO HOSPITAL*1002~DEMO HEALTH CENTER||ag"), crs.Sent("ag"));
@@ -75,9 +75,9 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "areagpraperfsum");
-                    crs.Check("AreaGPRAPerfFacility");
+                    crs.Set("AreaGPRAPerfFacility", true);
                     Facilities(crs, "areagpraperfsum");
-                    crs.Type("AreaGPRAPerfOutputType", "B-Both Microsoft Word and Excel");
+                    crs.Set("AreaGPRAPerfOutputType", "B-Both Microsoft Word and Excel");
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areagpraperfsum", "aps"));
 
                     Assert.Matches(Crs.Like("F|B|1|?|" + Hospital + "||aps"), crs.Sent("aps"));
@@ -97,7 +97,7 @@ namespace CRS.Tests
                     DateTime end = new DateTime(2025, 6, 30);
                     Open(crs, "areagpraperf");
                     UserDefinedPeriod(crs, "areagpraperf", end);
-                    crs.Check("AreaGPRAPartPerfLogic", false);
+                    crs.Set("AreaGPRAPartPerfLogic", false);
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areagpraperf", "agp"));
 
                     Assert.Matches(Crs.Like("5|A|?|3250000|3160000|1|P|" + Hospital + "||" + end + "|agp|1"), crs.Sent("agp"));
@@ -115,8 +115,8 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "areadash");
-                    crs.Type("AreaDashboardYear", "2027");
-                    crs.Check("AreaDashboardFacility");
+                    crs.Set("AreaDashboardYear", "2027");
+                    crs.Set("AreaDashboardFacility", true);
                     Facilities(crs, "areadash");
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areadash", "ad"));
 
@@ -136,9 +136,9 @@ namespace CRS.Tests
                 {
                     DateTime end = new DateTime(2025, 6, 30);
                     Open(crs, "areaonm");
-                    crs.Check("AreaONMUserDefined");
-                    crs.Check("AreaONMFacility");
-                    crs.Type("AreaONMPatientType", "2-Not Indian/Alaska Native (Not Classification 01)");
+                    crs.Set("AreaONMUserDefined", true);
+                    crs.Set("AreaONMFacility", true);
+                    crs.Set("AreaONMPatientType", "2-Not Indian/Alaska Native (Not Classification 01)");
                     UserDefinedPeriod(crs, "areaonm", end);
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areaonm", "aonm"));
 
@@ -178,7 +178,7 @@ namespace CRS.Tests
                     DateTime end = new DateTime(2025, 6, 30);
                     Open(crs, "areapted");
                     UserDefinedPeriod(crs, "areapted", end);
-                    crs.Type("AreaPtEdOutputType", "D-Microsoft Excel Format");
+                    crs.Set("AreaPtEdOutputType", "D-Microsoft Excel Format");
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areapted", "ape"));
 
                     Assert.Matches(Crs.Like("5|A|?|3250000|3160000|1|D|" + Hospital + "||" + end + "|ape|0"), crs.Sent("ape"));
@@ -196,8 +196,8 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "areahtwt");
-                    crs.Check("AreaHtWtOne");
-                    crs.Check("AreaHtWtFacility");
+                    crs.Set("AreaHtWtOne", true);
+                    crs.Set("AreaHtWtFacility", true);
                     Facilities(crs, "areahtwt");
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areahtwt", "ahw"));
 
@@ -257,8 +257,7 @@ namespace CRS.Tests
                     Assert.Equal(new[] { "Required: You must select a facility" }, Queue(crs, "areagpraperf", "dropped"));
                     Facilities(crs, "areagpraperf");
                     crs.Answer(DialogResult.Yes);
-                    // The picker is cancelled after the answering timer returns: its closing asks first.
-                    crs.Answer(f => f.BeginInvoke(new Action(() => f.DialogResult = DialogResult.Cancel)));
+                    crs.Answer(f => f.DialogResult = DialogResult.Cancel);
                     crs.Click("AreaGPRAPartPerfFacilitySelect");
 
                     Assert.Equal(new[] { "Required: You must select a facility" }, Queue(crs, "areagpraperf", "cancelled"));

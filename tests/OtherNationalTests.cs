@@ -33,13 +33,13 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "othgpraperf");
-                    crs.Check("OtherGPRAPerformanceReportProviderButton");
+                    crs.Set("OtherGPRAPerformanceReportProviderButton", true);
                     crs.Search("PROV", "PROVIDER,ALICE");
                     crs.Click("OtherGPRAPerformanceReportDesignatedProviderSelect");
-                    crs.Check("OtherGPRAPerformanceReportPatientPanelYes");
+                    crs.Set("OtherGPRAPerformanceReportPatientPanelYes", true);
                     crs.Search("BGP", "BGP DIABETES PANEL");
                     crs.Click("OtherGPRAPerformanceReportSearchTemplateSelect");
-                    crs.Type("OtherGPRAPerformanceReportOutputType", "B-Both Microsoft Word and Excel");
+                    crs.Set("OtherGPRAPerformanceReportOutputType", "B-Both Microsoft Word and Excel");
                     Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherGPRAPerformanceReport", "perf"));
 
                     Assert.Matches(Crs.Like("1|0|1|?|?|3160000|1|B||perf|1|22|P|11|0|"), crs.Sent("perf"));
@@ -57,10 +57,10 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "othonm");
-                    crs.Check("OtherNationalMeasuresUserDefined");
-                    crs.Type("OtherNationalMeasuresDateRange", "2) April 1 - March 31");
-                    crs.Check("OtherNationalMeasuresExportToAreaYes");
-                    crs.Type("OtherNationalMeasuresOutputType", "D-Microsoft Excel Format");
+                    crs.Set("OtherNationalMeasuresUserDefined", true);
+                    crs.Set("OtherNationalMeasuresDateRange", "2) April 1 - March 31");
+                    crs.Set("OtherNationalMeasuresExportToAreaYes", true);
+                    crs.Set("OtherNationalMeasuresOutputType", "D-Microsoft Excel Format");
                     Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherNationalMeasures", "onm"));
 
                     Assert.Matches(Crs.Like("1|1|2|?|?|3160000|1|D||0|onm|0"), crs.Sent("onm"));
@@ -80,7 +80,7 @@ namespace CRS.Tests
                     Open(crs, "othonmpatlist");
                     crs.Measures(2);
                     crs.Click("OtherNationalMeasuresPatientListMeasuresSelect");
-                    crs.Type("OtherNationalMeasuresPatientListSelectBy", "P-Patient Lists by Provider");
+                    crs.Set("OtherNationalMeasuresPatientListSelectBy", "P-Patient Lists by Provider");
                     crs.Search("PROV", "PROVIDER,ALICE");
                     crs.Click("OtherNationalMeasuresPatientListProviderSelect");
                     Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherNationalMeasuresPatientList", "onmpl"));
@@ -101,17 +101,17 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "otheldercare");
-                    crs.Check("OtherElderCareSelected");
+                    crs.Set("OtherElderCareSelected", true);
                     crs.Measures();
                     crs.Click("OtherElderCareMeasuresSelect");
-                    crs.Check("OtherElderCarePatientListsYes");
+                    crs.Set("OtherElderCarePatientListsYes", true);
                     crs.Measures();
                     crs.Click("OtherElderCarePatientListsSelect");
-                    crs.Type("OtherElderCareListType", "P-Patient Lists by Provider");
+                    crs.Set("OtherElderCareListType", "P-Patient Lists by Provider");
                     crs.Search("PROV", "PROVIDER,BERNARD");
                     crs.Click("OtherElderCareProviderSelect");
-                    crs.Type("OtherElderCarePatientType", "3-All (both Indian/Alaska Native and Non 01)");
-                    crs.Type("OtherElderCareOutputType", "D-Microsoft Excel Format");
+                    crs.Set("OtherElderCarePatientType", "3-All (both Indian/Alaska Native and Non 01)");
+                    crs.Set("OtherElderCareOutputType", "D-Microsoft Excel Format");
                     Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherElderCare", "eld"));
 
                     Assert.Matches(Crs.Like("1|S|1|?|?|3160000|3|P|12|0|D|*6101~Elders not screened for falls|*61||eld|0"), crs.Sent("eld"));
@@ -129,10 +129,10 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "othptedcomm");
-                    crs.Check("OtherPatientEducationCommunitySelected");
+                    crs.Set("OtherPatientEducationCommunitySelected", true);
                     crs.Measures();
                     crs.Click("OtherPatientEducationCommunityMeasuresSelect");
-                    crs.Type("OtherPatientEducationCommunityDateRange", "5) User Defined Report Period");
+                    crs.Set("OtherPatientEducationCommunityDateRange", "5) User Defined Report Period");
                     crs.Get<DateTimePicker>("OtherPatientEducationCommunityReportYear").Value = new DateTime(2025, 3, 1);
                     crs.Get<DateTimePicker>("OtherPatientEducationCommunityVisitEndDate").Value = new DateTime(2025, 6, 30);
                     Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherPatientEducationCommunity", "pec"));
@@ -154,7 +154,7 @@ namespace CRS.Tests
                     Open(crs, "othptedpp");
                     crs.Search("BGP", "BGP DIABETES PANEL");
                     crs.Click("OtherPatientEducationPanelSearchTemplateSelect");
-                    crs.Type("OtherPatientEducationPanelOutputType", "D-Microsoft Excel Format");
+                    crs.Set("OtherPatientEducationPanelOutputType", "D-Microsoft Excel Format");
                     Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherPatientEducationPanel", "pep"));
 
                     Assert.Matches(Crs.Like("22|A|1|?|?|3100000|1|R||0|D||||?|pep|0"), crs.Sent("pep"));
@@ -172,16 +172,16 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "othipc");
-                    crs.Check("OtherIPCSelected");
+                    crs.Set("OtherIPCSelected", true);
                     crs.Measures();
                     crs.Click("OtherIPCMeasuresSelect");
-                    crs.Check("OtherIPCPatientListsYes");
+                    crs.Set("OtherIPCPatientListsYes", true);
                     crs.Measures();
                     crs.Click("OtherIPCPatientListsSelect");
-                    crs.Type("OtherIPCSelectionType", "P-Patient Panel");
+                    crs.Set("OtherIPCSelectionType", "P-Patient Panel");
                     crs.Search("BGP", "BGP DEMO PATIENT PANEL");
                     crs.Click("OtherIPCSearchTemplateSelect");
-                    crs.Type("OtherIPCOutputType", "B-Both Microsoft Word and Excel");
+                    crs.Set("OtherIPCOutputType", "B-Both Microsoft Word and Excel");
                     Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherIPC", "ipc"));
 
                     Assert.Matches(Crs.Like("|S|1|?|?|3160000|1|R||0|B|*8101~Patients not screened for tobacco|*81||ipc|0|P|21"), crs.Sent("ipc"));
@@ -254,31 +254,31 @@ namespace CRS.Tests
                     switch (tab + " " + left)
                     {
                         case "othgpraperf provider":
-                            crs.Check("OtherGPRAPerformanceReportProviderButton");
+                            crs.Set("OtherGPRAPerformanceReportProviderButton", true);
                             break;
                         case "othgpraperf panel":
-                            crs.Check("OtherGPRAPerformanceReportPatientPanelYes");
+                            crs.Set("OtherGPRAPerformanceReportPatientPanelYes", true);
                             break;
                         case "othonm community":
                             crs.Get<ListView>("OtherNationalMeasuresCommunityTaxonomy").Items.Clear();
                             break;
                         case "otheldercare selected":
-                            crs.Check("OtherElderCareSelected");
+                            crs.Set("OtherElderCareSelected", true);
                             break;
                         case "otheldercare provider":
                         case "otheldercare lists":
-                            crs.Check("OtherElderCarePatientListsYes");
-                            crs.Type("OtherElderCareListType", left == "lists" ? "A-All Patients" : "P-Patient Lists by Provider");
+                            crs.Set("OtherElderCarePatientListsYes", true);
+                            crs.Set("OtherElderCareListType", left == "lists" ? "A-All Patients" : "P-Patient Lists by Provider");
                             break;
                         case "othptedcomm period":
-                            crs.Type("OtherPatientEducationCommunityDateRange", "5) User Defined Report Period");
+                            crs.Set("OtherPatientEducationCommunityDateRange", "5) User Defined Report Period");
                             crs.Get<DateTimePicker>("OtherPatientEducationCommunityVisitEndDate").Value = new DateTime(2001, 1, 1);
                             break;
                         case "othipc community":
-                            crs.Type("OtherIPCSelectionType", "O-One Community");
+                            crs.Set("OtherIPCSelectionType", "O-One Community");
                             break;
                         case "othipc panel":
-                            crs.Type("OtherIPCSelectionType", "P-Patient Panel");
+                            crs.Set("OtherIPCSelectionType", "P-Patient Panel");
                             break;
                     }
 

@@ -15,8 +15,8 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     crs.OpenTab("tax", tab);
-                    crs.Check(prefix + "TaxonomyGPRA");
-                    crs.Check(prefix + "TaxonomyIPC");
+                    crs.Set(prefix + "TaxonomyGPRA", true);
+                    crs.Set(prefix + "TaxonomyIPC", true);
                     crs.Queue(prefix + "Taxonomy", "tx");
 
                     Assert.EndsWith(" - IPC Report\n\r\n\rHave been queued", crs.Last);
@@ -40,12 +40,12 @@ namespace CRS.Tests
                     string tax = prefix + "Taxonomy";
                     crs.OpenTab("tax", "tax" + prefix.ToLower());
                     Assert.Equal(new[] { "Required: You must select at least one Taxonomy" }, crs.Queue(tax, "tx"));
-                    crs.Check(tax + "ElderCare");
+                    crs.Set(tax + "ElderCare", true);
                     Assert.Equal(new[] { "Required: You must select a filename", Crs.BadName }, crs.Queue(tax, "", "t/x"));
                     crs.Queue(tax, "tx");
                     // The report is queued as the file name plus the family's suffix: that is the
                     // name already in the grid when the same report is asked for again.
-                    crs.Check(tax + "ElderCare");
+                    crs.Set(tax + "ElderCare", true);
 
                     Assert.Equal(new[] { Crs.Taken }, crs.Queue(tax, "tx"));
                     Assert.Equal(new[] { "txELD" }, crs.Queued().Keys);
@@ -63,11 +63,11 @@ namespace CRS.Tests
                     crs.OpenTab("chktax", "chktax");
                     Button view = crs.Get<Button>("TaxonomyCheckQueue");
                     Assert.False(view.Enabled);
-                    crs.Check("TaxonomyCheckONM");
-                    crs.Check("TaxonomyCheckONM", false);
+                    crs.Set("TaxonomyCheckONM", true);
+                    crs.Set("TaxonomyCheckONM", false);
                     Assert.False(view.Enabled);
-                    crs.Check("TaxonomyCheckGPRA");
-                    crs.Check("TaxonomyCheckElderCare");
+                    crs.Set("TaxonomyCheckGPRA", true);
+                    crs.Set("TaxonomyCheckElderCare", true);
                     crs.Click("TaxonomyCheckQueue");
 
                     Assert.Equal("\nTaxonomies OK\nTaxonomy BGP FALL RISK CPTS has no entries", crs.Get<RichTextBox>("TaxonomyCheckRichText").Text);

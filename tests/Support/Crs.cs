@@ -218,27 +218,34 @@ namespace CRS.Tests
                 _Seen.Add(f);
                 string text = f.GetType().Name == "MessageBoxForm" ? Ui.Get<string>(f, "msgbox_text") : f.GetType().Name;
                 Shown.Add(f.Text + ": " + text);
-                if (_Answers.Count > 0)
+                Action<Form> answer = _Answers.Count > 0 ? _Answers.Dequeue() : null;
+                // Answered after this tick ends, so a dialog the answer opens is answered too.
+                f.BeginInvoke((MethodInvoker)(() => Answer(f, answer)));
+            }
+        }
+
+        private void Answer(Form f, Action<Form> answer)
+        {
+            if (answer != null)
+            {
+                try
                 {
-                    try
-                    {
-                        _Answers.Dequeue()(f);
-                    }
-                    catch (Exception x)
-                    {
-                        // A handler that does not fit the dialog must not leave it open.
-                        Shown.Add("answer failed: " + x.Message);
-                        f.Close();
-                    }
+                    answer(f);
                 }
-                else if (f.GetType().Name == "MessageBoxForm")
+                catch (Exception x)
                 {
-                    Ui.Get<Button[]>(f, "buttons")[0].PerformClick();
+                    // A handler that does not fit the dialog must not leave it open.
+                    Shown.Add("answer failed: " + x.Message);
+                    f.Close();
                 }
-                else
-                {
-                    f.DialogResult = DialogResult.Cancel;
-                }
+            }
+            else if (f.GetType().Name == "MessageBoxForm")
+            {
+                Ui.Get<Button[]>(f, "buttons")[0].PerformClick();
+            }
+            else
+            {
+                f.DialogResult = DialogResult.Cancel;
             }
         }
 
