@@ -313,7 +313,8 @@ namespace Infragistics.Win.UltraWinTabControl
 
         /// <summary>
         /// Makes TabPages hold the pages of the visible tabs in tab order, removing and inserting
-        /// pages only where they differ.
+        /// pages only where they differ. When the selected tab is hidden another one is shown, but
+        /// SelectedTabChanged is not raised for it: the code that hides tabs chooses the tab.
         /// </summary>
         internal void SyncPages()
         {
@@ -334,60 +335,60 @@ namespace Infragistics.Win.UltraWinTabControl
             TabPage before = base.SelectedTab;
             int beforeIndex = SelectedIndex;
             bool changed = false;
-            for (int i = TabPages.Count - 1; i >= 0; i--)
+            _Reselecting = true;
+            try
             {
-                if (!wanted.Contains(TabPages[i]))
+                for (int i = TabPages.Count - 1; i >= 0; i--)
                 {
-                    TabPages.RemoveAt(i);
+                    if (!wanted.Contains(TabPages[i]))
+                    {
+                        TabPages.RemoveAt(i);
+                        changed = true;
+                    }
+                }
+
+                for (int i = 0; i < wanted.Count; i++)
+                {
+                    int index = TabPages.IndexOf(wanted[i]);
+                    if (index == i)
+                    {
+                        continue;
+                    }
+
+                    if (index >= 0)
+                    {
+                        TabPages.RemoveAt(index);
+                    }
+
+                    TabPages.Insert(i, wanted[i]);
                     changed = true;
                 }
-            }
 
-            for (int i = 0; i < wanted.Count; i++)
-            {
-                int index = TabPages.IndexOf(wanted[i]);
-                if (index == i)
+                if (changed && TabPages.Count > 0)
                 {
-                    continue;
-                }
-
-                if (index >= 0)
-                {
-                    TabPages.RemoveAt(index);
-                }
-
-                TabPages.Insert(i, wanted[i]);
-                changed = true;
-            }
-
-            if (changed && TabPages.Count > 0)
-            {
-                // Keep the selected page if it is still there, else take the one now at its
-                // place. Selecting another index first makes the control show the page: after
-                // pages are removed or inserted it may show none, or a different one.
-                TabPage target = before != null && TabPages.Contains(before)
-                    ? before : TabPages[Math.Max(0, Math.Min(beforeIndex, TabPages.Count - 1))];
-                int index = TabPages.IndexOf(target);
-                _Reselecting = true;
-                try
-                {
+                    // Keep the selected page if it is still there, else take the one now at its
+                    // place. Selecting another index first makes the control show the page: after
+                    // pages are removed or inserted it may show none, or a different one.
+                    TabPage target = before != null && TabPages.Contains(before)
+                        ? before : TabPages[Math.Max(0, Math.Min(beforeIndex, TabPages.Count - 1))];
+                    int index = TabPages.IndexOf(target);
                     SelectedIndex = TabPages.Count > 1 ? (index == 0 ? 1 : 0) : -1;
                     SelectedIndex = index;
                 }
-                finally
-                {
-                    _Reselecting = false;
-                }
+            }
+            finally
+            {
+                _Reselecting = false;
             }
 
-            CheckSelection();
+            CheckSelection(false);
         }
 
         /// <summary>
-        /// Puts the shared controls on the selected page and raises SelectedTabChanged when the
-        /// selected tab is a different one.
+        /// Puts the shared controls on the selected page and, when raise is set, raises
+        /// SelectedTabChanged when the selected tab is a different one.
         /// </summary>
-        private void CheckSelection()
+        private void CheckSelection(bool raise = true)
         {
             UltraTab tab = SelectedTab;
             PlaceSharedControls(tab);
@@ -397,7 +398,7 @@ namespace Infragistics.Win.UltraWinTabControl
             }
 
             _LastSelected = tab;
-            if (!_Initializing)
+            if (raise && !_Initializing)
             {
                 SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(tab));
             }
