@@ -74,7 +74,7 @@ namespace GalvoZa.CRS
 
 
 		private string _HelpFile = null;
-		private string _DefaultDirectory = null;
+		private string _DefaultDirectory = "";
 		private bool _MFISite = false;
 		private bool _DemoPatientAlreadyAsked = false;
 		private string _TaxonomyCheckTable = null;

@@ -49,6 +49,7 @@ namespace GalvoZa.CRS
 					// confirmation and stores the current tab as LastTab.
 					this.ShutdownNow = true;
 					this.Close();
+					return;
 				}
 			}
 

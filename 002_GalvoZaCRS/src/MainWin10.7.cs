@@ -207,7 +207,11 @@ namespace GalvoZa.CRS
         {
             MainWin10 mn = new MainWin10();
             System.Windows.Forms.Application.EnableVisualStyles();
-            System.Windows.Forms.Application.Run(mn);
+            // A start that ended (login failed or cancelled, no BGPZMENU key) has closed the form.
+            if (!mn.Exit)
+            {
+                System.Windows.Forms.Application.Run(mn);
+            }
         }
         private void InitializeVariables()
         {

@@ -173,18 +173,31 @@ namespace Infragistics.Win.UltraWinEditors
             }
 
             _Buttons.Clear();
-            int top = 3;
             foreach (ValueListItem item in Items)
             {
-                RadioButton button = new RadioButton { Text = item.ToString(), Tag = item, AutoSize = true, Left = 3, Top = top };
+                RadioButton button = new RadioButton { Text = item.ToString(), Tag = item, AutoSize = true, Left = 3 };
                 button.Checked = item.Matches(value);
                 button.CheckedChanged += (sender, e) => CheckValueChanged();
                 _Buttons.Add(button);
                 Controls.Add(button);
-                top += button.PreferredSize.Height + 4;
             }
 
             ResumeLayout();
+        }
+
+        /// <summary>
+        /// Stacks the buttons from the top, also after the form has scaled their places to its font.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            int top = 3 + AutoScrollPosition.Y;
+            foreach (RadioButton button in _Buttons)
+            {
+                button.Top = top;
+                top += button.PreferredSize.Height + 4;
+            }
+
+            base.OnLayout(levent);
         }
 
         private void SetChecked(ValueListItem item, bool isChecked)

@@ -137,9 +137,9 @@ namespace Infragistics.Win.FormattedLinkLabel
     using Infragistics.Win.UltraWinScrollBar;
 
     /// <summary>
-    /// Shows its Value as plain text.
+    /// An editable box holding its Value as plain text.
     /// </summary>
-    public class UltraFormattedTextEditor : Label
+    public class UltraFormattedTextEditor : TextBox
     {
         public object Value
         {

@@ -633,6 +633,18 @@ namespace Infragistics.Win.UltraWinToolbars
     }
 
     /// <summary>
+    /// The ribbon's menu strip. Like a ribbon it keeps the height its tools need when the form
+    /// scales its children to its font (AutoScaleMode).
+    /// </summary>
+    internal sealed class RibbonMenuStrip : MenuStrip
+    {
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(new SizeF(factor.Width, 1f), specified);
+        }
+    }
+
+    /// <summary>
     /// Shows the ribbon as a MenuStrip docked at the top of DockWithinContainer: first the
     /// application menu (the tools of ApplicationMenu.ToolAreaLeft), then one menu per ribbon
     /// group holding its tools. Each menu item is named after its tool's Key; clicking it raises
@@ -733,7 +745,7 @@ namespace Infragistics.Win.UltraWinToolbars
             _Unbind.Clear();
             if (_Menu == null)
             {
-                _Menu = new MenuStrip { Name = "ToolbarsManagerMenu", Dock = DockStyle.Top };
+                _Menu = new RibbonMenuStrip { Name = "ToolbarsManagerMenu", Dock = DockStyle.Top };
                 _DockWithinContainer.Controls.Add(_Menu);
                 _DockWithinContainer.ControlAdded += (sender, e) => _Menu.SendToBack();
                 if (_DockWithinContainer is Form form && form.MainMenuStrip == null)
