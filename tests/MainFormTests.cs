@@ -133,7 +133,7 @@ namespace CRS.Tests
                 {
                     string report = crs.ReportDirectory + "old report.xls";
                     File.WriteAllText(report, "report");
-                    crs.File(report);
+                    crs.FileDialog(report);
 
                     Assert.Equal(report, crs.Viewed("PATH", () => crs.Tool("excel")));
                     Assert.Equal(new[] { "Open: DialogForm" }, crs.Shown);

@@ -81,7 +81,7 @@ namespace CRS.Tests
         }
 
         /// <summary>Answers the next file dialog: opens the file at path (OK), or cancels it when path is null.</summary>
-        public void File(string path)
+        public void FileDialog(string path)
         {
             Answer(f =>
             {
