@@ -135,7 +135,7 @@ namespace CRS.Tests
                     File.WriteAllText(report, "report");
                     crs.FileDialog(report);
 
-                    Assert.Equal(report, crs.Viewed("PATH", () => crs.Tool("excel")));
+                    Assert.Equal(new[] { report }, crs.Viewed("PATH", () => crs.Tool("excel")));
                     Assert.Equal(new[] { "Open: DialogForm" }, crs.Shown);
                 }
             });
@@ -148,7 +148,7 @@ namespace CRS.Tests
             {
                 using (Crs crs = Crs.Start())
                 {
-                    string viewed = crs.Viewed("MONO_HELP_VIEWER", () => crs.Tool("help"));
+                    string viewed = crs.Viewed("MONO_HELP_VIEWER", () => crs.Tool("help")).Single();
 
                     Assert.Equal(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Visual_CRS_2026.chm"), viewed);
                     Assert.Empty(crs.Shown);

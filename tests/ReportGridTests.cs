@@ -36,16 +36,15 @@ namespace CRS.Tests
         {
             Ui.Run(() =>
             {
-                string opened = Crs.Opener();
                 using (Crs crs = Crs.Start(seedFile: Crs.Seed(Reports)))
                 {
                     Select(crs, "word", "excel", "both");
                     crs.Answer(f => Ui.Get<Button>(f, "OpenReportsBoth").PerformClick());
-                    Press(crs, "OpenSelectedReportsButton");
+                    string[] opened = crs.Viewed("PATH", () => Press(crs, "OpenSelectedReportsButton"), 4);
 
                     string dir = crs.ReportDirectory;
                     Assert.Equal(new[] { "Open Reports: ReportStatusMessageBox" }, crs.Shown);
-                    Assert.Equal(new[] { dir + "word", dir + "excelE.xls", dir + "both", dir + "bothE.xls" }, Crs.Opened(4));
+                    Assert.Equal(new[] { dir + "word", dir + "excelE.xls", dir + "both", dir + "bothE.xls" }, opened);
                     Assert.Equal(new[] { "Report: word", "Count: 12" }, File.ReadAllLines(dir + "word"));
                     Assert.Contains("<Data ss:Type=\"Number\">12</Data>", File.ReadAllText(dir + "excelE.xls"));
                     Assert.False(File.Exists(dir + "excelE"));
@@ -58,18 +57,17 @@ namespace CRS.Tests
         {
             Ui.Run(() =>
             {
-                string opened = Crs.Opener();
                 using (Crs crs = Crs.Start(seedFile: Crs.Seed(Reports)))
                 {
                     Select(crs, "running");
-                    Press(crs, "OpenSelectedReportsButton");
+                    string[] opened = crs.Viewed("PATH", () => Press(crs, "OpenSelectedReportsButton"), 0);
                     crs.Answer(DialogResult.Yes);
                     Press(crs, "DeleteReportsButton");
 
                     Assert.Equal("Info: Report running has not finished and will not be displayed", crs.Shown[0]);
                     Assert.Equal("Info: Report running has not finished and will not be displayed", crs.Shown[2]);
                     Assert.Empty(Directory.GetFiles(crs.ReportDirectory));
-                    Assert.Empty(Crs.Opened(0));
+                    Assert.Empty(opened);
                     Assert.Contains("running", crs.GridNames());
                 }
             });

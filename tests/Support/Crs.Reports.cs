@@ -12,8 +12,6 @@ namespace CRS.Tests
     /// <summary>Helpers of the report tab and report grid tests.</summary>
     internal sealed partial class Crs
     {
-        private static string _Opener;
-
         public const string Done = "Queued: Report has been queued";
         public const string NoName = "Required: File Name is required";
         public const string BadName = "Not Allowed: Characters ,/:;*&^%$#@!?<>{}[]'are not allowed in the filename";
@@ -103,37 +101,6 @@ namespace CRS.Tests
             string own = Path.Combine(Path.GetDirectoryName(typeof(RpmsServer).Assembly.Location), "BMXNetSeed.xml");
             File.WriteAllText(seed, File.ReadAllText(own).Replace("</BMXNetSeed>", rows + "\n</BMXNetSeed>"));
             return seed;
-        }
-
-        /// <summary>
-        /// Puts a fake xdg-open first on PATH that records each file it is handed; returns the
-        /// record, emptied.
-        /// </summary>
-        public static string Opener()
-        {
-            if (_Opener == null)
-            {
-                string bin = Path.Combine(Path.GetTempPath(), "crs-opener-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(bin);
-                _Opener = Path.Combine(bin, "opened.txt");
-                File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"" + _Opener + "\"\n");
-                Process.Start("chmod", "+x \"" + Path.Combine(bin, "xdg-open") + "\"").WaitForExit();
-                Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
-            }
-            File.WriteAllText(_Opener, "");
-            return _Opener;
-        }
-
-        /// <summary>The files handed to xdg-open, once count of them have arrived (or 5 s passed).</summary>
-        public static string[] Opened(int count)
-        {
-            string[] opened = new string[0];
-            for (int i = 0; i < 50 && opened.Length < count; i++)
-            {
-                Thread.Sleep(100);
-                opened = File.ReadAllLines(_Opener);
-            }
-            return opened;
         }
 
         /// <summary>The last dialog shown ("caption: text").</summary>

@@ -105,26 +105,28 @@ namespace CRS.Tests
 
         /// <summary>
         /// Runs open with a script standing in for the system's viewer (found first on PATH when
-        /// variable is PATH, else named by variable) and returns the arguments it got ("" when it
-        /// was not started within two seconds).
+        /// variable is PATH, else named by variable) and returns the files it was handed, once
+        /// count of them have arrived (or two seconds have passed).
         /// </summary>
-        public string Viewed(string variable, Action open)
+        public string[] Viewed(string variable, Action open, int count = 1)
         {
             string bin = Directory.CreateDirectory(ReportDirectory + "bin").FullName;
             string viewer = Path.Combine(bin, "xdg-open");
-            System.IO.File.WriteAllText(viewer, "#!/bin/sh\necho \"$@\" > \"$0.log\"\n");
+            System.IO.File.WriteAllText(viewer, "#!/bin/sh\necho \"$@\" >> \"$0.log\"\n");
+            System.IO.File.WriteAllText(viewer + ".log", "");
             Process.Start("chmod", "+x " + viewer).WaitForExit();
             string old = Environment.GetEnvironmentVariable(variable);
             Environment.SetEnvironmentVariable(variable, variable == "PATH" ? bin + ":" + old : viewer);
             try
             {
                 open();
-                for (int i = 0; i < 40 && !System.IO.File.Exists(viewer + ".log"); i++)
+                string[] viewed = new string[0];
+                for (int i = 0; i < 40 && (viewed.Length < count || count == 0); i++)
                 {
                     Thread.Sleep(50);
+                    viewed = System.IO.File.ReadAllLines(viewer + ".log");
                 }
-                Thread.Sleep(50);
-                return System.IO.File.Exists(viewer + ".log") ? System.IO.File.ReadAllText(viewer + ".log").Trim() : "";
+                return viewed;
             }
             finally
             {
