@@ -137,21 +137,7 @@ namespace Infragistics.Win.UltraWinTabControl
             _Owner = owner;
         }
 
-        public UltraTab this[string key]
-        {
-            get
-            {
-                foreach (UltraTab tab in _Items)
-                {
-                    if (string.Equals(tab.Key, key, StringComparison.OrdinalIgnoreCase))
-                    {
-                        return tab;
-                    }
-                }
-
-                throw new ArgumentException("Key not found: " + key, nameof(key));
-            }
-        }
+        public UltraTab this[string key] => KeyLookup.Get(_Items, tab => tab.Key, key);
 
         public void AddRange(UltraTab[] tabs)
         {

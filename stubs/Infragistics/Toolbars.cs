@@ -286,19 +286,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal UltraToolbarsManager Manager => _Manager();
 
-        public ToolBase this[string key]
-        {
-            get
-            {
-                ToolBase tool = Find(key);
-                if (tool == null)
-                {
-                    throw new ArgumentException("Key not found: " + key, nameof(key));
-                }
-
-                return tool;
-            }
-        }
+        public ToolBase this[string key] => KeyLookup.Get(_Items, tool => tool.Key, key);
 
         public void AddRange(ToolBase[] tools)
         {
@@ -311,18 +299,7 @@ namespace Infragistics.Win.UltraWinToolbars
             Manager?.StructureChanged();
         }
 
-        internal ToolBase Find(string key)
-        {
-            foreach (ToolBase tool in _Items)
-            {
-                if (string.Equals(tool.Key, key, StringComparison.OrdinalIgnoreCase))
-                {
-                    return tool;
-                }
-            }
-
-            return null;
-        }
+        internal ToolBase Find(string key) => KeyLookup.Find(_Items, tool => tool.Key, key);
 
         public IEnumerator<ToolBase> GetEnumerator() => _Items.GetEnumerator();
 
@@ -373,21 +350,7 @@ namespace Infragistics.Win.UltraWinToolbars
             _Tab = tab;
         }
 
-        public RibbonGroup this[string key]
-        {
-            get
-            {
-                foreach (RibbonGroup group in _Items)
-                {
-                    if (string.Equals(group.Key, key, StringComparison.OrdinalIgnoreCase))
-                    {
-                        return group;
-                    }
-                }
-
-                throw new ArgumentException("Key not found: " + key, nameof(key));
-            }
-        }
+        public RibbonGroup this[string key] => KeyLookup.Get(_Items, group => group.Key, key);
 
         public void AddRange(RibbonGroup[] groups)
         {
@@ -432,21 +395,7 @@ namespace Infragistics.Win.UltraWinToolbars
             _Manager = manager;
         }
 
-        public RibbonTab this[string key]
-        {
-            get
-            {
-                foreach (RibbonTab tab in _Items)
-                {
-                    if (string.Equals(tab.Key, key, StringComparison.OrdinalIgnoreCase))
-                    {
-                        return tab;
-                    }
-                }
-
-                throw new ArgumentException("Key not found: " + key, nameof(key));
-            }
-        }
+        public RibbonTab this[string key] => KeyLookup.Get(_Items, tab => tab.Key, key);
 
         public void AddRange(RibbonTab[] tabs)
         {

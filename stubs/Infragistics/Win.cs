@@ -7,6 +7,37 @@ namespace Infragistics.Win
     using System.Collections.Generic;
     using System.Drawing;
 
+    /// <summary>
+    /// Keyed collections find their items by key, ignoring case; the indexers throw for a key
+    /// that is not there.
+    /// </summary>
+    internal static class KeyLookup
+    {
+        internal static T Find<T>(IEnumerable<T> items, Func<T, string> key, string wanted) where T : class
+        {
+            foreach (T item in items)
+            {
+                if (string.Equals(key(item), wanted, StringComparison.OrdinalIgnoreCase))
+                {
+                    return item;
+                }
+            }
+
+            return null;
+        }
+
+        internal static T Get<T>(IEnumerable<T> items, Func<T, string> key, string wanted) where T : class
+        {
+            T item = Find(items, key, wanted);
+            if (item == null)
+            {
+                throw new ArgumentException("Key not found: " + wanted, nameof(wanted));
+            }
+
+            return item;
+        }
+    }
+
     public enum DefaultableBoolean { Default, False, True }
 
     public enum DropDownStyle { Default, DropDown, DropDownList }
