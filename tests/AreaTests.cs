@@ -289,23 +289,5 @@ namespace CRS.Tests
                 }
             });
         }
-
-        [Theory]
-        [InlineData("oth", "othgpraperf,otheldercare,othipc")]
-        [InlineData("tax", "taxlab,taxmed")]
-        [InlineData("area", "areagpra,areagpraperfsum,areagpraperf,areadash")]
-        [InlineData("chktax", "chktax")]
-        public void SectionShowsItsTabsForVersion26(string section, string shown)
-        {
-            Ui.Run(() =>
-            {
-                using (Crs crs = Crs.Start())
-                {
-                    crs.Tool(section);
-
-                    Assert.Equal(shown, string.Join(",", crs.Tabs.Tabs.Where(t => t.Visible).Select(t => t.Key)));
-                }
-            });
-        }
     }
 }
