@@ -224,6 +224,14 @@ namespace CRS.Tests
                     crs.Set("NationalGPRAForecastPatientListFileName", "fcst2");
                     crs.Click("NationalGPRAForecastPatientListQueue");
                     Assert.Equal(new[] { "A", "", "", "", "", "101~102~", "" }, crs.Fields("fcst2").Take(7));
+
+                    crs.Set("NationalGPRAForecastPatientListSelectBy", "D-Division");
+                    crs.Set("NationalGPRAForecastPatientListFileName", "fcst3");
+                    crs.Click("NationalGPRAForecastPatientListQueue");
+                    Assert.Equal("Required: You must select a division", crs.Last);
+                    crs.Set("NationalGPRAForecastPatientListDivision", "DEMO HEALTH CENTER");
+                    crs.Click("NationalGPRAForecastPatientListQueue");
+                    Assert.Equal(new[] { "D", "DEMO HEALTH CENTER" }, crs.Fields("fcst3").Take(2));
                 }
             });
         }

@@ -141,7 +141,7 @@ namespace GalvoZa.CRS
             }
             else if (SelectBy == "D" )
             {
-                if (Division == null)
+                if (string.IsNullOrEmpty(Division))
                 {
                     MessageBox.Show("You must select a division", "Required", MessageBoxButtons.OK);
                     return;
