@@ -119,7 +119,11 @@ namespace CRS.Tests
                 {
                     crs.OpenTab("gpra", "gpradash");
                     crs.Set("NationalGPRADashboardProviderOption", true);
+                    // Providers picked first, then started over with a taxonomy: the taxonomy is sent.
+                    crs.Search("P", "PHYSICIAN", "PROVIDER,A");
+                    crs.Click("NationalGPRADashboardProviderSelect");
                     crs.Set("NationalGPRADashboardProviderTaxonomySelected", true);
+                    crs.Answer(DialogResult.Yes);
                     crs.Search("DEMO");
                     crs.Click("NationalGPRADashboardProviderSelect");
                     crs.Set("NationalGPRADashboardReportYear", "2027");

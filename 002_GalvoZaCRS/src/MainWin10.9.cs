@@ -621,11 +621,10 @@ namespace GalvoZa.CRS
             else
             {
                 Search(NationalGPRADashboardProvider, false, 200d, "AK.PROVIDER", 0.01, 0d, "Provider", -2, "", 0, "Provider", "", 0, false, Headers1, NationalGPRADashboardProviders);
+                // Only an individual-provider search keeps its picks; in taxonomy mode the
+                // stored selection stays null, as on the designated provider tab.
+                NationalGPRADashboardProviders = SearchItemsSelected;
             }
-
-            // This is assigned after either search, so in taxonomy mode it takes whatever
-            // SearchItemsSelected holds.
-            NationalGPRADashboardProviders = SearchItemsSelected;
 
             // The placeholder is added only when the search left the list empty. This keeps it
             // from being stacked on top of a chosen taxonomy.
