@@ -152,12 +152,18 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Open(crs, "othptedpp");
+                    crs.Set("OtherPatientEducationPanelSelected", true);
+                    crs.Measures();
+                    crs.Click("OtherPatientEducationPanelMeasuresSelect");
+                    crs.Answer(DialogResult.Yes);
+                    crs.PickMeasures("Patient Education: Nutrition");
+                    crs.Click("OtherPatientEducationPanelMeasuresSelect");
                     crs.Search("BGP", "BGP DIABETES PANEL");
                     crs.Click("OtherPatientEducationPanelSearchTemplateSelect");
                     crs.Set("OtherPatientEducationPanelOutputType", "D-Microsoft Excel Format");
                     Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherPatientEducationPanel", "pep"));
 
-                    Assert.Matches(Crs.Like("22|A|1|?|?|3100000|1|R||0|D||||?|pep|0"), crs.Sent("pep"));
+                    Assert.Matches(Crs.Like("22|S|1|?|?|3100000|1|R||0|D||*92||?|pep|0"), crs.Sent("pep"));
                     Assert.Contains("pep", crs.GridNames());
                     Assert.Empty(crs.Errors);
                 }

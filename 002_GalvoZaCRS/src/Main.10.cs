@@ -70,8 +70,8 @@ namespace GalvoZa.CRS
          }
          private void OtherPatientEducationPanelGetSelectedMeasures()
          {
-             // If measures are already chosen, this click only offers to clear them. The picker
-             // opens on the next click.
+             // If measures are already chosen, Yes to starting over clears them before the picker
+             // opens; No keeps them.
              if (OtherPatientEducationPanelMeasuresSelected)
              {
                  DialogResult R = MessageBox.Show("You have already selected Measures, Start Over?", "Start Over?", MessageBoxButtons.YesNo);
@@ -82,8 +82,11 @@ namespace GalvoZa.CRS
                      OtherPatientEducationPanelMeasuresString = null;
                      OtherPatientEducationPanelMeasuresSelect.Appearance.Image = Resources.ZoomHS;
                  }
+                 else
+                 {
+                     return;
+                 }
              }
-             else
              {
                  Measures P = new Measures();
                  P.SetFormSelectedMeasuresPatientEducation(SelectedYear,
