@@ -1,12 +1,38 @@
 using System;
 using System.Windows.Forms;
 using GalvoZa.BMXNet;
+using Infragistics.Win.Misc;
 
 namespace GalvoZa.CRS
 {
     public partial class MainWin10 : System.Windows.Forms.Form
     {
         #region NATIONAL GPRA HEIGHT AND WEIGHT LOCAL DATA FILE
+
+        /// <summary>
+        /// Shows the site's default community and location taxonomies in a tab's lists, and lets
+        /// the location taxonomy be picked only at an MFI site.
+        /// </summary>
+        private void LoadSiteTaxonomies(ListView community, ListView location, UltraButton locationSelect)
+        {
+            LoadSiteParameters(DUZ2);
+            String[] Keys = { "BMXIEN~0", "Taxonomy~-2" };
+            String CommunityT = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
+            if (!string.IsNullOrEmpty(CommunityT))
+            {
+                Ru.AddToListViewColumn(community, Keys);
+                Ru.AddToListView(community, M.Piece(CommunityT, "~", 1), M.Piece(CommunityT, "~", 2), "");
+            }
+
+            String LocationT = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
+            if (!string.IsNullOrEmpty(LocationT))
+            {
+                Ru.AddToListViewColumn(location, Keys);
+                Ru.AddToListView(location, M.Piece(LocationT, "~", 1), M.Piece(LocationT, "~", 2), "");
+            }
+
+            SetMFISite(locationSelect, GetDataFromTable(Ds, "SiteParameter", "EISS"), location);
+        }
 
         private void NationalGPRAHtWtReport()
         {
@@ -19,25 +45,7 @@ namespace GalvoZa.CRS
             NationalGPRAHtWtReset();
             NationalGPRAHtWtTab.Tag = "1";
 
-            LoadSiteParameters(DUZ2);
-            String CommunityT = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
-            if (!string.IsNullOrEmpty(CommunityT))
-            {
-                String[] Keys = { "BMXIEN~0", "Taxonomy~-2" };
-                Ru.AddToListViewColumn(NationalGPRAHtWtCommunityTaxonomy, Keys);
-                Ru.AddToListView(NationalGPRAHtWtCommunityTaxonomy, M.Piece(CommunityT, "~", 1), M.Piece(CommunityT, "~", 2), "");
-            }
-
-            String LocationT = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
-            if (!string.IsNullOrEmpty(LocationT))
-            {
-                String[] Keys = { "BMXIEN~0", "Taxonomy~-2" };
-                Ru.AddToListViewColumn(NationalGPRAHtWtLocationTaxonomy, Keys);
-                Ru.AddToListView(NationalGPRAHtWtLocationTaxonomy, M.Piece(LocationT, "~", 1), M.Piece(LocationT, "~", 2), "");
-            }
-
-            String EISS = GetDataFromTable(Ds, "SiteParameter", "EISS");
-            SetMFISite(NationalGPRAHtWtLocationTaxonomySelect, EISS, NationalGPRAHtWtLocationTaxonomy);
+            LoadSiteTaxonomies(NationalGPRAHtWtCommunityTaxonomy, NationalGPRAHtWtLocationTaxonomy, NationalGPRAHtWtLocationTaxonomySelect);
 
             ReportOutputTypes(NationalGPRAHtWtOutputType);
         }
@@ -180,25 +188,7 @@ namespace GalvoZa.CRS
             NationalGPRASearchTemplateReset();
             NationalGPRASearchTemplateTab.Tag = "1";
 
-            LoadSiteParameters(DUZ2);
-            String CommunityT = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
-            if (!string.IsNullOrEmpty(CommunityT))
-            {
-                String[] Keys = { "BMXIEN~0", "Taxonomy~-2" };
-                Ru.AddToListViewColumn(NationalGPRASearchTemplateCommunityTaxonomy, Keys);
-                Ru.AddToListView(NationalGPRASearchTemplateCommunityTaxonomy, M.Piece(CommunityT, "~", 1), M.Piece(CommunityT, "~", 2), "");
-            }
-
-            String LocationT = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
-            if (!string.IsNullOrEmpty(LocationT))
-            {
-                String[] Keys = { "BMXIEN~0", "Taxonomy~-2" };
-                Ru.AddToListViewColumn(NationalGPRASearchTemplateLocationTaxonomy, Keys);
-                Ru.AddToListView(NationalGPRASearchTemplateLocationTaxonomy, M.Piece(LocationT, "~", 1), M.Piece(LocationT, "~", 2), "");
-            }
-
-            String EISS = GetDataFromTable(Ds, "SiteParameter", "EISS");
-            SetMFISite(NationalGPRASearchTemplateLocationTaxonomySelect, EISS, NationalGPRASearchTemplateLocationTaxonomy);
+            LoadSiteTaxonomies(NationalGPRASearchTemplateCommunityTaxonomy, NationalGPRASearchTemplateLocationTaxonomy, NationalGPRASearchTemplateLocationTaxonomySelect);
 
             ReportList(NationalGPRASearchTemplateSelectBy, "ngpl");
             ReportOutputTypes(NationalGPRASearchTemplateOutputType);
