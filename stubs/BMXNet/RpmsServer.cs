@@ -45,7 +45,6 @@ namespace GalvoZa.BMXNet
         private const string AreaColumns = "Name,Type,Directory,Subdirectory,Alert,Queue,Facilities,Recipients";
         private static readonly RpmsServer _Current = new RpmsServer();
         private DataSet _Data;
-        private string _SeedFile;
         private int _LastReport;
         private int _LastTask;
 
@@ -72,15 +71,9 @@ namespace GalvoZa.BMXNet
         /// <summary>Starts over from the seed file of the settings: every change and report is dropped.</summary>
         public static void Reset()
         {
-            Reset(StandInSettings.SeedFile);
-        }
-
-        /// <summary>Starts over from the given seed file.</summary>
-        public static void Reset(string seedFile)
-        {
             lock (_Current)
             {
-                _Current.Load(seedFile);
+                _Current.Load(StandInSettings.SeedFile);
             }
         }
 
@@ -88,11 +81,6 @@ namespace GalvoZa.BMXNet
         public DataSet Data
         {
             get { return _Data; }
-        }
-
-        public string SeedFile
-        {
-            get { return _SeedFile; }
         }
 
         private void Load(string seedFile)
@@ -107,7 +95,6 @@ namespace GalvoZa.BMXNet
                 throw new Exception("The stand-in RPMS server can't read its seed file " + seedFile + ": " + x.Message, x);
             }
             _Data = data;
-            _SeedFile = seedFile;
             _LastReport = Rows("Reports").Select(r => Number(Text(r, "BMXIEN"))).DefaultIfEmpty(0).Max();
             _LastTask = 0;
         }
