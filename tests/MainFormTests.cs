@@ -105,6 +105,47 @@ namespace CRS.Tests
         }
 
         [Fact]
+        public void SwitchingSectionWithTheFocusOnATabShowsTheNewSectionsTabs()
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start())
+                {
+                    crs.OpenTab("gpra", "gpra");
+                    Control name = crs.Get<Control>("NationalGPRAFileName");
+                    name.Focus();
+                    name.Text = "typed";
+                    Assert.True(name.ContainsFocus);
+                    crs.Tool("area");
+                    Assert.Equal("areagpra areagpraperfsum areagpraperf areadash", VisibleTabs(crs));
+
+                    crs.Tool("aoth");
+                    Assert.True(crs.Get<Control>("AreaOtherUploadDirectoryName").ContainsFocus);
+                    crs.Tool("area");
+                    Assert.Equal("areagpra areagpraperfsum areagpraperf areadash", VisibleTabs(crs));
+                    Assert.Same(crs.Tabs.Tabs["areagpra"], crs.Tabs.SelectedTab);
+                    Assert.False(crs.Form.IsDisposed);
+                }
+            });
+        }
+
+        [Fact]
+        public void PagesHiddenAtTheStartScaleWithTheForm()
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start())
+                {
+                    crs.OpenTab("gpra", "gpradash");
+                    int shown = crs.Get<Control>("NationalGPRADashboardQueue").Height;
+                    crs.OpenTab("gpra", "gpra");
+
+                    Assert.True(crs.Get<Control>("NationalGPRAQueue").Height <= shown);
+                }
+            });
+        }
+
+        [Fact]
         public void ChangeDivisionOffersTheUsersDivisionsAndSwitches()
         {
             Ui.Run(() =>

@@ -11,6 +11,7 @@ namespace Infragistics.Win.UltraWinTabControl
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Drawing;
     using System.Windows.Forms;
     using Infragistics.Win.UltraWinTabs;
 
@@ -288,6 +289,22 @@ namespace Infragistics.Win.UltraWinTabControl
 
         protected override Control.ControlCollection CreateControlsInstance() => new TabControlControls(this);
 
+        /// <summary>
+        /// The pages of hidden tabs are not children of the control, so they are scaled with it
+        /// here, as its pages are.
+        /// </summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            foreach (UltraTab tab in Tabs)
+            {
+                if (tab.TabPage != null && !TabPages.Contains(tab.TabPage))
+                {
+                    tab.TabPage.Scale(factor);
+                }
+            }
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
@@ -328,6 +345,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 {
                     if (!wanted.Contains(TabPages[i]))
                     {
+                        KeepFocus(TabPages[i]);
                         TabPages.RemoveAt(i);
                         changed = true;
                     }
@@ -343,6 +361,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
                     if (index >= 0)
                     {
+                        KeepFocus(TabPages[index]);
                         TabPages.RemoveAt(index);
                     }
 
@@ -368,6 +387,18 @@ namespace Infragistics.Win.UltraWinTabControl
             }
 
             CheckSelection(false);
+        }
+
+        /// <summary>
+        /// Takes the focus onto the tab control before a page that holds it is removed: else the
+        /// focus moves to the tab control while its selected index is past its pages.
+        /// </summary>
+        private void KeepFocus(TabPage page)
+        {
+            if (page.ContainsFocus)
+            {
+                Focus();
+            }
         }
 
         /// <summary>
