@@ -38,15 +38,17 @@ namespace CRS.Tests
             {
                 using (Crs crs = Crs.Start(seedFile: Crs.Seed(Reports)))
                 {
+                    string dir = Directory.CreateDirectory(crs.ReportDirectory + "reports").FullName + "/";
+                    crs.Folder(dir.TrimEnd('/'));
+                    crs.Tool("defdir");
                     Select(crs, "word", "excel", "both");
                     crs.Answer(f => Ui.Get<Button>(f, "OpenReportsBoth").PerformClick());
                     string[] opened = crs.Viewed("PATH", () => Press(crs, "OpenSelectedReportsButton"), 4);
 
-                    string dir = crs.ReportDirectory;
-                    Assert.Equal(new[] { "Open Reports: ReportStatusMessageBox" }, crs.Shown);
+                    Assert.Equal(new[] { "Browse For Folder: DialogForm", "Open Reports: ReportStatusMessageBox" }, crs.Shown);
                     Assert.Equal(new[] { dir + "word", dir + "excelE.xls", dir + "both", dir + "bothE.xls" }, opened);
-                    Assert.Equal(new[] { "Report: word", "Count: 12" }, File.ReadAllLines(dir + "word"));
-                    Assert.Contains("<Data ss:Type=\"Number\">12</Data>", File.ReadAllText(dir + "excelE.xls"));
+                    Assert.Equal(new[] { "Report: word", "Count: 12" }, File.ReadAllLines(opened[0]));
+                    Assert.Contains("<Data ss:Type=\"Number\">12</Data>", File.ReadAllText(opened[1]));
                     Assert.False(File.Exists(dir + "excelE"));
                 }
             });
@@ -61,6 +63,7 @@ namespace CRS.Tests
                 {
                     Select(crs, "running");
                     string[] opened = crs.Viewed("PATH", () => Press(crs, "OpenSelectedReportsButton"), 0);
+                    Assert.True(crs.Get<Timer>("RefreshReportStatusTimer").Enabled);
                     crs.Answer(DialogResult.Yes);
                     Press(crs, "DeleteReportsButton");
 

@@ -108,9 +108,11 @@ namespace CRS.Tests
                     crs.Click("SetupAreaAutomatedAlertSelect");
                     crs.Search("DEMO H", "DEMO HOSPITAL", "DEMO HEALTH CENTER");
                     crs.Click("SetupAreaAutomatedFacilitySelect");
+                    crs.Get<CheckBox>("SetupAreaAutomatedTask").Checked = true;
                     crs.Click("SetupAreaAutomatedOK");
 
-                    Assert.Equal("OK: Automated GPRA parameters saved", crs.Shown.Last());
+                    Assert.Equal("OK: Automated GPRA parameters saved/Area Extract Queued", crs.Shown.Last());
+                    Assert.Equal("1", RpmsServer.Current.Data.Tables["BGPG GET AREA AUTO PARAMETERS"].Select("Name = 'DEMO AREA'")[0]["Queue"]);
                     crs.Restart();
                     crs.OpenTab("raa", "raasaap");
                     Assert.False(crs.Get<TextBox>("SetupAutomatedAreaName").Enabled);
@@ -118,9 +120,6 @@ namespace CRS.Tests
                     Assert.Equal("/area", crs.Get<TextBox>("SetupAreaAutomatedDefaultDirectory").Text);
                     Assert.Equal("11 PROVIDER,ALICE", Shows(crs, "SetupAreaAutomatedAlert"));
                     Assert.Equal("1 DEMO HEALTH CENTER..DEMO HOSPITAL..", Shows(crs, "SetupAreaAutomatedFacility"));
-                    crs.Get<CheckBox>("SetupAreaAutomatedTask").Checked = true;
-                    crs.Click("SetupAreaAutomatedOK");
-                    Assert.Equal("OK: Automated GPRA parameters saved/Area Extract Queued", crs.Shown.Last());
                     Assert.Equal("Delete/Unschedule the Auto Extract Task", crs.Get<CheckBox>("SetupAreaAutomatedTask").Text);
                 }
             });

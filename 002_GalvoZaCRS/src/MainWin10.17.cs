@@ -786,6 +786,8 @@ namespace GalvoZa.CRS
             if (dataTable.Rows.Count == 0)
             {
                 SetupAutomatedAreaName.Enabled = true;
+                SetupAreaAutomatedTask.Enabled = true;
+                SetupAreaAutomatedTask.Text = "Schedule the Auto Extract Task?";
                 return;
             }
             SetupAutomatedAreaName.Enabled = false;

@@ -989,7 +989,7 @@ namespace GalvoZa.CRS
             }
 
             // Rows are read in grid order. The first unfinished report that has not errored stops
-            // the whole batch, so later rows are not processed.
+            // the whole batch, so later rows are not processed, and turns the timer back on.
             foreach (UltraGridRow r in ug.Rows)
             {
                 if (r.Selected)
@@ -1022,6 +1022,7 @@ namespace GalvoZa.CRS
                         if (status != "ERRORED")
                         {
                             MessageBox.Show("Report " + name + " has not finished and will not be displayed", "Info", MessageBoxButtons.OK);
+                            RefreshReportStatusTimer.Enabled = true;
                             return;
                         }
                     }
@@ -1030,6 +1031,7 @@ namespace GalvoZa.CRS
                         if (status == "ERRORED")
                         {
                             MessageBox.Show("Report " + name + " has errored and will not be displayed", "Info", MessageBoxButtons.OK);
+                            RefreshReportStatusTimer.Enabled = true;
                             return;
                         }
                         OpenReports(ien, name, endtime, reporttype, o);
@@ -1041,8 +1043,8 @@ namespace GalvoZa.CRS
                 }
 
             }
-            // Re-enabled and refreshed only after every row has been handled, so deleted reports
-            // drop out of the grid.
+            // Refreshed only after every row has been handled, so deleted reports drop out of the
+            // grid.
             RefreshReportStatusTimer.Enabled = true;
             GetReportStatus();
         }

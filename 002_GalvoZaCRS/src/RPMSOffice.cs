@@ -138,7 +138,8 @@ namespace GalvoZa.CRS
 
         /// <summary>
         /// Opens the file with the program the system has for its type: the shell on Windows,
-        /// xdg-open elsewhere. A failure is shown and not thrown.
+        /// xdg-open elsewhere, handed the file Mono wrote (under MONO_IOMAP a backslash of the
+        /// report directory stands for "/"). A failure is shown and not thrown.
         /// </summary>
         private void OpenFile(string path)
         {
@@ -148,7 +149,7 @@ namespace GalvoZa.CRS
                 psi.UseShellExecute = true;
                 if (Environment.OSVersion.Platform == PlatformID.Unix)
                 {
-                    psi = new ProcessStartInfo("xdg-open", "\"" + path + "\"");
+                    psi = new ProcessStartInfo("xdg-open", "\"" + path.Replace('\\', '/') + "\"");
                     psi.UseShellExecute = false;
                 }
                 Process.Start(psi);
