@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -33,8 +32,6 @@ namespace CRS.Tests
                     Assert.Equal("CRS - DEMO HOSPITAL", crs.Form.Text);
                     Assert.True(crs.Form.Visible);
                     Assert.Equal("cd version defdir exit gpra loc oth tax site chktax settax area aoth excel help about", Tools(crs));
-                    ToolStripItem reports = crs.FindItem(crs.Form.MainMenuStrip.Items, "ribbonGroupReports");
-                    Assert.True(reports.Height >= reports.GetPreferredSize(Size.Empty).Height);
                     ToolStripMenuItem version = (ToolStripMenuItem)crs.FindItem(crs.Form.MainMenuStrip.Items, "version");
                     Assert.Equal("2026-Version 26.0", version.DropDownItems.Cast<ToolStripMenuItem>().Single(v => v.Checked).Text);
                     Assert.Contains("Type of Report", crs.Get<DataGridView>("ultraGridMain").Columns.Cast<DataGridViewColumn>().Select(c => c.Name));

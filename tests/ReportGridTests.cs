@@ -86,6 +86,8 @@ namespace CRS.Tests
                     DataRow running = RpmsServer.Current.Data.Tables["Reports"].Select("Name = 'running'")[0];
                     running["End Time"] = "Jan 05, 2026@09:30";
                     Press(crs, "RefreshButton");
+                    Assert.Equal("Jan 05, 2026@09:30", crs.Get<DataGridView>("ultraGridMain").Rows.Cast<DataGridViewRow>()
+                        .Single(r => Equals(r.Cells["Name"].Value, "running")).Cells["End Time"].Value);
                     Select(crs, "word");
                     crs.Answer(DialogResult.Yes);
                     Press(crs, "DeleteReportsButton");

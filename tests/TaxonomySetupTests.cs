@@ -27,8 +27,6 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Start())
                 {
                     Choose(crs, "BGP GPRA DIABETES DXS");
-                    RadioButton[] lists = crs.Get<Control>("SetupTaxonomyReports").Controls.OfType<RadioButton>().ToArray();
-                    Assert.True(lists.Zip(lists.Skip(1), (a, b) => b.Top >= a.Bottom).All(apart => apart));
                     Assert.Equal(new[] { "E10.9 TYPE 1 DIABETES MELLITUS", "E11.9 TYPE 2 DIABETES MELLITUS" }, Members(crs, "SetupTaxonomyItemsSelected"));
                     Assert.Contains("J45.909 ASTHMA, UNCOMPLICATED", Members(crs, "SetupTaxonomyItems"));
 

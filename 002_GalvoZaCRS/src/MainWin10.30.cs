@@ -3,7 +3,6 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 using GalvoZa.BMXNet;
-using static GalvoZa.BMXNet.M;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -539,7 +539,7 @@ namespace GalvoZa.CRS
         /// <summary>
         /// Fills the outputs from the selected entries and closes with OK.
         /// </summary>
-        private void PickSelected()
+        private void OK_Click(object sender, EventArgs e)
         {
             List<ListViewItem> picked = PickedItems();
             if (picked.Count == 0)
@@ -593,37 +593,6 @@ namespace GalvoZa.CRS
             DoSearch(SearchText.Text);
         }
 
-        private void SearchText_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-            {
-                e.SuppressKeyPress = true;
-                DoSearch(SearchText.Text);
-            }
-        }
-
-        private void Results_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-            {
-                e.SuppressKeyPress = true;
-                PickSelected();
-            }
-        }
-
-        private void Results_DoubleClick(object sender, EventArgs e)
-        {
-            if (SearchSingle)
-            {
-                PickSelected();
-            }
-        }
-
-        private void OK_Click(object sender, EventArgs e)
-        {
-            PickSelected();
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -658,7 +627,6 @@ namespace GalvoZa.CRS
             this.SearchText.Name = "SearchText";
             this.SearchText.Size = new System.Drawing.Size(355, 20);
             this.SearchText.TabIndex = 1;
-            this.SearchText.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SearchText_KeyDown);
             // 
             // SearchButton
             // 
@@ -683,8 +651,6 @@ namespace GalvoZa.CRS
             this.Results.TabIndex = 3;
             this.Results.UseCompatibleStateImageBehavior = false;
             this.Results.View = System.Windows.Forms.View.Details;
-            this.Results.DoubleClick += new System.EventHandler(this.Results_DoubleClick);
-            this.Results.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Results_KeyDown);
             // 
             // OK
             // 

@@ -26,11 +26,6 @@ namespace GalvoZa.BMXNet.WinForm.Configuration
         /// <summary>A store in folder\relativePath\Connections.xml.</summary>
         public static LocalPersistentStore CreateIn(Environment.SpecialFolder folder, string relativePath)
         {
-            return CreateIn(folder, relativePath, false);
-        }
-
-        public static LocalPersistentStore CreateIn(Environment.SpecialFolder folder, string relativePath, bool create)
-        {
             return new LocalPersistentStore(Path.Combine(Path.Combine(Environment.GetFolderPath(folder), relativePath), "Connections.xml"));
         }
 

@@ -411,7 +411,7 @@ namespace GalvoZa.BMXNet
         }
 
         /// <summary>
-        /// file|index|field1|field2|screen|text (BMXNET-CONTRACT.md): the rows of seed table "File file"
+        /// file|index|field1|field2|screen|text: the rows of seed table "File file"
         /// whose .01 starts with text (any case) and that pass the screen, in .01 order, as BMXIEN, field1
         /// and (unless 0) field2. Screen terms "$P(...,U,n)=value" joined by "!" are alternatives, kept
         /// when column Pn equals value; a term on a piece the table has no column for keeps every row.

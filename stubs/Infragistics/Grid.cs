@@ -6,7 +6,6 @@ namespace Infragistics.Win.UltraWinGrid
     using System.Collections;
     using System.Collections.Generic;
     using System.Data;
-    using System.Drawing;
     using System.Windows.Forms;
 
     public enum CellClickAction { Default, RowSelect }
@@ -47,7 +46,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             AllowUserToAddRows = false;
             DisplayLayout = new UltraGridLayout(this);
-            Selected = new Selected(this);
+            Selected = new Selected();
         }
 
         public event InitializeLayoutEventHandler InitializeLayout;
@@ -63,8 +62,6 @@ namespace Infragistics.Win.UltraWinGrid
         public LayoutsCollection Layouts { get; } = new LayoutsCollection();
 
         internal DataGridViewRowCollection GridRows => base.Rows;
-
-        internal Point LastMousePoint { get; private set; } = new Point(-1, -1);
 
         /// <summary>
         /// Drops the column settings made for the previous data source.
@@ -104,12 +101,6 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs());
             }
-        }
-
-        protected override void OnMouseMove(MouseEventArgs e)
-        {
-            LastMousePoint = e.Location;
-            base.OnMouseMove(e);
         }
 
         private void RaiseInitializeLayout()
@@ -156,8 +147,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public ScrollStyle ScrollStyle { get; set; }
-
-        public UIElement UIElement => _Grid == null ? null : new GridElement(_Grid, null);
     }
 
     /// <summary>
@@ -325,11 +314,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public class ColumnHeader
-    {
-        internal ColumnHeader() { }
-    }
-
     /// <summary>
     /// The data rows of the grid, in display order.
     /// </summary>
@@ -420,26 +404,17 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class Selected
     {
-        internal Selected(UltraGrid grid)
+        internal Selected()
         {
-            Rows = new SelectedRowsCollection(grid);
         }
 
-        public SelectedRowsCollection Rows { get; }
+        public SelectedRowsCollection Rows { get; } = new SelectedRowsCollection();
     }
 
     public class SelectedRowsCollection
     {
-        private readonly UltraGrid _Grid;
-
-        internal SelectedRowsCollection(UltraGrid grid)
+        internal SelectedRowsCollection()
         {
-            _Grid = grid;
-        }
-
-        public void Clear()
-        {
-            _Grid.ClearSelection();
         }
 
         public void AddRange(UltraGridRow[] rows)
@@ -464,46 +439,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void Clear()
         {
             _Items.Clear();
-        }
-    }
-
-    /// <summary>
-    /// Hit-test element of the grid: the whole grid (point null), or the part under one point.
-    /// </summary>
-    internal sealed class GridElement : UIElement
-    {
-        private readonly UltraGrid _Grid;
-        private readonly Point? _Point;
-
-        internal GridElement(UltraGrid grid, Point? point)
-        {
-            _Grid = grid;
-            _Point = point;
-        }
-
-        public override UIElement LastElementEntered => new GridElement(_Grid, _Grid.LastMousePoint);
-
-        public override UIElement ElementFromPoint(Point point) => new GridElement(_Grid, point);
-
-        public override object GetContext(Type type)
-        {
-            if (_Point == null)
-            {
-                return null;
-            }
-
-            DataGridView.HitTestInfo hit = _Grid.HitTest(_Point.Value.X, _Point.Value.Y);
-            if (type == typeof(ColumnHeader) && hit.Type == DataGridViewHitTestType.ColumnHeader)
-            {
-                return new ColumnHeader();
-            }
-
-            if (type == typeof(UltraGridRow) && hit.RowIndex >= 0 && hit.RowIndex < _Grid.GridRows.Count)
-            {
-                return new UltraGridRow(_Grid.GridRows[hit.RowIndex]);
-            }
-
-            return null;
         }
     }
 }

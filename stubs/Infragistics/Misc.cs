@@ -3,7 +3,6 @@
 namespace Infragistics.Win.Misc
 {
     using System;
-    using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -60,13 +59,5 @@ namespace Infragistics.Win.Misc
     public class UltraSplitter : Splitter
     {
         public int RestoreExtent { get; set; }
-    }
-
-    public class UltraPopupControlContainer : Component
-    {
-        public UltraPopupControlContainer(IContainer container)
-        {
-            container?.Add(this);
-        }
     }
 }

@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public enum UltraTabControlStyle { Default, Wizard, OneNote }
 
-    public enum ViewStyle { Default, Office2007, OneNote, VisualStudio2005 }
+    public enum ViewStyle { Default, OneNote, VisualStudio2005 }
 
     public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
 

@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public enum RibbonGroupLayoutAlignment { Default, Left }
 
-    public enum ToolDisplayStyle { Default, ImageAndText, TextOnlyInMenus }
+    public enum ToolDisplayStyle { Default, ImageAndText }
 
     public enum ToolbarStyle { Default, Office2007 }
 

@@ -44,13 +44,13 @@ namespace Infragistics.Win
 
     public enum EmbeddableElementDisplayStyle
     {
-        Default, Standard, Flat, FlatBorder, Office2000, OfficeXP, Office2007, VisualStudio2005, StandardAdvanced,
+        Default, Standard, FlatBorder, Office2000, OfficeXP, Office2007, VisualStudio2005, StandardAdvanced,
         WindowsVista, ScenicRibbon, Office2010
     }
 
     public enum GradientAlignment { Default, Element }
 
-    public enum HAlign { Default, Left, Center, Right }
+    public enum HAlign { Default, Left, Right }
 
     public enum HeaderStyle { Default, WindowsVista }
 
@@ -60,17 +60,17 @@ namespace Infragistics.Win
 
     public enum ToolTipImage { Default }
 
-    public enum UIElementBorderStyle { Default, Solid, Etched, Raised, Rounded1, Rounded4Thick }
+    public enum UIElementBorderStyle { Default, Solid, Etched, Raised, Rounded1 }
 
     public enum UIElementButtonStyle
     {
-        Default, Borderless, Button3D, Button3DSquare, ButtonSoft, DottedButton, FlatBorderless, Office2007RibbonButton,
-        Office2010Button, Office2013Button, Office2013QuickAccessButton, OfficeXPButton, OfficeXPToolbarButton,
-        VisualStudio2005Button, WindowsSide, WindowsVista, WindowsVistaButton, WindowsXPCommandButton
+        Default, Button3D, ButtonSoft, FlatBorderless, Office2007RibbonButton, Office2010Button, Office2013Button,
+        Office2013QuickAccessButton, OfficeXPToolbarButton, WindowsSide, WindowsVista, WindowsVistaButton,
+        WindowsXPCommandButton
     }
 
     [Flags]
-    public enum AppearancePropFlags { Cursor = 1, AllRender = 0x7FFFFFFE }
+    public enum AppearancePropFlags { Cursor = 1 }
 
     /// <summary>
     /// Resolved appearance values; the program only passes it to ToolBase.ResolveAppearance.
@@ -207,20 +207,13 @@ namespace Infragistics.Win
     }
 
     /// <summary>
-    /// A part of a control on screen. The base element knows nothing; controls that support
-    /// hit-testing (the grid) return elements that answer GetContext.
+    /// A part of a control on screen, with the elements it holds.
     /// </summary>
     public class UIElement
     {
         internal UIElement() { }
 
         public UIElementsCollection ChildElements { get; } = new UIElementsCollection();
-
-        public virtual UIElement LastElementEntered => null;
-
-        public virtual UIElement ElementFromPoint(Point point) => null;
-
-        public virtual object GetContext(Type type) => null;
     }
 
     public class UIElementsCollection
