@@ -46,9 +46,11 @@ namespace CRS.Tests
                     string[] opened = crs.Viewed("PATH", () => Press(crs, "OpenSelectedReportsButton"), 4);
 
                     Assert.Equal(new[] { "Browse For Folder: DialogForm", "Open Reports: ReportStatusMessageBox" }, crs.Shown);
-                    Assert.Equal(new[] { dir + "word", dir + "excelE.xls", dir + "both", dir + "bothE.xls" }, opened);
-                    Assert.Equal(new[] { "Report: word", "Count: 12" }, File.ReadAllLines(opened[0]));
-                    Assert.Contains("<Data ss:Type=\"Number\">12</Data>", File.ReadAllText(opened[1]));
+                    // Each handler runs on its own, so the order they log in is not fixed.
+                    Assert.Equal(new[] { dir + "both", dir + "bothE.xls", dir + "excelE.xls", dir + "word" },
+                        opened.OrderBy(p => p, System.StringComparer.Ordinal));
+                    Assert.Equal(new[] { "Report: word", "Count: 12" }, File.ReadAllLines(dir + "word"));
+                    Assert.Contains("<Data ss:Type=\"Number\">12</Data>", File.ReadAllText(dir + "excelE.xls"));
                     Assert.False(File.Exists(dir + "excelE"));
                 }
             });
