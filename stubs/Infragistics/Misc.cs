@@ -6,7 +6,17 @@ namespace Infragistics.Win.Misc
     using System.Drawing;
     using System.Windows.Forms;
 
-    public class UltraLabel : Label { }
+    /// <summary>
+    /// A label that draws its own text: Mono's Label leaves out a line that does not fit its
+    /// client area whole, so a caption one line high stayed empty.
+    /// </summary>
+    public class UltraLabel : Label
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.WordBreak);
+        }
+    }
 
     /// <summary>
     /// A button whose Appearance.Image is shown on it. The appearance is never null, and changes
