@@ -70,6 +70,7 @@ namespace GalvoZa.CRS
             {
                 Result.Items.Add("");
                 Result.Items.Add("Taxonomies OK");
+                Result.Columns.Add("Result", -2);
             }
             else
             {
