@@ -626,6 +626,7 @@ namespace GalvoZa.CRS
             catch (Exception ex)
             {
                 ShutdownNow = Ru.GenericError(ex, rpc);
+                return;
             }
 
             MessageBox.Show("Taxonomy items saved", "Saved", MessageBoxButtons.OK);
@@ -739,6 +740,7 @@ namespace GalvoZa.CRS
         {
             // DUZ2 is the site the session is working in. Its parameters load into the table that
             // the parse step reads.
+            SetupAutomatedGPRALocation.Items.Clear();
             LoadSetupAutomatedGPRAParameters(DUZ2, "SetupAutomatedParameter");
             SetupAutomatedGPRALoadColumns();
             ParseSetupAutomatedGPRAParameters("SetupAutomatedParameter");
@@ -872,7 +874,10 @@ namespace GalvoZa.CRS
             {
                 SetupAutomatedGPRATask.Enabled = true;
                 SetupAutomatedGPRATask.Text = "Schedule this monthly?";
-                SetupAutomatedGPRAPopulateLocation(DUZ2, DUZ2Name);
+                if (SetupAutomatedGPRALocation.Items.Count == 0)
+                {
+                    SetupAutomatedGPRAPopulateLocation(DUZ2, DUZ2Name);
+                }
             }
             else
             {
@@ -930,7 +935,11 @@ namespace GalvoZa.CRS
                     type = "T-Trending Data (30 Day)";
                 }
 
-                SetupAutomatedGPRAPopulateLocation(DUZ2, DUZ2Name);
+                if (SetupAutomatedGPRALocation.Items.Count == 0)
+                {
+                    SetupAutomatedGPRAPopulateLocation(DUZ2, DUZ2Name);
+                }
+
                 SetupAutomatedGPRAType.Text = type;
                 SetupAutomatedGPRADirectory.Text = directory;
                 SetupAutomatedGPRAIPAddress.Text = ip;
