@@ -422,7 +422,7 @@ namespace GalvoZa.CRS
             }
 
             String[] columns = {"BMXIEN~0", "Location~-2"};
-            this.Search(this.SetupAutomatedGPRALocation, false, 9999999.06, "B", .01, .12, "Location", 150, "ASUFAC", 75, "Location", "", 0, false, columns, selected);
+            this.Search(this.SetupAreaAutomatedFacility, false, 9999999.06, "B", .01, .12, "Location", 150, "ASUFAC", 75, "Location", "", 0, false, columns, selected);
             // SearchItemsSelected is null when nothing was picked. In that case the previous
             // facilities and display are left as they were.
             SetupAreaAutomatedFacilitiesArray = this.SearchItemsSelected;
