@@ -135,6 +135,7 @@ namespace GalvoZa.CRS
             else
             {
                 SiteParametersLocationTaxonomyMFI.Items.Clear();
+                LocationTaxonomy = null;
             }
 
             // An MFI site cannot be saved without a location taxonomy.
@@ -182,6 +183,7 @@ namespace GalvoZa.CRS
             catch (Exception e1)
             {
                 ShutdownNow = Ru.GenericError(e1, Lookup);
+                return;
             }
 
             MessageBox.Show("Site parameters saved", "Saved", MessageBoxButtons.OK);
