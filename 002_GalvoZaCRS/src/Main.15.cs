@@ -76,7 +76,7 @@ namespace GalvoZa.CRS
                 string rpt_begin_date = null;
                 // A report begin date is sent only for choice 5, the user defined period;
                 // otherwise the field stays null and is sent as an empty field.
-                if (Piece(AreaPtEdDateRange.Value.ToString(), "-", 1) == "5")
+                if (Piece(AreaPtEdDateRange.Text, ")", 1) == "5")
                     rpt_begin_date = AreaPtEdReportYear.Value.Date.ToString();
                 string rty = Piece(AreaPtEdOutputType.Text, "-", 1);
                 string file_name = AreaPtEdFilename.Text;
