@@ -8,7 +8,9 @@ namespace GalvoZa.CRS
         private void SelectedMeasuresCommunitySpecifiedQueueReport()
 
         {
-            var applicationType = SelectedMeasuresCommunitySpecifiedTypeOfMeasure.Text.Substring(0, 1);
+            var applicationType = string.IsNullOrEmpty(SelectedMeasuresCommunitySpecifiedTypeOfMeasure.Text)
+                ? ""
+                : SelectedMeasuresCommunitySpecifiedTypeOfMeasure.Text.Substring(0, 1);
 
             if (applicationType == "")
             {
@@ -495,7 +497,9 @@ namespace GalvoZa.CRS
                 search = SelectedMeasuresPatientPanelSearchTemplate.Items[0].Text;
             }
 
-            var applicationType = SelectedMeasuresPatientPanelTypeOfMeasure.Text.Substring(0, 1);
+            var applicationType = string.IsNullOrEmpty(SelectedMeasuresPatientPanelTypeOfMeasure.Text)
+                ? ""
+                : SelectedMeasuresPatientPanelTypeOfMeasure.Text.Substring(0, 1);
 
             if (applicationType == "")
             {
