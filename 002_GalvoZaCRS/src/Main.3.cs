@@ -152,9 +152,9 @@ namespace GalvoZa.CRS
         {
             ComboBoxTool ctEdit = e.Tool as ComboBoxTool;
             var session = Framework.LocalSession;
-            if (ctEdit.Value == (object)SelectedVersion)
+            if (object.Equals(ctEdit.Value, SelectedVersion))
                 return;
-            if (ctEdit.Value == (object)"2018-Version 18.0")
+            if (object.Equals(ctEdit.Value, "2018-Version 18.0"))
             {
                 ChangeDivision();
             }
@@ -333,9 +333,9 @@ namespace GalvoZa.CRS
 
             // Tab keys are matched by their first three characters ("xp" by two). Every tab key
             // must therefore be at least that long, or Substring throws.
+            ultraTabControlMain.BeginUpdate();
             foreach (var tab in ultraTabControlMain.Tabs)
             {
-                ultraTabControlMain.BeginUpdate();
                 if (k == "gpra" && tab.Key.Substring(0, 3) == "gpr" || k == "murp" && tab.Key.Substring(0, 3) == "mue" 
                     || k == "loc" && tab.Key.Substring(0, 3) == "loc" || k == "oth" && tab.Key.Substring(0, 3) == "oth"
                     || k == "tax" && tab.Key.Substring(0, 3) == "tax" || k == "settax" && tab.Key.Substring(0, 3) == "set"
