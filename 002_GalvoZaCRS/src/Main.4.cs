@@ -785,8 +785,6 @@ namespace GalvoZa.CRS
 
                 bool k = Ru.CheckVersion(ver, Ds, RemoteSession, RemoteSession.AppContext);
 
-                k = true;
-
                 if (!k)
                 {
                     VersionMismatch = true;
