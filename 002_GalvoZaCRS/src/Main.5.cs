@@ -78,6 +78,9 @@ namespace GalvoZa.CRS
                 catch (Exception e)
                 {
                     ShutdownNow = Ru.GenericError(e, "Error during Login process");
+                    Exit = true;
+                    LoginSuccess = false;
+                    return;
                 }
 
 
