@@ -254,6 +254,7 @@ namespace GalvoZa.CRS
         private void AddEventHandlers()
         {
             PatientList.SelectedIndexChanged += new EventHandler(PatientList_SelectedIndexChanged);
+            Patient.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtPat_KeyPress);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(Patients_FormClosing);
         }
         void Patients_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
