@@ -446,11 +446,12 @@ public partial class MainWin10
         {
             SelectedMeasuresPatientPanelMeasures = new string[1];
             SelectedMeasuresPatientPanelMeasures = m.SelectedMeasuresPatientPanelMeasures;
+            SelectedMeasuresRateofEducationbyProvider = false;
             foreach (var s in SelectedMeasuresPatientPanelMeasures)
             {
                 // The measure ID is the first "*" piece. ID "340" turns on the provider prompt.
-                // The flag is only ever set to true here and is cleared only by the cancel branch
-                // or a reset.
+                // The flag is cleared before this loop, so it reflects only the current
+                // selection.
                 if (BMXNet.M.Piece(s, "*", 1) == "340")
                 {
                     SelectedMeasuresRateofEducationbyProvider = true;
