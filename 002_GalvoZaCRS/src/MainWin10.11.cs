@@ -59,7 +59,7 @@ namespace GalvoZa.CRS
             // Only the first template in the list is sent; any further items are ignored.
             searchtemplateName = SelectedMeasuresPatientPanelSearchTemplate.Items[0].Text;
 
-            string tom = SelectedMeasuresPatientPanelTypeOfMeasure.Text.Substring(0, 1);
+            string tom = String.IsNullOrEmpty(SelectedMeasuresPatientPanelTypeOfMeasure.Text) ? "" : SelectedMeasuresPatientPanelTypeOfMeasure.Text.Substring(0, 1);
             if (tom == "")
             {
                 MessageBox.Show("You must select a Type of Measure", "Required", MessageBoxButtons.OK);
@@ -312,6 +312,7 @@ namespace GalvoZa.CRS
             // Earlier measure and patient list choices are cleared first, so a cancelled dialog
             // leaves nothing selected.
             SelectedMeasuresAllCommunitiesResetMeasuresLists();
+            SelectedMeasuresRateofEducationbyProvider = false;
 
             Measures m = new Measures();
             m.SetFormSelectedMeasures(SelectedYear, Ds, RemoteSession, false, ultraTabControlMain.SelectedTab.Key, true, true, null, SelectedMeasuresAllCommunitiesTypeOfMeasure.Text);
@@ -322,8 +323,8 @@ namespace GalvoZa.CRS
                 foreach (string sm in SelectedMeasuresAllCommunitiesMeasures)
                 {
                     // The first "*" piece of each entry is the measure code. Code "340" turns on
-                    // the provider or taxonomy lookup in the click handler. The flag is only ever
-                    // set to true here; the cancel branch and the resets clear it.
+                    // the provider or taxonomy lookup in the click handler. The flag is cleared
+                    // before the dialog opens, so it reflects only the current selection.
                     if (M.Piece(sm, "*", 1) == "340")
                     {
                         SelectedMeasuresRateofEducationbyProvider = true;
@@ -547,7 +548,7 @@ namespace GalvoZa.CRS
         }
         private void SelectedMeasuresAllCommunitiesQueueReport()
         {
-            string tom = SelectedMeasuresAllCommunitiesTypeOfMeasure.Text.Substring(0, 1);
+            string tom = String.IsNullOrEmpty(SelectedMeasuresAllCommunitiesTypeOfMeasure.Text) ? "" : SelectedMeasuresAllCommunitiesTypeOfMeasure.Text.Substring(0, 1);
             if (tom == "")
             {
                 MessageBox.Show("You must select a Type of Measure", "Required", MessageBoxButtons.OK);
