@@ -237,7 +237,7 @@ namespace GalvoZa.CRS
                 Cursor = Cursors.WaitCursor;
                 OtherGPRAPerformanceReportCommunitySelect();
                 Cursor = Cursors.Default;
-                OtherGPRAPerformanceReportCommunityTaxonomySelect.Enabled = false;
+                OtherGPRAPerformanceReportCommunityTaxonomySelect.Enabled = !OtherGPRAPerformanceReportOneCommunity.Checked;
             }
             else
             {
