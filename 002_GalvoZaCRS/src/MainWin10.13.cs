@@ -590,9 +590,10 @@ namespace GalvoZa.CRS
             OtherElderCareMeasures = new string[M.OtherElderCareMeasuresCount];
             OtherElderCareMeasures = M.OtherElderCareMeasures;
             OtherElderCareMeasuresSelected = true;
+            OtherElderCareMeasuresString = null;
             foreach (string s in OtherElderCareMeasures)
             {
-                // Appends onto whatever string is already there, each entry prefixed with "|", so
+                // Builds the string from an empty start, each entry prefixed with "|", so
                 // the result starts with a pipe; a null start is treated as empty by string
                 // concatenation.
                 OtherElderCareMeasuresString = OtherElderCareMeasuresString + "|" + s;
