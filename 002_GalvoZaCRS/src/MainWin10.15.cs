@@ -425,6 +425,7 @@ namespace GalvoZa.CRS
                 OtherPatientEducationCommunityExportToAreaGroup.Enabled = true;
                 OtherPatientEducationCommunityMeasuresSelect.Appearance.Image = Properties.Resources.ZoomHS;
 
+                OtherPatientEducationCommunityMeasuresString = null;
                 this.OtherPatientEducationCommunityGetMeasures();
             }
         }
@@ -607,6 +608,7 @@ namespace GalvoZa.CRS
             bool valid = false;
             if (OtherPatientEducationCommunityMeasures == null && OtherPatientEducationCommunityAll.Checked)
             {
+                OtherPatientEducationCommunityMeasuresString = null;
                 OtherPatientEducationCommunityGetMeasures();
             }
             if (OtherPatientEducationCommunityMeasures == null)
