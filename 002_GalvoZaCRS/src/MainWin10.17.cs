@@ -108,6 +108,7 @@ namespace GalvoZa.CRS
 
         private void SetupAutomatedGPRALoadCurrentSite()
         {
+            SetupAutomatedGPRALocation.Items.Clear();
             LoadSetupAutomatedGPRAParameters(DUZ2, "SetupAutomatedParameter");
             SetupAutomatedGPRALoadColumns();
             ParseSetupAutomatedGPRAParameters("SetupAutomatedParameter");
@@ -213,13 +214,16 @@ namespace GalvoZa.CRS
         {
             DataTable dataTable = Ds.Tables[table];
             // No row means this site has no automated parameters yet. The task checkbox then
-            // offers scheduling instead of removal, and the location list shows the logged-in
-            // site.
+            // offers scheduling instead of removal, and an empty location list shows the
+            // logged-in site.
             if (dataTable.Rows.Count == 0)
             {
                 SetupAutomatedGPRATask.Enabled = true;
                 SetupAutomatedGPRATask.Text = "Schedule this monthly?";
-                SetupAutomatedGPRAPopulateLocation(DUZ2, DUZ2Name);
+                if (SetupAutomatedGPRALocation.Items.Count == 0)
+                {
+                    SetupAutomatedGPRAPopulateLocation(DUZ2, DUZ2Name);
+                }
                 return;
             }
             string text = null;
@@ -295,7 +299,10 @@ namespace GalvoZa.CRS
             {
                 value = "T-Trending Data (30 Day)";
             }
-            SetupAutomatedGPRAPopulateLocation(DUZ2, DUZ2Name);
+            if (SetupAutomatedGPRALocation.Items.Count == 0)
+            {
+                SetupAutomatedGPRAPopulateLocation(DUZ2, DUZ2Name);
+            }
             SetupAutomatedGPRAType.Text = value;
             SetupAutomatedGPRADirectory.Text = text5;
             SetupAutomatedGPRAIPAddress.Text = text4;
