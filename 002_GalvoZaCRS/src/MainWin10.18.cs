@@ -530,9 +530,10 @@ namespace GalvoZa.CRS
             }
             else
             {
-                // Turning MFI off drops the taxonomy even though location_taxonomy_MFI was already
-                // read above. The stale value is still sent in the save string below.
+                // Turning MFI off drops the taxonomy, including the value already read above, so
+                // none is sent in the save string below.
                 SiteParametersLocationTaxonomyMFI.Items.Clear();
+                location_taxonomy_MFI = null;
 
             }
 
@@ -576,9 +577,9 @@ namespace GalvoZa.CRS
             catch (Exception ex)
             {
 
-                // The save error is not followed by a return. The "saved" message and the reload
-                // still run after a failure.
+                // Nothing is reported as saved after a failed call, and the tabs are not updated.
                 ShutdownNow = Ru.GenericError(ex, SaveSiteIn);
+                return;
             }
             MessageBox.Show("Site parameters saved", "Saved", MessageBoxButtons.OK);
 
