@@ -326,9 +326,10 @@ namespace GalvoZa.CRS
                 catch (Exception ex)
                 {
                     ShutdownNow = Ru.GenericError(ex, rpc);
+                    return;
                 }
-                // This runs even after a failed save, because the catch does not return. The
-                // changed flag is then cleared whether or not the save succeeded.
+                // This runs only after a successful save, because the catch returns. The
+                // changed flag is then cleared.
                 MessageBox.Show("Taxonomy items saved", "Saved", MessageBoxButtons.OK);
                 SetupTaxonomyChanged = false;
                 SetupTaxonomyRadioButtonValue = SetupTaxonomyReports.Value.ToString();
