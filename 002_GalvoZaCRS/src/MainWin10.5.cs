@@ -313,6 +313,7 @@ namespace GalvoZa.CRS
 				// Groups are matched on the first three letters of the key. Each group falls back
 				// to a fixed default tab when it has no remembered last tab. Keys with no branch
 				// here, such as tax or site, keep whatever tab is selected after the redraw.
+				key = key.PadRight(3);
 				if (key.Substring(0, 3) == "gpr")
 				{
 					this.ShowDemoMessage = true;
@@ -473,10 +474,11 @@ namespace GalvoZa.CRS
 		{
 			GalvoZa.BMXNet.LocalSession localSession = this.Framework.LocalSession;
 
+			// Prevent redraw when processing tabs.
+			this.ultraTabControlMain.BeginUpdate();
+
 			foreach (Infragistics.Win.UltraWinTabControl.UltraTab t in this.ultraTabControlMain.Tabs)
 			{
-				// Prevent redraw when processing tabs.
-				this.ultraTabControlMain.BeginUpdate();
 
 				// Choose the group and make them visible.
 				if (k == "gpra" && t.Key.Substring(0, 3) == "gpr")
