@@ -262,6 +262,13 @@ namespace GalvoZa.CRS
                 {
                     e.Cancel = true;
                 }
+                else if (Caller == "gprapatlist")
+                {
+                    NationalGPRAPatientListMeasures = null;
+                    NationalGPRAPatientListListsSelected = false;
+                    NationalGPRAPatientListMeasuresSelected = false;
+                    NationalGPRAPatientListMeasuresSelectedCount = 0;
+                }
             }
 
         }
@@ -2228,16 +2235,13 @@ namespace GalvoZa.CRS
         /// <summary>
         /// The button's DialogResult.Cancel ends the modal dialog after this handler returns, which
         /// raises Measures_FormClosing and its prompt. For gprapatlist the stored measures and
-        /// flags are reset here, before that prompt runs.
+        /// flags are reset there, once the prompt is answered Yes.
         /// </summary>
         private void CancelButton_Click(object sender, EventArgs e)
         {
             if (Caller == "gprapatlist")
             {
-                NationalGPRAPatientListMeasures = null;
-                NationalGPRAPatientListListsSelected = false;
-                NationalGPRAPatientListMeasuresSelected = false;
-                NationalGPRAPatientListMeasuresSelectedCount = 0;
+                // The reset runs in Measures_FormClosing after the cancel is confirmed.
             }
             else
                 this.Close();
