@@ -555,8 +555,7 @@ namespace GalvoZa.CRS
         }
 
         /// <summary>
-        /// The "Result" column is added only when the table is missing or has rows. After an empty
-        /// table the list has no column.
+        /// The "Result" column is added whether the table is missing, empty or has rows.
         /// </summary>
         public void IntroTaxonomyCheckReadFile(string intro, string tab, ListView lv, DataSet ds, int cw)
         {
@@ -593,6 +592,7 @@ namespace GalvoZa.CRS
             {
                 lv.Items.Add("");
                 lv.Items.Add("Taxonomies OK");
+                lv.Columns.Add("Result", cw);
 
             }
             else
