@@ -207,7 +207,8 @@ namespace GalvoZa.CRS
         {
             MainWin10 mn = new MainWin10();
             System.Windows.Forms.Application.EnableVisualStyles();
-            // A start that ended (login failed or cancelled, no BGPZMENU key) has closed the form.
+            // A start that ended (login failed or cancelled, no BGPZMENU key, version mismatch) has
+            // closed the form.
             if (!mn.Exit)
             {
                 System.Windows.Forms.Application.Run(mn);
@@ -286,11 +287,11 @@ namespace GalvoZa.CRS
             SetSessionVariables(local);
             System.Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
             Boolean status = Ru.CheckVersion(version, Ds, RemoteSession, RemoteSession.AppContext);
-            status = true;
             if (!status)
             {
                 VersionMismatch = true;
                 MessageBox.Show("Client and Server version do not match, Client Version is exiting", "Version Mismatch", MessageBoxButtons.OK);
+                Exit = true;
                 this.Close();
             }
             else
@@ -614,6 +615,9 @@ namespace GalvoZa.CRS
                 {
 
                     ShutdownNow = Ru.GenericError(x, "Error during Login process");
+                    Exit = true;
+                    LoginSuccess = false;
+                    return;
                 }
                 local = Framework.LocalSession;
                 // A user with no division must pick one. Cancelling that picker is treated like a
