@@ -56,6 +56,7 @@ namespace GalvoZa.CRS
              OtherPatientEducationPanelMeasures = new string[P.OtherPatientEducationPanelMeasuresCount];
              OtherPatientEducationPanelMeasures = P.OtherPatientEducationPanelMeasures;
              OtherPatientEducationPanelMeasuresSelected = true;
+             OtherPatientEducationPanelMeasuresString = null;
              foreach (string item in OtherPatientEducationPanelMeasures)
              {
                  // Each measure is appended with a leading "|", so two items A and B give "|A|B".
