@@ -263,9 +263,9 @@ namespace GalvoZa.CRS
 
         private void MUEPClinicalQAMeasuresReportQueueReport()
         {
-            // Substring throws when the type text is empty, so this check only catches a value
-            // whose first character is missing.
-            var typeOfMeasure = MUEPClinicalQAMeasuresReportTypeOfMeasure.Text.Substring(0, 1);
+            var typeOfMeasure = string.IsNullOrEmpty(MUEPClinicalQAMeasuresReportTypeOfMeasure.Text)
+                ? ""
+                : MUEPClinicalQAMeasuresReportTypeOfMeasure.Text.Substring(0, 1);
             if (typeOfMeasure == "")
             {
                 MessageBox.Show("You must select a Type of Measure", "Required", System.Windows.Forms.MessageBoxButtons.OK);
