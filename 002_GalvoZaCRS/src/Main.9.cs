@@ -294,10 +294,10 @@ namespace GalvoZa.CRS
 			OtherPatientEducationCommunityMeasures = new string[m.OtherPatientEducationCommunityMeasuresCount];
 			OtherPatientEducationCommunityMeasures = m.OtherPatientEducationCommunityMeasures;
 			OtherPatientEducationCommunityMeasuresSelected = true;
+			OtherPatientEducationCommunityMeasuresString = null;
 			foreach (var i in OtherPatientEducationCommunityMeasures)
 			{
-				// The string is appended to, not rebuilt, so each entry gets a leading "|";
-				// callers clear it to null before loading again.
+				// The string is rebuilt from null, so each entry gets a leading "|".
 				OtherPatientEducationCommunityMeasuresString = OtherPatientEducationCommunityMeasuresString + "|" + i;
 			}
 		}
