@@ -673,7 +673,7 @@ namespace GalvoZa.CRS
                 this.Cursor = Cursors.WaitCursor;
                 OtherGPRAPerformanceReportCommunitySelect();
                 this.Cursor = Cursors.Default;
-                OtherGPRAPerformanceReportCommunityTaxonomySelect.Enabled = false;
+                OtherGPRAPerformanceReportCommunityTaxonomySelect.Enabled = !OtherGPRAPerformanceReportOneCommunity.Checked;
             }
             else
             {
