@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using GalvoZa.BMXNet;
 using Xunit;
 
 namespace CRS.Tests
@@ -50,6 +51,19 @@ namespace CRS.Tests
                 using (Crs crs = Crs.Program(user, windowsAuth))
                 {
                     Assert.Equal(message, crs.Shown.Last());
+                }
+            });
+        }
+
+        [Fact]
+        public void StartEndsWithAMessageWhenTheServerRefusesTheClientsVersion()
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start(null, c => RpmsServer.Current.Data.Tables["BGPG GET VERSION"].Rows[0]["Accepted"] = "0"))
+                {
+                    Assert.Equal("Version Mismatch: Client and Server version do not match, Client Version is exiting", crs.Last);
+                    Assert.True(Ui.Get<bool>(crs.Form, "Exit"));
                 }
             });
         }

@@ -89,6 +89,43 @@ namespace CRS.Tests
         }
 
         [Fact]
+        public void PatientListMeasuresStayChosenWhenTheCancelIsTakenBack()
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start())
+                {
+                    crs.OpenTab("gpra", "gprapatlist");
+                    crs.Answer(f =>
+                    {
+                        Crs.Steps(f, 2, 1);
+                        crs.Answer(DialogResult.No);
+                        Ui.Get<Button>(f, "CancelButton").PerformClick();
+                        // The rest of the selection goes on once the prompt is answered and gone.
+                        Timer after = new Timer { Interval = 30 };
+                        after.Tick += (s, e) =>
+                        {
+                            if (crs.Shown.Count > 1 && !Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "MessageBoxForm"))
+                            {
+                                after.Dispose();
+                                crs.Answer(f, g => Crs.Steps(g, 2, 20));
+                            }
+                        };
+                        after.Start();
+                    });
+                    crs.Click("NationalGPRAPatientListMeasuresSelect");
+                    crs.Set("NationalGPRAPatientListFileName", "plist");
+                    crs.Click("NationalGPRAPatientListQueue");
+
+                    Assert.Equal(new[] { "Continue?: Cancelling out of Measures/Patient Lists Selection will clear all measures/lists already selected, Continue?", Crs.Done },
+                        crs.Shown.Where(s => !s.StartsWith("Measures")));
+                    Assert.Equal(new[] { "1*Diabetes: Glycemic Control~101*Diabetic patients with A1c~102*Diabetic patients without A1c",
+                        "2*Dental: Topical Fluoride~201*Patients with topical fluoride", "" }, crs.Fields("plist").Skip(12));
+                }
+            });
+        }
+
+        [Fact]
         public void DesignatedProviderTabQueuesTheChosenProviders()
         {
             Ui.Run(() =>

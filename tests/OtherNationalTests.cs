@@ -122,6 +122,25 @@ namespace CRS.Tests
         }
 
         [Fact]
+        public void ElderCareSendsEachMeasureOnceAfterGoingBackToAll()
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start())
+                {
+                    Open(crs, "otheldercare");
+                    crs.Set("OtherElderCareSelected", true);
+                    crs.Measures();
+                    crs.Click("OtherElderCareMeasuresSelect");
+                    crs.Set("OtherElderCareAll", true);
+                    Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherElderCare", "eld"));
+
+                    Assert.Matches(Crs.Like("1|A|1|?|?|3160000|1|R||0|P||*61*62||eld|0"), crs.Sent("eld"));
+                }
+            });
+        }
+
+        [Fact]
         public void PatientEducationCommunityQueuesAUserDefinedVisitPeriod()
         {
             Ui.Run(() =>

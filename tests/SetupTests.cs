@@ -43,6 +43,27 @@ namespace CRS.Tests
         }
 
         [Fact]
+        public void SiteParametersOfALocationThatIsNoMfiSiteAreSavedWithoutALocationTaxonomy()
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start())
+                {
+                    crs.Tool("site");
+                    crs.Answer(DialogResult.Yes);
+                    crs.Search("DEMO HEALTH");
+                    crs.Click("SiteParametersLocationSelect");
+                    crs.Click("SiteParametersOK");
+
+                    Assert.Equal("Location: Search", crs.Shown[1]);
+                    Assert.Equal("Saved: Site parameters saved", crs.Last);
+                    DataRow stored = RpmsServer.Current.Data.Tables["BGPG GET SITE PARAMETERS"].Select("Param = '1002'")[0];
+                    Assert.Equal(new[] { "0", "" }, new[] { stored["EISS"], stored["Location Taxonomy"] });
+                }
+            });
+        }
+
+        [Fact]
         public void AutomatedGpraParametersAreSavedAndShownWhenOpenedAgain()
         {
             Ui.Run(() =>

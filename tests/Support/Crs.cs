@@ -110,20 +110,23 @@ namespace CRS.Tests
         /// </summary>
         public void Measures(int count = 1)
         {
-            Answer(f =>
+            Answer(f => Steps(f, count, 20));
+        }
+
+        /// <summary>Takes up to steps steps of an open Measures dialog as Measures does.</summary>
+        public static void Steps(Form f, int count, int steps)
+        {
+            for (int step = 0; step < steps && f.Visible; step++)
             {
-                for (int step = 0; step < 20 && f.Visible; step++)
+                ListView left = Ui.Get<ListView>(f, "Measure");
+                for (int i = 0; i < left.Items.Count; i++)
                 {
-                    ListView left = Ui.Get<ListView>(f, "Measure");
-                    for (int i = 0; i < left.Items.Count; i++)
-                    {
-                        left.Items[i].Selected = i < count;
-                    }
-                    Ui.Get<Button>(f, "Add").PerformClick();
-                    Ui.Get<Button>(f, "OKButton").PerformClick();
-                    Application.DoEvents();
+                    left.Items[i].Selected = i < count;
                 }
-            });
+                Ui.Get<Button>(f, "Add").PerformClick();
+                Ui.Get<Button>(f, "OKButton").PerformClick();
+                Application.DoEvents();
+            }
         }
 
         public T Get<T>(string name)
@@ -224,7 +227,8 @@ namespace CRS.Tests
             }
         }
 
-        private void Answer(Form f, Action<Form> answer)
+        /// <summary>Hands a dialog to the handler; a handler that fails is recorded and the dialog closed.</summary>
+        public void Answer(Form f, Action<Form> answer)
         {
             if (answer != null)
             {
