@@ -1,246 +1,764 @@
-using BMXNet.Utilities;
-using GalvoZa.BMXNet;
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
+using BMXNet;
+using GalvoZa.CRS;
+using Infragistics.Win.UltraWinGrid;
+
 namespace GalvoZa.CRS
 {
-    partial class Main
-    {
-        public DateTime _LockoutTime = DateTime.Now;
-        private int _Timeout = 0;
-        private bool _ShutdownNow = false;
-        private bool _ShowDemoMessage = false;
-        private System.Windows.Forms.Form _ChildDialog = null;
-        private bool _exit = false;
-        private bool _loginSuccess = false; //true if successful login
-        private bool _userCancelled = false;
-        private bool _loginCancelled = false;
-        private bool _menuEnabled = false;
-        private bool _systemAccess = false;
-        private bool _versionMismatch = false;
-        private int _lockout = 0;
-        private string _DUZ = null;
-        private string _DUZ2 = null;
-        private string _DUZ2Name = null;
-
-        private string _bgpVersion = null;  //Block GPRA Pro Version to verify if ADP already installed - 7/28/23
-
-        private GalvoZa.BMXNet.RemoteSession _remoteSession = null;
-        private GalvoZa.BMXNet.WinForm.WinFramework _framework = null;
-        private BMXNet.WinForm.Configuration.RpmsConnectionSpec _RPMSConnectSpec = null;
-        private RPMSUtil _Ru = null;
-        private RPMSData _Rd = null;
-        private ListViewColumnSorter _TaxonomyColumnSorter = null;
-        private ListViewColumnSorter _TaxonomySelectedColumnSorter = null;
-        private ListViewColumnSorter _UploadFilesColumnSorter = null;
-        private Messages _Msgs = null;
-        private DataSet _ds = null;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager _ultm = null;
-        private Infragistics.Win.UltraWinStatusBar.UltraStatusBar _usb = null;
-        private bool _AlreadyThere = false;
-
-        private string _CurrentVersion = null;
-        private string _SelectedVersion = null;
-        private int _SelectedEntireYear = 0;
-        private int _SelectedYear = 0;
-        private int _SelectedYearAbbreviated = 0;
-        private bool _HeightWeightSiteParameter = false;
-
-        private string _HelpFile = null;
-        private string _DefaultDirectory = null;
-        private bool _MFISite = false;
-        private bool _DemoPatientAlreadyAsked = false;
-
-        private string _TaxonomyCheckTable = null;
-
-        private string _IntroTextFile = null;
-
-        private string _LastTabNationalGPRA = null;
-        private string _LastTabMU = null;
-        private string _LastTabLocal = null;
-        private string _LastTabOther = null;
-        private string _LastTabTaxonomy = null;
-        private string _LastTabArea = null;
-        private string _LastTabAreaOther = null;
-        private string _LastTabReportAutomation = null;
-        private bool _RedrawingTabs = false;
-        private bool _FirstTime = false;
-
-        private string _ExportDirectoryName = null;
-        private string _GridLastSort = null;
-        private Infragistics.Win.UltraWinToolbars.ToolBase _ActiveTool = null;
-
-        // NATIONAL GPRA GLOBALS
-
-        private string _GPRAYear = null;
-
-        // Patient List on Define Search Template tab.
-        private string[] _SearchItemsSelected = null;
-        private string[] _HelpMapID = null;
-
-        // Invalid characters not allowed on Define Search Templates tab.
-        private string _InvalidCharacters = ",/:;*&^%$#@!?<>{}[]'";
-
-        // National GPRA Patient List Globals
-        int _NationalGPRAPatientListMeasuresSelectedCount = 0;
-        bool _NationalGPRAPatientListMeasuresSelected = false;
-        string[] _NationalGPRAPatientListMeasures = null;
-        bool _NationalGPRAPatientListListsSelected = false;
-
-        // National GPRA Search Template Globals
-        int _NationalGPRASearchTemplateMeasuresSelectedCount = 0;
-        bool _NationalGPRASearchTemplateMeasuresSelected = false;
-        string[] _NationalGPRASearchTemplateMeasures = null;
-        bool _NationalGPRASearchTemplateListsSelected = false;
-        string[] _NationalGPRASearchTemplateLists = null;
-        int _NationalGPRASearchTemplateListsCount = 0;
-        string _NationalGPRASearchTemplateIEN = null;
-        string[] _NationalGPRASearchTemplateTemplatesSelected = null;
-
-        // National GPRA Forecast Patient List Globals
-        string _NationalGPRAForecastPatientListPatientIEN = null;
-        string _NationalGPRAForecastPatientListPatientName = null;
-        string _NationalGPRAForecastPatientListClinicIEN = null;
-        string _NationalGPRAForecastPatientListClinicName = null;
-        string[] _NationalGPRAForecastPatientListClinics = null;
-        string[] _NationalGPRAForecastPatientListPatients = null;
-        string _NationalGPRAForecastPatientListSearchTemplateIEN = null;
-        string _NationalGPRAForecastPatientListSearchTemplateName = null;
-        string _NationalGPRAForecastPatientListSearchTemplateNewIEN = null;
-
-        // National GPRA Designated Provider Globals
-        string[] _NationalGPRADesignatedProviderProviders = null;
-
-        // National GPRA Dashboard Globals
-        string[] _NationalGPRADashboardProviders = null;
-
-        // MU Globals
-        string[] _MUEPClinicalQAMeasuresReportMeasures = null;
-        string[] _MUEPClinicalQAMeasuresReportPatientLists = null;
-        bool _MUEPClinicalQAMeasuresReportMeasuresSelected = false;
-        bool _MUEPClinicalQAMeasuresReportPatientListsSelected = false;
-        string _MUEPClinicalQAMeasuresReportMeasuresString = null;
-        string _MUEPClinicalQAMeasuresReportPatientListsString = null;
-        string[] _MUHosClinicalQAMeasuresReportMeasures = null;
-        string[] _MUHosClinicalQAMeasuresReportPatientLists = null;
-        bool _MUHosClinicalQAMeasuresReportMeasuresSelected = false;
-        bool _MUHosClinicalQAMeasuresReportPatientListsSelected = false;
-        string _MUHosClinicalQAMeasuresReportMeasuresString = null;
-        string _MUHosClinicalQAMeasuresReportPatientListsString = null;
-
-        // Local Globals
-        string[] _SelectedMeasuresCommunitySpecifiedMeasures = null;
-        string[] _SelectedMeasuresCommunitySpecifiedPatientLists = null;
-        bool _SelectedMeasuresCommunitySpecifiedMeasuresSelected = false;
-        bool _SelectedMeasuresCommunitySpecifiedPatientListsSelected = false;
-        string _SelectedMeasuresCommunitySpecifiedMeasuresString = null;
-        string _SelectedMeasuresCommunitySpecifiedPatientListsString = null;
-
-        //Provider Panel
-        string[] _SelectedMeasuresPatientPanelMeasures = null;
-        bool _SelectedMeasuresPatientPanelMeasuresSelected = false;
-        string _SelectedMeasuresPatientPanelMeasuresString = null;
-        string[] _SelectedMeasuresPatientPanelPatientLists = null;
-        bool _SelectedMeasuresPatientPanelPatientListsSelected = false;
-
-        //Community List - All Communities
-        string[] _SelectedMeasuresAllCommunitiesMeasures = null;
-        bool _SelectedMeasuresAllCommunitiesMeasuresSelected = false;
-        string _SelectedMeasuresAllCommunitiesMeasuresString = null;
-        int _SelectedMeasuresAllCommunitiesMeasuresCount = 0;
-        string[] _SelectedMeasuresAllCommunitiesPatientLists = null;
-        bool _SelectedMeasuresAllCommunitiesPatientListsSelected = false;
-        int _SelectedMeasuresAllCommmunitiesPatientListsCount = 0;
-
-        // Other National
-        int _OtherNationalMeasuresPatientListMeasuresSelectedCount = 0;
-        bool _OtherNationalMeasuresPatientListMeasuresSelected = false;
-        string[] _OtherNationalMeasuresPatientListMeasures = null;
-        bool _OtherNationalMeasuresPatientListListsSelected = false;
-        string[] _OtherNationalMeasuresPatientListLists = null;
-        int _OtherNationalMeasuresPatientListListsCount = 0;
-        string _OtherNationalMeasuresPatientListIEN = null;
-
-        // Elder Care Globals
-        string[] _OtherElderCareMeasures = null;
-        bool _OtherElderCareMeasuresSelected = false;
-        string _OtherElderCareMeasuresString = null;
-        int _OtherElderCareMeasuresCount = 0;
-        string[] _OtherElderCarePatientLists = null;
-        bool _OtherElderCarePatientListsSelected = false;
-        int _OtherElderCarePatientListsCount = 0;
-
-        // Patient Education Globals
-        string[] _OtherPatientEducationCommunityMeasures = null;
-        bool _OtherPatientEducationCommunityMeasuresSelected = false;
-        string _OtherPatientEducationCommunityMeasuresString = null;
-        int _OtherPatientEducationCommunityMeasuresCount = 0;
-        string[] _OtherPatientEducationCommunityPatientLists = null;
-        bool _OtherPatientEducationCommunityPatientListsSelected = false;
-        int _OtherPatientEducationCommunityPatientListsCount = 0;
-        string[] _OtherPatientEducationPanelMeasures = null;
-        bool _OtherPatientEducationPanelMeasuresSelected = false;
-        string _OtherPatientEducationPanelMeasuresString = null;
-        int _OtherPatientEducationPanelMeasuresCount = 0;
-        string[] _OtherPatientEducationPanelPatientLists = null;
-        bool _OtherPatientEducationPanelPatientListsSelected = false;
-        int _OtherPatientEducationPanelPatientListsCount = 0;
-
-        // Setup Globals
-        bool _SetupTaxonomyChanged = false;
-        string _SetupAreaAutomatedFacilities = null;
-        string SetupAreaAutomatedRecipients = null;//v9.0.00.18
-        string[] _SetupAreaAutomatedFacilitiesArray = null;
-        string[] _SetupAreaAutomatedRecipientsArray = null;
-        string _SetupManualRemoteDirectory = null;
-
-        // Site Parameters Globals
-        bool _SiteParametersCommunityTaxonomyUpdated = false;
-        bool _SiteParametersMFILocationTaxonomyUpdated = false;
-
-        // Area Globals
-        string[] _AreaGPRAFacilities = null;
-        string[] _AreaGPRAPerfFacilities = null;
-        string[] _AreaGPRAPartPerfFacilities = null;
-        string[] _AreaElderFacilities = null;
-        string[] _AreaPtEdFacilities = null;
-        string[] _AreaONMFacilities = null;
-        string[] _AreaHtWtFacilities = null;
-        string[] _AreaDashboardFacilities = null;
-
+	public partial class Main : System.Windows.Forms.Form
+	{
         /// <summary>
-        /// Required designer variable.
+        /// Creates components first because the ClearMenu constructor takes it as its container.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        #region Windows Form Designer generated code
-
-        /// <summary>
-        /// Constructor - must be public because this is a Windows Form.
-        /// </summary>
-        public Main()
+        private void InitializeComponent()
         {
-            //
-            // Required for Windows Form Designer support
-            //
-            InitializeComponent();
+            this.components = new System.ComponentModel.Container();
 
-            //
-            // Hook up events
-            //
-            AddEventHandlers();
+            this.NationalGPRAandPARTTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.NationalGPRALogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel154 = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.NationalGPRAExportToAreaNo = new System.Windows.Forms.RadioButton();
+            this.NationalGPRAExportToAreaYes = new System.Windows.Forms.RadioButton();
+            this.NationalGPRAFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.NationalGPRAOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRAHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRASelectCommunityTaxonomy = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRACancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAQueue = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRARunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASelectLocationTaxonomy = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRACommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.ClearMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.Clear = new System.Windows.Forms.ToolStripMenuItem();
+            this.NationalGPRALocationTaxonomy = new System.Windows.Forms.ListView();
 
+            this.IntroTextLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.RichIntroText = new System.Windows.Forms.RichTextBox();
 
-            //
-            // RunInitialApplication
-            //
-            RunInitialApplication();
+            this.NationalGPRAPatientListTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.NationalGPRAPatientListLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel155 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel24 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel23 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel22 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRAPatientListDateRangeLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListSelectProvider = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAPatientListProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel19 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListSelectBy = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel18 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListMeasuresSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel17 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListPatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRAPatientListHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAPatientListSelectCommunityTaxonomy = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAPatientListCancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAPatientListQueue = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAPatientListReportYear = new System.Windows.Forms.DateTimePicker();
+            this.NationalGPRAPatientListReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel14 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel15 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel16 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAPatientListSelectLocationTaxonomy = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAPatientListCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.NationalGPRAPatientListLocationTaxonomy = new System.Windows.Forms.ListView();
 
-            Infragistics.Win.Office2010ColorTable.ColorScheme = Infragistics.Win.Office2010ColorScheme.Blue;
-        } // Main
+            this.NationalGPRAClinicalPerformanceSummariesTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraLabel156 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAClinicalReportSummariesFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel54 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAClinicalReportSummariesOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRAClinicalReportSummariesHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAClinicalReportSummariesSelectCommunityTaxonomy = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAClinicalReportSummariesCancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAClinicalReportSummariesQueue = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAClinicalReportSummariesRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel11 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel12 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAClinicalReportSummariesSelectLocationTaxonomy = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAClinicalReportSummariesCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.NationalGPRAClinicalReportSummariesLocationTaxonomy = new System.Windows.Forms.ListView();
 
-        #endregion
-    } // Main
-} // GalvoZa.CRS
+            this.NationalGPRADesignatedProviderTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.NationalGPRADesignatedProviderTaxonomySelected = new System.Windows.Forms.CheckBox();
+            this.NationalGPRADesignatedProviderLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel157 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRADesignatedProviderFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.NationalGPRADesignatedProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel30 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRADesignatedProvider = new System.Windows.Forms.ListView();
+            this.NationalGPRADesignatedProviderOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRADesignatedProviderHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRADesignatedProviderCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRADesignatedProviderCancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRADesignatedProviderQueue = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel25 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRADesignatedProviderRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel26 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel27 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel28 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel29 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRADesignatedProviderLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRADesignatedProviderCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.NationalGPRADesignatedProviderLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.NationalGPRADashboardTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.NationalGPRADashboardProviderTaxonomySelected = new System.Windows.Forms.CheckBox();
+            this.NationalGPRADashboardYear = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRADashboardYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRADashboardProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel198 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRADashboardProvider = new System.Windows.Forms.ListView();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.NationalGPRADashboardProviderOption = new System.Windows.Forms.RadioButton();
+            this.NationalGPRADashboardFacility = new System.Windows.Forms.RadioButton();
+            this.ultraLabel187 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel161 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRADashboardFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.NationalGPRADashboardOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRADashboardHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRADashboardCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRADashboardCancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRADashboardQueue = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel144 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRADashboardRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel145 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel146 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel147 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel148 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRADashboardLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRADashboardCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.NationalGPRADashboardLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.NationalGPRAHtWtTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.NationalGPRAHtWtMultipleFiles = new System.Windows.Forms.RadioButton();
+            this.NationalGPRAHtWtOneFile = new System.Windows.Forms.RadioButton();
+            this.ultraLabel175 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAHtWtFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.NationalGPRAHtWtOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRAHtWtHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAHtWtCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAHtWtCancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAHtWtQueue = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel31 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAHtWtRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel32 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel33 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel34 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel35 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel36 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAHtWtLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAHtWtCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.NationalGPRAHtWtLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.NationalGPRASearchTemplateTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraLabel191 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplateFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel37 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplateRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel38 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplateOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel39 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplateBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel40 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplateDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRASearchTemplateDateRangeLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplateProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRASearchTemplateProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel42 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplateSelectBy = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel43 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplateMeasuresSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel44 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplatePatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRASearchTemplateHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRASearchTemplateCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRASearchTemplateCancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRASearchTemplateQueue = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRASearchTemplateReportYear = new System.Windows.Forms.DateTimePicker();
+            this.NationalGPRASearchTemplateReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel46 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel47 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel48 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRASearchTemplateLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRASearchTemplateCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.NationalGPRASearchTemplateLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.NationalGPRAForecastPatientListTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.NationalGPRAForecastPatientListGPRAYear = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel139 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListSearchTemplateAnySetOfPatientsSelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAForecastPatientListSearchTemplateAnySetOfPatients = new System.Windows.Forms.ListView();
+            this.ultraLabel59 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel206 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListSearchTemplateSelect = new Infragistics.Win.Misc.UltraButton();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.NationalGPRAForecastPatientListSearchTemplateRadio = new System.Windows.Forms.RadioButton();
+            this.NationalGPRAForecastPatientListForecastRadio = new System.Windows.Forms.RadioButton();
+            this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.NationalGPRAForecastPatientListAddOnDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel58 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListAddOn = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel57 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListApptDateEnd = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel56 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListApptDateBegin = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel55 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListSelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAForecastPatientListSelection = new System.Windows.Forms.ListView();
+            this.NationalGPRAForecastPatientListLabelSelect = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListAnyClinic = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel53 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListDivision = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel52 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel49 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel50 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListSelectBy = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel51 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastPatientListHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAForecastPatientListCancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAForecastPatientListQueue = new Infragistics.Win.Misc.UltraButton();
+
+            this.NationalGPRAForecastDenominatorsTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraLabel207 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastDenominatorFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel285 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastDenominatorRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel286 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRAForecastDenominatorHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAForecastDenominatorCancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRAForecastDenominatorQueue = new Infragistics.Win.Misc.UltraButton();
+
+            this.NationalGPRACompPatientListTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.NationalGPRACompPatientListLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel221 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRACompPatientListFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel60 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRACompPatientListRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel61 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRACompPatientListOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel62 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRACompPatientListBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel63 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRACompPatientListDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRACompPatientListDateRangeLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRACompPatientListProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRACompPatientListProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel65 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRACompPatientListType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel66 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRACompPatientListPatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.NationalGPRACompPatientListHelp = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRACompPatientListCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRACompPatientListCancel = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRACompPatientListQueue = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRACompPatientListReportYear = new System.Windows.Forms.DateTimePicker();
+            this.NationalGPRACompPatientListReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel68 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel69 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel70 = new Infragistics.Win.Misc.UltraLabel();
+            this.NationalGPRACompPatientListLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.NationalGPRACompPatientListCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.NationalGPRACompPatientListLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.SelectedMeasuresCommunitySpecifiedTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.SelectedMeasuresCommunitySpecifiedOneCommunity = new System.Windows.Forms.CheckBox();
+            this.SelectedMeasuresCommunityLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel222 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedPatientListsGroup = new System.Windows.Forms.GroupBox();
+            this.SelectedMeasuresCommunitySpecifiedPatientListsNo = new System.Windows.Forms.RadioButton();
+            this.SelectedMeasuresCommunitySpecifiedPatientListsYes = new System.Windows.Forms.RadioButton();
+            this.SelectedMeasuresCommunitySpecifiedFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.SelectedMeasuresCommunitySpecifiedListType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel84 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedPatientListsSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel83 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel71 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel72 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel73 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel74 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.SelectedMeasuresCommunitySpecifiedDateRangeLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresCommunitySpecifiedProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel76 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedTypeOfMeasure = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel77 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedTypeOfMeasureSelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresCommunitySpecifiedPatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.SelectedMeasuresCommunitySpecifiedHelp = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresCommunitySpecifiedCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresCommunitySpecifiedCancel = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresCommunitySpecifiedQueue = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresCommunitySpecifiedReportYear = new System.Windows.Forms.DateTimePicker();
+            this.SelectedMeasuresCommunitySpecifiedReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel79 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel80 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel81 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresCommunitySpecifiedLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresCommunitySpecifiedCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.SelectedMeasuresCommunitySpecifiedLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.SelectedMeasuresPatientPanelTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.SelectedMeasuresPatientPanelLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel231 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelPatientListsGroup = new System.Windows.Forms.GroupBox();
+            this.SelectedMeasuresPatientPanelPatientListsNo = new System.Windows.Forms.RadioButton();
+            this.SelectedMeasuresPatientPanelPatientListsYes = new System.Windows.Forms.RadioButton();
+            this.SelectedMeasuresPatientPanelFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.SelectedMeasuresPatientPanelProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresPatientPanelProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel95 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelListType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel85 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelPatientListsSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel86 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel87 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel88 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel89 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel90 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.SelectedMeasuresPatientPanelDateRangeLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelSearchTemplateSelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresPatientPanelSearchTemplate = new System.Windows.Forms.ListView();
+            this.ultraLabel92 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelTypeOfMeasure = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel93 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresPatientPanelTypeOfMeasureSelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresPatientPanelHelp = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresPatientPanelCancel = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresPatientPanelQueue = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresPatientPanelReportYear = new System.Windows.Forms.DateTimePicker();
+            this.SelectedMeasuresPatientPanelReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+
+            this.SelectedMeasuresAllCommunitiesTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.SelectedMeasuresAllCommunitiesLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel232 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresAllCommunitiesPatientListsGroup = new System.Windows.Forms.GroupBox();
+            this.SelectedMeasuresAllCommunitiesPatientListsNo = new System.Windows.Forms.RadioButton();
+            this.SelectedMeasuresAllCommunitiesPatientListsYes = new System.Windows.Forms.RadioButton();
+            this.SelectedMeasuresAllCommunitiesFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.SelectedMeasuresAllCommunitiesListType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel96 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesPatientListsSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel97 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel98 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel99 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel100 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel101 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.SelectedMeasuresAllCommunitiesDateRangeLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel103 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesTypeOfMeasure = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel104 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesTypeOfMeasureSelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresAllCommunitiesPatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.SelectedMeasuresAllCommunitiesHelp = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresAllCommunitiesCancel = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresAllCommunitiesQueue = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresAllCommunitiesReportYear = new System.Windows.Forms.DateTimePicker();
+            this.SelectedMeasuresAllCommunitiesReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel106 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel107 = new Infragistics.Win.Misc.UltraLabel();
+            this.SelectedMeasuresAllCommunitiesLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.SelectedMeasuresAllCommunitiesLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.OtherGPRAPerformanceReportTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.OtherGPRAPerformanceReportOneCommunity = new System.Windows.Forms.CheckBox();
+            this.OtherGPRAPerformanceReportLogic = new System.Windows.Forms.CheckBox();
+            this.OtherGPRAPerformanceReportDesignatedProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel303 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherGPRAPerformanceReportDesignatedProvider = new System.Windows.Forms.ListView();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.OtherGPRAPerformanceReportProviderButton = new System.Windows.Forms.RadioButton();
+            this.OtherGPRAPerformanceReportFacilityButton = new System.Windows.Forms.RadioButton();
+            this.ultraLabel229 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel242 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherGPRAPerformanceReportFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.OtherGPRAPerformanceReportExportToAreaGroup = new System.Windows.Forms.GroupBox();
+            this.OtherGPRAPerformanceReportExportToAreaNo = new System.Windows.Forms.RadioButton();
+            this.OtherGPRAPerformanceReportExportToAreaYes = new System.Windows.Forms.RadioButton();
+            this.OtherGPRAPerformanceReportPatientPanelGroup = new System.Windows.Forms.GroupBox();
+            this.OtherGPRAPerformancePatientPanelNo = new System.Windows.Forms.RadioButton();
+            this.OtherGPRAPerformanceReportPatientPanelYes = new System.Windows.Forms.RadioButton();
+            this.ultraLabel119 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherGPRAPerformanceReportSearchTemplateSelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherGPRAPerformanceReportSearchTemplate = new System.Windows.Forms.ListView();
+            this.ultraLabel118 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel108 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel109 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherGPRAPerformanceReportRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel110 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherGPRAPerformanceReportOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel111 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherGPRAPerformanceReportBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel112 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherGPRAPerformanceReportDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.OtherGPRAPerformanceDateRangeLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherGPRAPerformanceReportPatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.OtherGPRAPerformanceReportHelp = new Infragistics.Win.Misc.UltraButton();
+            this.OtherGPRAPerformanceReportCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherGPRAPerformanceReportCancel = new Infragistics.Win.Misc.UltraButton();
+            this.OtherGPRAPerformanceReportQueue = new Infragistics.Win.Misc.UltraButton();
+            this.OtherGPRAPerformanceReportReportYear = new System.Windows.Forms.DateTimePicker();
+            this.OtherGPRAPerformanceReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel115 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel116 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel117 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherGPRAPerformanceReportLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherGPRAPerformanceReportCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.OtherGPRAPerformanceReportLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.OtherNationalMeasuresTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.OtherNationalMeasuresLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel243 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresReportGroup = new System.Windows.Forms.GroupBox();
+            this.OtherNationalMeasuresHardCoded = new System.Windows.Forms.RadioButton();
+            this.OtherNationalMeasuresUserDefined = new System.Windows.Forms.RadioButton();
+            this.OtherNationalMeasuresFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.OtherNationalMeasuresExportToAreaGroup = new System.Windows.Forms.GroupBox();
+            this.OtherNationalMeasuresExportToAreaNo = new System.Windows.Forms.RadioButton();
+            this.OtherNationalMeasuresExportToAreaYes = new System.Windows.Forms.RadioButton();
+            this.ultraLabel120 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel121 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel122 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel123 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel124 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.OtherNationalMeasuresDateRangeLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.OtherNationalMeasuresHelp = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresCancel = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresQueue = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresReportYear = new System.Windows.Forms.DateTimePicker();
+            this.OtherNationalMeasuresReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel127 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel128 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel129 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.OtherNationalMeasuresLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.OtherNationalMeasuresPatientListTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.OtherNationalMeasuresPatientListLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel244 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientListMeasuresSelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresPatientListFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel131 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientListRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel132 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientListOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel133 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientListBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel134 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientListDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel135 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientListProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresPatientListProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel136 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientListSelectBy = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel137 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientListPatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.OtherNationalMeasuresPatientListHelp = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresPatientListCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresPatientListCancel = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresPatientListQueue = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresPatientListReportYear = new System.Windows.Forms.DateTimePicker();
+            this.OtherNationalMeasuresPatientListReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel140 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel141 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel142 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherNationalMeasuresPatientListLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherNationalMeasuresPatientListCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.OtherNationalMeasuresPatientListLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.OtherElderCareTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.OtherElderCareLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel245 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCareProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherElderCareMeasuresGroup = new System.Windows.Forms.GroupBox();
+            this.OtherElderCareSelected = new System.Windows.Forms.RadioButton();
+            this.OtherElderCareAll = new System.Windows.Forms.RadioButton();
+            this.OtherElderCareFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.OtherElderCareExportToAreaGroup = new System.Windows.Forms.GroupBox();
+            this.OtherElderCareExportToAreaNo = new System.Windows.Forms.RadioButton();
+            this.OtherElderCareExportToAreaYes = new System.Windows.Forms.RadioButton();
+            this.OtherElderCarePatientListsGroup = new System.Windows.Forms.GroupBox();
+            this.OtherElderCarePatientListsNo = new System.Windows.Forms.RadioButton();
+            this.OtherElderCarePatientListsYes = new System.Windows.Forms.RadioButton();
+            this.OtherElderCareProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel158 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCareListType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel159 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCarePatientListsSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel160 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCareMeasuresSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel162 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel163 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCareRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel164 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCareOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel165 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCareBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel166 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCareDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel167 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCarePatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.OtherElderCareHelp = new Infragistics.Win.Misc.UltraButton();
+            this.OtherElderCareCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherElderCareCancel = new Infragistics.Win.Misc.UltraButton();
+            this.OtherElderCareQueue = new Infragistics.Win.Misc.UltraButton();
+            this.OtherElderCareReportYear = new System.Windows.Forms.DateTimePicker();
+            this.OtherElderCareReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel169 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel170 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel171 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherElderCareLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherElderCareCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.OtherElderCareLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.OtherPatientEducationCommunityTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.OtherPatientEducationCommunityLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel246 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationCommunityMeasuresGroup = new System.Windows.Forms.GroupBox();
+            this.OtherPatientEducationCommunitySelected = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationCommunityAll = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationCommunityFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.OtherPatientEducationCommunityExportToAreaGroup = new System.Windows.Forms.GroupBox();
+            this.OtherPatientEducationCommunityExportToAreaNo = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationCommunityExportToAreaYes = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationCommunityPatientListsGroup = new System.Windows.Forms.GroupBox();
+            this.OtherPatientEducationCommunityPatientListsNo = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationCommunityPatientListsYes = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationCommunityVisitEndDate = new System.Windows.Forms.DateTimePicker();
+            this.OtherPatientEducationCommunityVisitDateLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel172 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityListType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel173 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityPatientListsSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel174 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityMeasuresSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel176 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel177 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel178 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel179 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel180 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel181 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityPatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.OtherPatientEducationCommunityHelp = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationCommunityTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationCommunityCancel = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationCommunityQueue = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationCommunityReportYear = new System.Windows.Forms.DateTimePicker();
+            this.OtherPatientEducationCommunityReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel183 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel184 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel185 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationCommunityLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationCommunityTaxonomy = new System.Windows.Forms.ListView();
+            this.OtherPatientEducationCommunityLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.OtherPatientEducationPanelTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.OtherPatientEducationPanelLogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel247 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelProviderSelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationPanelMeasuresGroup = new System.Windows.Forms.GroupBox();
+            this.OtherPatientEducationPanelSelected = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationPanelAll = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationPanelFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.OtherPatientEducationPanelExportToAreaGroup = new System.Windows.Forms.GroupBox();
+            this.OtherPatientEducationPanelExportToAreaNo = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationPanelExportToAreaYes = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationPanelPatientListsGroup = new System.Windows.Forms.GroupBox();
+            this.OtherPatientEducationPanelPatientListsNo = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationPanelPatientListsYes = new System.Windows.Forms.RadioButton();
+            this.OtherPatientEducationPanelVisitEndDate = new System.Windows.Forms.DateTimePicker();
+            this.OtherPatientEducationPanelVisitDateLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelProvider = new System.Windows.Forms.ListView();
+            this.ultraLabel188 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelListType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel189 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelPatientListsSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel190 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelMeasuresSelect = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel192 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel193 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel194 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel195 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelBaseLineYear = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel196 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelDateRange = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel197 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelPatientType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.OtherPatientEducationPanelHelp = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationPanelSearchTemplateSelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationPanelCancel = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationPanelQueue = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationPanelReportYear = new System.Windows.Forms.DateTimePicker();
+            this.OtherPatientEducationPanelReportYearLabel = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel199 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel200 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel201 = new Infragistics.Win.Misc.UltraLabel();
+            this.OtherPatientEducationPanelLocationTaxonomySelect = new Infragistics.Win.Misc.UltraButton();
+            this.OtherPatientEducationPanelSearchTemplate = new System.Windows.Forms.ListView();
+            this.OtherPatientEducationPanelLocationTaxonomy = new System.Windows.Forms.ListView();
+
+            this.LabTaxonomyTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraLabel248 = new Infragistics.Win.Misc.UltraLabel();
+            this.LabTaxonomyFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel82 = new Infragistics.Win.Misc.UltraLabel();
+            this.LabTaxonomyRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel241 = new Infragistics.Win.Misc.UltraLabel();
+            this.LabTaxonomyHelp = new Infragistics.Win.Misc.UltraButton();
+            this.LabTaxonomyCancel = new Infragistics.Win.Misc.UltraButton();
+            this.LabTaxonomyQueue = new Infragistics.Win.Misc.UltraButton();
+            this.LabTaxonomyElderCare = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.LabTaxonomySelectedMeasures = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.LabTaxonomyONM = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.LabTaxonomyGPRA = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+
+            this.MedTaxonomyTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraLabel249 = new Infragistics.Win.Misc.UltraLabel();
+            this.MedTaxonomyFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.MedTaxonomyElderCare = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.MedTaxonomySelectedMeasures = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.MedTaxonomyONM = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.MedTaxonomyGPRA = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.ultraLabel208 = new Infragistics.Win.Misc.UltraLabel();
+            this.MedTaxonomyRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel209 = new Infragistics.Win.Misc.UltraLabel();
+            this.MedTaxonomyHelp = new Infragistics.Win.Misc.UltraButton();
+            this.MedTaxonomyCancel = new Infragistics.Win.Misc.UltraButton();
+            this.MedTaxonomyQueue = new Infragistics.Win.Misc.UltraButton();
+
+            this.TaxonomyCheckTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.TaxonomyCheckHelp = new Infragistics.Win.Misc.UltraButton();
+            this.TaxonomyCheckRichText = new System.Windows.Forms.RichTextBox();
+            this.TaxonomyCheckResult = new System.Windows.Forms.ListView();
+            this.TaxonomyCheckElderCare = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.TaxonomyCheckSelectedMeasures = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.TaxonomyCheckONM = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.TaxonomyCheckGPRA = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.TaxonomyCheckCancel = new Infragistics.Win.Misc.UltraButton();
+            this.TaxonomyCheckQueue = new Infragistics.Win.Misc.UltraButton();
+
+            this.SetupTaxonomyTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.label1 = new System.Windows.Forms.Label();
+            this.SetupTaxonomyItemsSelected = new System.Windows.Forms.ListView();
+            this.SetupTaxonomyItems = new System.Windows.Forms.ListView();
+            this.SetupTaxonomyReports = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.SetupTaxonomyHelp = new Infragistics.Win.Misc.UltraButton();
+            this.SetupTaxonomyRemove = new Infragistics.Win.Misc.UltraButton();
+            this.SetupTaxonomyAdd = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel143 = new Infragistics.Win.Misc.UltraLabel();
+            this.SetupTaxonomySelect = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.SetupTaxonomyCancel = new Infragistics.Win.Misc.UltraButton();
+            this.SetupTaxonomyOK = new Infragistics.Win.Misc.UltraButton();
+
+            this.AreaGPRATab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.AreaGPRALogic = new System.Windows.Forms.CheckBox();
+            this.ultraLabel250 = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.AreaGPRAMultiple = new System.Windows.Forms.RadioButton();
+            this.AreaGPRAOne = new System.Windows.Forms.RadioButton();
+            this.AreaGPRAFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
+            this.AreaGPRAFacility = new System.Windows.Forms.RadioButton();
+            this.AreaGPRAArea = new System.Windows.Forms.RadioButton();
+            this.AreaGPRAFacilitySelect = new Infragistics.Win.Misc.UltraButton();
+            this.AreaGPRAOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.AreaGPRAHelp = new Infragistics.Win.Misc.UltraButton();
+            this.AreaGPRAClear = new Infragistics.Win.Misc.UltraButton();
+            this.AreaGPRAQueue = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel202 = new Infragistics.Win.Misc.UltraLabel();
+            this.AreaGPRARunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel203 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel204 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel205 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel210 = new Infragistics.Win.Misc.UltraLabel();
+
+            this.AreaGPRAPerfTab = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            this.ultraLabel251 = new Infragistics.Win.Misc.UltraLabel();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.AreaGPRAPerfMultiple = new System.Windows.Forms.RadioButton();
+            this.AreaGPRAPerfOne = new System.Windows.Forms.RadioButton();
+            this.AreaGPRAPerfFilename = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.AreaGPRAPerfFacility = new System.Windows.Forms.RadioButton();
+            this.AreaGPRAPerfArea = new System.Windows.Forms.RadioButton();
+            this.AreaGPRAPerfFacilitySelect = new Infragistics.Win.Misc.UltraButton();
+            this.AreaGPRAPerfOutputType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.AreaGPRAPerfHelp = new Infragistics.Win.Misc.UltraButton();
+            this.AreaGPRAPerfClear = new Infragistics.Win.Misc.UltraButton();
+            this.AreaGPRAPerfQueue = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel211 = new Infragistics.Win.Misc.UltraLabel();
+            this.AreaGPRAPerfRunDate = new System.Windows.Forms.DateTimePicker();
+            this.ultraLabel212 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel213 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel214 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel215 = new Infragistics.Win.Misc.UltraLabel();
+
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            this.InitializeComponentPart10();
+            this.InitializeComponentPart11();
+            this.InitializeComponentPart12();
+            this.InitializeComponentPart13();
+            this.InitializeComponentPart14();
+            this.InitializeComponentPart15();
+            this.InitializeComponentPart16();
+            this.InitializeComponentPart17();
+            this.InitializeComponentPart18();
+            this.InitializeComponentPart19();
+            this.InitializeComponentPart20();
+            this.InitializeComponentPart21();
+        }
+    }
+}
