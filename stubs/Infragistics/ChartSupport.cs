@@ -1,4 +1,4 @@
-// Replacement for the Infragistics chart types that the chart library in 001_Infragistics names
+// Replacement for the Infragistics chart types that the chart library in the Infragistics folder names
 // (outside code that can't be had). Only what UltraChart.cs and ReverseHitTest.cs use.
 namespace Infragistics.UltraChart.Core
 {
