@@ -70,80 +70,80 @@ namespace GalvoZa.CRS
         }
         private void ReportList(Infragistics.Win.UltraWinEditors.UltraComboEditor uc, string report)
         {
-            String[] array1 = { "R-Random Patient List", "P-Patient Lists by Provider", "O-One Education Provider", "E-Patient List by Education Provider", "A-All Patients" };
+            String[] items = { "R-Random Patient List", "P-Patient Lists by Provider", "O-One Education Provider", "E-Patient List by Education Provider", "A-All Patients" };
             // The two education-provider options are offered only for the "opepp" report; any
             // other report gets three entries.
             if (report != "opepp")
             {
-                array1 = new string[] { "R-Random Patient List", "P-Patient Lists by Provider", "A-All Patients" };
+                items = new string[] { "R-Random Patient List", "P-Patient Lists by Provider", "A-All Patients" };
             }
-            Ru.AddToUltraComboBox(uc, array1, 0);
+            Ru.AddToUltraComboBox(uc, items, 0);
         }
         private void ReportTypeOfMeasures(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = { "Diabetes Related Measures", "Cardiovascular Disease Prevention for At-Risk Patients", "Women's Health-Related Measures", "Pharmacy Quality Alliance", "Selected Measures (User Defined)" };
-            Ru.AddToUltraComboBox(uc, array1, 4);
+            String[] items = { "Diabetes Related Measures", "Cardiovascular Disease Prevention for At-Risk Patients", "Women's Health-Related Measures", "Pharmacy Quality Alliance", "Selected Measures (User Defined)" };
+            Ru.AddToUltraComboBox(uc, items, 4);
         }
         private void ReportTypeOfMUMeasures(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = { "Core Measures", "Alternate Core Measures", "Menu Set Measures", "Selected Measures (User Defined)" };
-            Ru.AddToUltraComboBox(uc, array1, 3);
+            String[] items = { "Core Measures", "Alternate Core Measures", "Menu Set Measures", "Selected Measures (User Defined)" };
+            Ru.AddToUltraComboBox(uc, items, 3);
         }
         private void ReportTypeOfMUHosMeasures(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = { "All Hospital Measures", "Selected Measures (User Defined)" };
-            Ru.AddToUltraComboBox(uc, array1, 1);
+            String[] items = { "All Hospital Measures", "Selected Measures (User Defined)" };
+            Ru.AddToUltraComboBox(uc, items, 1);
         }
         private void ReportListTypeMUEP(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = { "D-Pts. Not in Numerator", "N-Pts in numerator", "A-All Patients" };
-            Ru.AddToUltraComboBox(uc, array1, 0);
+            String[] items = { "D-Pts. Not in Numerator", "N-Pts in numerator", "A-All Patients" };
+            Ru.AddToUltraComboBox(uc, items, 0);
         }
         private void ReportAutomatedType(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = { "G-GPRA Year Data", "T-Trending Data (30 Day)" };
-            Ru.AddToUltraComboBox(uc, array1, 0);
+            String[] items = { "G-GPRA Year Data", "T-Trending Data (30 Day)" };
+            Ru.AddToUltraComboBox(uc, items, 0);
         }
         private void ReportOutputTypes(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = new string[3];
-            array1[0] = "P-Microsoft Word Format";
-            array1[1] = "D-Microsoft Excel Format";
-            array1[2] = "B-Both Microsoft Word and Excel";
-            Ru.AddToUltraComboBox(uc, array1, 0);
+            String[] items = new string[3];
+            items[0] = "P-Microsoft Word Format";
+            items[1] = "D-Microsoft Excel Format";
+            items[2] = "B-Both Microsoft Word and Excel";
+            Ru.AddToUltraComboBox(uc, items, 0);
         }
         private void ReportOutputTypesMU(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = new string[3];
-            array1[0] = "P-Microsoft Word Format";
-            array1[1] = "D-Microsoft Excel Format";
-            array1[2] = "X-XML Format";
-            Ru.AddToUltraComboBox(uc, array1, 0);
+            String[] items = new string[3];
+            items[0] = "P-Microsoft Word Format";
+            items[1] = "D-Microsoft Excel Format";
+            items[2] = "X-XML Format";
+            Ru.AddToUltraComboBox(uc, items, 0);
         }
         private void ReportOutputTypesWordOnly(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = new string[1];
-            array1[0] = "P-Microsoft Word Format";
-            Ru.AddToUltraComboBox(uc, array1, 0);
+            String[] items = new string[1];
+            items[0] = "P-Microsoft Word Format";
+            Ru.AddToUltraComboBox(uc, items, 0);
         }
         private void ReportDateRange(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = new string[5];
-            array1[0] = "1) January 1 - December 31";
-            array1[1] = "2) April 1 - March 31";
-            array1[2] = "3) July 1 - June 30";
-            array1[3] = "4) October 1 - September 30";
-            array1[4] = "5) User Defined Report Period";
-            Ru.AddToUltraComboBox(uc, array1, 0);
+            String[] items = new string[5];
+            items[0] = "1) January 1 - December 31";
+            items[1] = "2) April 1 - March 31";
+            items[2] = "3) July 1 - June 30";
+            items[3] = "4) October 1 - September 30";
+            items[4] = "5) User Defined Report Period";
+            Ru.AddToUltraComboBox(uc, items, 0);
         }
 
         private void ReportPatientType(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
-            String[] array1 = new string[3];
-            array1[0] = "1-Indian/Alaska Native (Classification 01)";
-            array1[1] = "2-Not Indian/Alaska Native (Not Classification 01)";
-            array1[2] = "3-All (both Indian/Alaska Native and Non 01)";
-            Ru.AddToUltraComboBox(uc, array1, 0);
+            String[] items = new string[3];
+            items[0] = "1-Indian/Alaska Native (Classification 01)";
+            items[1] = "2-Not Indian/Alaska Native (Not Classification 01)";
+            items[2] = "3-All (both Indian/Alaska Native and Non 01)";
+            Ru.AddToUltraComboBox(uc, items, 0);
         }
 
         /// <summary>
@@ -155,8 +155,8 @@ namespace GalvoZa.CRS
             int y = Convert.ToInt32(gy);
             int z = y + 1;
             String yc = z.ToString();
-            String[] array1 = new string[2] { gy, yc };
-            Ru.AddToUltraComboBox(uc, array1, 0);
+            String[] items = new string[2] { gy, yc };
+            Ru.AddToUltraComboBox(uc, items, 0);
         }
         private void GetDivisions(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
@@ -512,11 +512,11 @@ namespace GalvoZa.CRS
         /// </summary>
         private String ReturnExportFile(DataSet d, string table)
         {
-            DataTable dataset = d.Tables[table];
-            foreach (DataRow dataRow in dataset.Rows)
+            DataTable dataTable = d.Tables[table];
+            foreach (DataRow dataRow in dataTable.Rows)
             {
 
-                foreach (DataColumn column in dataset.Columns)
+                foreach (DataColumn column in dataTable.Columns)
                 {
                     if (column.ColumnName == "DATA")
                     {
@@ -543,8 +543,8 @@ namespace GalvoZa.CRS
             try
             {
                 Rd.CheckTable(call, key, true, Ds, RemoteSession, RemoteSession.AppContext);
-                DataTable dataset = Ds.Tables[key];
-                if (dataset.Rows.Count == 0)
+                DataTable dataTable = Ds.Tables[key];
+                if (dataTable.Rows.Count == 0)
                 {
                     return true; //no Demo found
                 }
@@ -552,10 +552,10 @@ namespace GalvoZa.CRS
                 {
                     // Message keeps the value from the last row that has a "Message" column;
                     // earlier rows are overwritten.
-                    foreach (DataRow dataRow in dataset.Rows)
+                    foreach (DataRow dataRow in dataTable.Rows)
                     {
 
-                        foreach (DataColumn column in dataset.Columns)
+                        foreach (DataColumn column in dataTable.Columns)
                         {
                             if (column.ColumnName == "Message")
                             {

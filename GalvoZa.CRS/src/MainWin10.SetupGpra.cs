@@ -226,100 +226,100 @@ namespace GalvoZa.CRS
                 }
                 return;
             }
-            string text = null;
-            string value = null;
-            string text3 = null;
-            string text2 = null;
-            string text4 = null;
-            string text5 = null;
-            string text6 = null;
-            string text7 = null;
-            string text8 = null;
-            string text9 = null;
+            string location = null;
+            string type = null;
+            string defaultDirectory = null;
+            string hostname = null;
+            string ip = null;
+            string directory = null;
+            string username = null;
+            string password = null;
+            string taxonomy = null;
+            string queue = null;
             // Every row and column is scanned, and each field keeps the value from the last row
             // that has it. Columns with other names are ignored.
-            IEnumerator enumerator = dataTable.Rows.GetEnumerator();
-            while (enumerator.MoveNext())
+            IEnumerator rowEnumerator = dataTable.Rows.GetEnumerator();
+            while (rowEnumerator.MoveNext())
             {
-                DataRow dataRow = (DataRow)enumerator.Current;
-                IEnumerator enumerator2 = dataTable.Columns.GetEnumerator();
-                while (enumerator2.MoveNext())
+                DataRow dataRow = (DataRow)rowEnumerator.Current;
+                IEnumerator columnEnumerator = dataTable.Columns.GetEnumerator();
+                while (columnEnumerator.MoveNext())
                 {
-                    DataColumn dataColumn = (DataColumn)enumerator2.Current;
+                    DataColumn dataColumn = (DataColumn)columnEnumerator.Current;
                     if (dataColumn.ColumnName == "Location")
                     {
-                        text = dataRow[dataColumn].ToString();
+                        location = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Type")
                     {
-                        value = dataRow[dataColumn].ToString();
+                        type = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "DefaultDirectory")
                     {
-                        text3 = dataRow[dataColumn].ToString();
+                        defaultDirectory = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Hostname")
                     {
-                        text2 = dataRow[dataColumn].ToString();
+                        hostname = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "IP")
                     {
-                        text4 = dataRow[dataColumn].ToString();
+                        ip = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Directory")
                     {
-                        text5 = dataRow[dataColumn].ToString();
+                        directory = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Username")
                     {
-                        text6 = dataRow[dataColumn].ToString();
+                        username = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Password")
                     {
-                        text7 = dataRow[dataColumn].ToString();
+                        password = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Taxonomy")
                     {
-                        text8 = dataRow[dataColumn].ToString();
+                        taxonomy = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Queue")
                     {
-                        text9 = dataRow[dataColumn].ToString();
+                        queue = dataRow[dataColumn].ToString();
                     }
                 }
             }
             // Stored types are single letters, expanded here to the combo text. The save handler
             // keeps only the piece before the first "-", so "G-GPRA Year Data" goes back as "G".
             // Any other code is shown as it came.
-            if (value == "G")
+            if (type == "G")
             {
-                value = "G-GPRA Year Data";
+                type = "G-GPRA Year Data";
             }
-            else if (value == "T")
+            else if (type == "T")
             {
-                value = "T-Trending Data (30 Day)";
+                type = "T-Trending Data (30 Day)";
             }
             if (SetupAutomatedGPRALocation.Items.Count == 0)
             {
                 SetupAutomatedGPRAPopulateLocation(DUZ2, DUZ2Name);
             }
-            SetupAutomatedGPRAType.Text = value;
-            SetupAutomatedGPRADirectory.Text = text5;
-            SetupAutomatedGPRAIPAddress.Text = text4;
-            SetupAutomatedGPRAUsername.Text = text6;
-            SetupAutomatedGPRAPassword.Text = text7;
+            SetupAutomatedGPRAType.Text = type;
+            SetupAutomatedGPRADirectory.Text = directory;
+            SetupAutomatedGPRAIPAddress.Text = ip;
+            SetupAutomatedGPRAUsername.Text = username;
+            SetupAutomatedGPRAPassword.Text = password;
             // The taxonomy arrives packed as "ien~name". Piece 1 goes into the zero-width BMXIEN
             // column, and piece 2 is the visible text.
-            if (text8 != "")
+            if (taxonomy != "")
             {
                 SetupAutomatedGPRADefaultTaxonomy.Items.Clear();
-                ListViewItem listViewItem = new ListViewItem(GalvoZa.BMXNet.M.Piece(text8, "~", 1));
-                listViewItem.SubItems.Add(GalvoZa.BMXNet.M.Piece(text8, "~", 2));
+                ListViewItem listViewItem = new ListViewItem(GalvoZa.BMXNet.M.Piece(taxonomy, "~", 1));
+                listViewItem.SubItems.Add(GalvoZa.BMXNet.M.Piece(taxonomy, "~", 2));
                 SetupAutomatedGPRADefaultTaxonomy.Items.Add(listViewItem);
             }
             // A Queue value of "1" means an extract task is already scheduled, so the checkbox
             // offers to remove it. Any other value, including a missing column, offers scheduling.
-            if (text9 == "1")
+            if (queue == "1")
             {
                 SetupAutomatedGPRATask.Enabled = true;
                 SetupAutomatedGPRATask.Text = "Delete/Unschedule the Auto Extract Task";
@@ -336,30 +336,30 @@ namespace GalvoZa.CRS
                 MessageBox.Show("You did not select a location", "Required", MessageBoxButtons.OK);
                 return;
             }
-            string text = SetupAutomatedGPRALocation.Items[0].Text;
-            string text2 = "";
+            string location = SetupAutomatedGPRALocation.Items[0].Text;
+            string taxonomy = "";
             if (SetupAutomatedGPRADefaultTaxonomy.Items.Count > 0)
             {
-                text2 = SetupAutomatedGPRADefaultTaxonomy.Items[0].Text;
+                taxonomy = SetupAutomatedGPRADefaultTaxonomy.Items[0].Text;
             }
             // Only the code before the first "-" is sent. An empty Type text gives an empty piece
             // and blocks the save.
-            string text3 = GalvoZa.BMXNet.M.Piece(SetupAutomatedGPRAType.Text, "-", 1);
-            if (text3 == "")
+            string type = GalvoZa.BMXNet.M.Piece(SetupAutomatedGPRAType.Text, "-", 1);
+            if (type == "")
             {
                 MessageBox.Show("You did not select a Type", "Required", MessageBoxButtons.OK);
                 return;
             }
-            string text4 = SetupAutomatedGPRADirectory.Text;
-            string text5 = SetupAutomatedGPRAIPAddress.Text;
-            string text6 = SetupAutomatedGPRAUsername.Text;
-            string text7 = SetupAutomatedGPRAPassword.Text;
-            string text8 = "";
+            string directory = SetupAutomatedGPRADirectory.Text;
+            string ipAddress = SetupAutomatedGPRAIPAddress.Text;
+            string username = SetupAutomatedGPRAUsername.Text;
+            string password = SetupAutomatedGPRAPassword.Text;
+            string task = "";
             // Task is sent as "1" when checked and as an empty field otherwise. The meaning
             // depends on the checkbox label, which is either schedule or delete/unschedule.
             if (SetupAutomatedGPRATask.Checked)
             {
-                text8 = "1";
+                task = "1";
             }
             // The server reads these fields by position, so the order must stay
             // location|taxonomy|type|directory|address|username|password|task. A "|" typed into
@@ -367,21 +367,21 @@ namespace GalvoZa.CRS
             string strRemote = string.Concat(new string[]
             {
                     "BGPG SAVE AUTOMATED PARAMETERS^",
-                    text,
+                    location,
                     "|",
-                    text2,
+                    taxonomy,
                     "|",
-                    text3,
+                    type,
                     "|",
-                    text4,
+                    directory,
                     "|",
-                    text5,
+                    ipAddress,
                     "|",
-                    text6,
+                    username,
                     "|",
-                    text7,
+                    password,
                     "|",
-                    text8
+                    task
             });
             string table = "SaveAutomatedParameters";
             try
@@ -482,19 +482,19 @@ namespace GalvoZa.CRS
                 return;
             }
             SetupManualGPRAQueue.Enabled = true;
-            string text = null;
+            string taxonomy = null;
             string directory = null;
-            IEnumerator enumerator = dataTable.Rows.GetEnumerator();
-            while (enumerator.MoveNext())
+            IEnumerator rowEnumerator = dataTable.Rows.GetEnumerator();
+            while (rowEnumerator.MoveNext())
             {
-                DataRow dataRow = (DataRow)enumerator.Current;
-                IEnumerator enumerator2 = dataTable.Columns.GetEnumerator();
-                while (enumerator2.MoveNext())
+                DataRow dataRow = (DataRow)rowEnumerator.Current;
+                IEnumerator columnEnumerator = dataTable.Columns.GetEnumerator();
+                while (columnEnumerator.MoveNext())
                 {
-                    DataColumn dataColumn = (DataColumn)enumerator2.Current;
+                    DataColumn dataColumn = (DataColumn)columnEnumerator.Current;
                     if (dataColumn.ColumnName == "Taxonomy")
                     {
-                        text = dataRow[dataColumn].ToString();
+                        taxonomy = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Directory")
                     {
@@ -502,11 +502,11 @@ namespace GalvoZa.CRS
                     }
                 }
             }
-            if (text != "")
+            if (taxonomy != "")
             {
                 SetupManualGPRADefaultTaxonomy.Items.Clear();
-                ListViewItem listViewItem = new ListViewItem(GalvoZa.BMXNet.M.Piece(text, "~", 1));
-                listViewItem.SubItems.Add(GalvoZa.BMXNet.M.Piece(text, "~", 2));
+                ListViewItem listViewItem = new ListViewItem(GalvoZa.BMXNet.M.Piece(taxonomy, "~", 1));
+                listViewItem.SubItems.Add(GalvoZa.BMXNet.M.Piece(taxonomy, "~", 2));
                 SetupManualGPRADefaultTaxonomy.Items.Add(listViewItem);
             }
             // The directory is kept only for the confirmation message shown after queueing.
@@ -570,26 +570,26 @@ namespace GalvoZa.CRS
                 MessageBox.Show("You did not select a location", "Required", MessageBoxButtons.OK);
                 return;
             }
-            string text = SetupManualGPRALocation.Items[0].Text;
-            string text2 = "";
+            string location = SetupManualGPRALocation.Items[0].Text;
+            string taxonomy = "";
             if (SetupManualGPRADefaultTaxonomy.Items.Count > 0)
             {
-                text2 = SetupManualGPRADefaultTaxonomy.Items[0].Text;
+                taxonomy = SetupManualGPRADefaultTaxonomy.Items[0].Text;
             }
             // The run date is taken as the text before the first space of the DateTime string. The
             // hour and minute are converted separately and joined after a ".", giving a date.time
             // value.
-            string text3 = GalvoZa.BMXNet.M.Piece(SetupManualGPRARunDate.Value.ToString(), " ", 1);
-            string text4 = Ru.VBDateConvertertoIFM(text3) + "." + Ru.VBtoIFMTime(SetupManualGPRARunDate.Value.Hour, SetupManualGPRARunDate.Value.Minute);
+            string runDate = GalvoZa.BMXNet.M.Piece(SetupManualGPRARunDate.Value.ToString(), " ", 1);
+            string runDateTime = Ru.VBDateConvertertoIFM(runDate) + "." + Ru.VBtoIFMTime(SetupManualGPRARunDate.Value.Hour, SetupManualGPRARunDate.Value.Minute);
             // The server reads these fields by position: location|taxonomy|run date-time.
             string strRemote = string.Concat(new string[]
             {
                     "BGPG 13 QUEUE MANUAL EXTRACT^",
-                    text,
+                    location,
                     "|",
-                    text2,
+                    taxonomy,
                     "|",
-                    text4
+                    runDateTime
             });
             string table = "QueueManualExtract";
             try
@@ -602,14 +602,14 @@ namespace GalvoZa.CRS
                 return;
             }
             DataTable dataTable = Ds.Tables[table];
-            IEnumerator enumerator = dataTable.Rows.GetEnumerator();
-            while (enumerator.MoveNext())
+            IEnumerator rowEnumerator = dataTable.Rows.GetEnumerator();
+            while (rowEnumerator.MoveNext())
             {
-                DataRow dataRow = (DataRow)enumerator.Current;
-                IEnumerator enumerator2 = dataTable.Columns.GetEnumerator();
-                while (enumerator2.MoveNext())
+                DataRow dataRow = (DataRow)rowEnumerator.Current;
+                IEnumerator columnEnumerator = dataTable.Columns.GetEnumerator();
+                while (columnEnumerator.MoveNext())
                 {
-                    DataColumn dataColumn = (DataColumn)enumerator2.Current;
+                    DataColumn dataColumn = (DataColumn)columnEnumerator.Current;
                     // Each returned cell produces its own message. A cell of "0" means the server
                     // found required parameter data missing, and any other value is treated as
                     // success.
@@ -704,9 +704,9 @@ namespace GalvoZa.CRS
                 // entry.
                 SetupAreaAutomatedFacilities = Ru.ParseStringArray(SetupAreaAutomatedFacilitiesArray, "*");
                 SetupAreaAutomatedFacility.Items.Clear();
-                string value = Ru.GetExternalValue(SetupAreaAutomatedFacilities, "~", "*");
+                string facilityNames = Ru.GetExternalValue(SetupAreaAutomatedFacilities, "~", "*");
                 ListViewItem listViewItem = new ListViewItem("1");
-                listViewItem.SubItems.Add(value);
+                listViewItem.SubItems.Add(facilityNames);
                 SetupAreaAutomatedFacility.Items.Add(listViewItem);
             }
         }
@@ -736,9 +736,9 @@ namespace GalvoZa.CRS
             {
                 SetupAreaAutomatedRecipientsList = Ru.ParseStringArray(SetupAreaAutomatedRecipientsArray, "*");
                 SetupAreaAutomatedEmailRecipient.Items.Clear();
-                string value = Ru.GetExternalValue(SetupAreaAutomatedRecipientsList, "~", "*");
+                string recipientNames = Ru.GetExternalValue(SetupAreaAutomatedRecipientsList, "~", "*");
                 ListViewItem listViewItem = new ListViewItem("1");
-                listViewItem.SubItems.Add(value);
+                listViewItem.SubItems.Add(recipientNames);
                 SetupAreaAutomatedEmailRecipient.Items.Add(listViewItem);
             }
         }
@@ -798,102 +798,102 @@ namespace GalvoZa.CRS
                 return;
             }
             SetupAutomatedAreaName.Enabled = false;
-            string text = null;
-            string value = null;
-            string text2 = null;
-            string text3 = null;
-            string text4 = null;
-            string text5 = null;
-            string text6 = null;
-            string text8 = null;
-            IEnumerator enumerator = dataTable.Rows.GetEnumerator();
-            while (enumerator.MoveNext())
+            string name = null;
+            string type = null;
+            string directory = null;
+            string subdirectory = null;
+            string alert = null;
+            string facilities = null;
+            string recipients = null;
+            string queue = null;
+            IEnumerator rowEnumerator = dataTable.Rows.GetEnumerator();
+            while (rowEnumerator.MoveNext())
             {
-                DataRow dataRow = (DataRow)enumerator.Current;
-                IEnumerator enumerator2 = dataTable.Columns.GetEnumerator();
-                while (enumerator2.MoveNext())
+                DataRow dataRow = (DataRow)rowEnumerator.Current;
+                IEnumerator columnEnumerator = dataTable.Columns.GetEnumerator();
+                while (columnEnumerator.MoveNext())
                 {
-                    DataColumn dataColumn = (DataColumn)enumerator2.Current;
+                    DataColumn dataColumn = (DataColumn)columnEnumerator.Current;
                     if (dataColumn.ColumnName == "Name")
                     {
-                        text = dataRow[dataColumn].ToString();
+                        name = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Type")
                     {
-                        value = dataRow[dataColumn].ToString();
+                        type = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Directory")
                     {
-                        text2 = dataRow[dataColumn].ToString();
+                        directory = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Subdirectory")
                     {
-                        text3 = dataRow[dataColumn].ToString();
+                        subdirectory = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Alert")
                     {
-                        text4 = dataRow[dataColumn].ToString();
+                        alert = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Queue")
                     {
-                        text8 = dataRow[dataColumn].ToString();
+                        queue = dataRow[dataColumn].ToString();
                     }
                     else if (dataColumn.ColumnName == "Facilities")
                     {
-                        text5 = dataRow[dataColumn].ToString();
+                        facilities = dataRow[dataColumn].ToString();
                         // The raw strings are kept so the select dialogs can preselect them and a
                         // save can reuse them without a new search.
-                        SetupAreaAutomatedFacilities = text5;
-                        SetupAreaAutomatedFacilitiesArray = Ru.ParseArrayString(text5, "*");
+                        SetupAreaAutomatedFacilities = facilities;
+                        SetupAreaAutomatedFacilitiesArray = Ru.ParseArrayString(facilities, "*");
                     }
                     else if (dataColumn.ColumnName == "Recipients")
                     {
-                        text6 = dataRow[dataColumn].ToString();
-                        SetupAreaAutomatedRecipientsList = text6;
-                        SetupAreaAutomatedRecipientsArray = Ru.ParseArrayString(text6, "*");
+                        recipients = dataRow[dataColumn].ToString();
+                        SetupAreaAutomatedRecipientsList = recipients;
+                        SetupAreaAutomatedRecipientsArray = Ru.ParseArrayString(recipients, "*");
                     }
                 }
             }
-            if (value == "G")
+            if (type == "G")
             {
-                value = "G-GPRA Year Data";
+                type = "G-GPRA Year Data";
             }
-            else if (value == "T")
+            else if (type == "T")
             {
-                value = "T-Trending Data (30 Day)";
+                type = "T-Trending Data (30 Day)";
             }
-            SetupAutomatedAreaName.Text = text;
-            SetupAreaAutomatedType.Text = value;
-            SetupAreaAutomatedDefaultDirectory.Text = text2;
-            SetupAreaAutomatedSubdirectory.Text = text3;
+            SetupAutomatedAreaName.Text = name;
+            SetupAreaAutomatedType.Text = type;
+            SetupAreaAutomatedDefaultDirectory.Text = directory;
+            SetupAreaAutomatedSubdirectory.Text = subdirectory;
             // The alert field is checked for null, so a present but empty column still replaces
             // the list with an empty row. Recipients and facilities are checked against "".
-            if (text4 != null)
+            if (alert != null)
             {
                 SetupAreaAutomatedAlert.Items.Clear();
-                ListViewItem listViewItem = new ListViewItem(GalvoZa.BMXNet.M.Piece(text4, "~", 1));
-                listViewItem.SubItems.Add(GalvoZa.BMXNet.M.Piece(text4, "~", 2));
+                ListViewItem listViewItem = new ListViewItem(GalvoZa.BMXNet.M.Piece(alert, "~", 1));
+                listViewItem.SubItems.Add(GalvoZa.BMXNet.M.Piece(alert, "~", 2));
                 SetupAreaAutomatedAlert.Items.Add(listViewItem);
             }
-            if (text6 != "")
+            if (recipients != "")
             {
                 SetupAreaAutomatedEmailRecipient.Items.Clear();
-                string value2 = Ru.GetExternalValue(text6, "~", "*");
-                ListViewItem listViewItem2 = new ListViewItem("1");
-                listViewItem2.SubItems.Add(value2);
-                SetupAreaAutomatedEmailRecipient.Items.Add(listViewItem2);
+                string recipientNames = Ru.GetExternalValue(recipients, "~", "*");
+                ListViewItem recipientItem = new ListViewItem("1");
+                recipientItem.SubItems.Add(recipientNames);
+                SetupAreaAutomatedEmailRecipient.Items.Add(recipientItem);
             }
-            if (text5 != "")
+            if (facilities != "")
             {
                 SetupAreaAutomatedFacility.Items.Clear();
-                string value3 = Ru.GetExternalValue(text5, "~", "*");
-                ListViewItem listViewItem3 = new ListViewItem("1");
-                listViewItem3.SubItems.Add(value3);
-                SetupAreaAutomatedFacility.Items.Add(listViewItem3);
+                string facilityNames = Ru.GetExternalValue(facilities, "~", "*");
+                ListViewItem facilityItem = new ListViewItem("1");
+                facilityItem.SubItems.Add(facilityNames);
+                SetupAreaAutomatedFacility.Items.Add(facilityItem);
             }
             // As on the site tab, "1" means an area task is already scheduled, so the checkbox
             // offers to remove it.
-            if (text8 == "1")
+            if (queue == "1")
             {
                 SetupAreaAutomatedTask.Enabled = true;
                 SetupAreaAutomatedTask.Text = "Delete/Unschedule the Auto Extract Task";

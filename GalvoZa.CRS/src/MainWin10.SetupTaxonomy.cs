@@ -30,12 +30,12 @@ namespace GalvoZa.CRS
         }
         private void SetupTaxonomyItems_ColumnClick( object sender, ColumnClickEventArgs e)
         {
-            SetupTaxonomyItems.ListViewItemSorter = (System.Collections.IComparer)TaxonomyColumnSorter;
+            SetupTaxonomyItems.ListViewItemSorter = TaxonomyColumnSorter;
             Ru.Sort(e.Column, TaxonomyColumnSorter, SetupTaxonomyItems);
         }
         private void SetupTaxonomyItemsSelected_ColumnClick( object sender, ColumnClickEventArgs e)
         {
-            SetupTaxonomyItemsSelected.ListViewItemSorter = (System.Collections.IComparer)TaxonomySelectedColumnSorter;
+            SetupTaxonomyItemsSelected.ListViewItemSorter = TaxonomySelectedColumnSorter;
             Ru.Sort(e.Column, TaxonomySelectedColumnSorter, SetupTaxonomyItemsSelected);
         }
         /// <summary>
@@ -53,7 +53,7 @@ namespace GalvoZa.CRS
             // The buttons are made visible first. The read-only cases below then hide them again,
             // so the visibility always matches the current selection.
             SetupTaxonomyButtonsVisible();
-            string RPC = (string)null;
+            string RPC = null;
             if ((string)SetupTaxonomyReports.Value == "SetupTaxonomyGPRA")
                 RPC = "TAXNTL";
             if ((string)SetupTaxonomyReports.Value == "SetupTaxonomyONM")
@@ -129,10 +129,10 @@ namespace GalvoZa.CRS
             this.Cursor = Cursors.WaitCursor;
             SetupTaxonomyItems.Items.Clear();
             SetupTaxonomyItemsSelected.Items.Clear();
-            string values = (string)null;
-            string IEN = (string)null;
-            string file = (string)null;
-            string type = (string)null;
+            string values = null;
+            string IEN = null;
+            string file = null;
+            string type = null;
             values = SetupTaxonomyFindIEN(SetupTaxonomySelect.Text, "Tax");
             // The value is IEN~file~type as built by SetupTaxonomyFindIEN. An unknown name gives
             // "~~", and all three pieces come back empty.
@@ -149,10 +149,10 @@ namespace GalvoZa.CRS
             string type = "";
             // The primary key is set on the name column each call so Rows.Find can look up by
             // name. Duplicate taxonomy names would make setting the key throw.
-            DataTable ds = Ds.Tables[table];
+            DataTable dataTable = Ds.Tables[table];
             DataColumn[] keys = new DataColumn[1];
-            keys[0] = ds.Columns["Taxonomy Name"];
-            ds.PrimaryKey = keys;
+            keys[0] = dataTable.Columns["Taxonomy Name"];
+            dataTable.PrimaryKey = keys;
             DataRow row = Ds.Tables[table].Rows.Find(tax);
             if (row != null)
             {
@@ -238,25 +238,25 @@ namespace GalvoZa.CRS
                 ShutdownNow = Ru.GenericError(ex, rpcTaxonomy);
             }
         }
-        private string SetupTaxonomyGetRPC( string fl)
+        private string SetupTaxonomyGetRPC( string fileNumber)
         {
-            if (fl == "7")
+            if (fileNumber == "7")
                 return "BGPG GET ALL PRVC^";
-            if (fl == "50")
+            if (fileNumber == "50")
                 return "BGPG GET ALL DRUGS^";
-            if (fl == "60")
+            if (fileNumber == "60")
                 return "BGPG GET ALL LAB TESTS^";
-            if (fl == "80")
+            if (fileNumber == "80")
                 return "BGPG GET ALL ICD CODES^";
-            if (fl == "80.1")
+            if (fileNumber == "80.1")
                 return "BGPG GET ALL ICD OP^";
-            if (fl == "95.3")
+            if (fileNumber == "95.3")
                 return "BGPG GET ALL LAB LOINC^";
-            if (fl == "9002012.2")
+            if (fileNumber == "9002012.2")
                 return "";
-            if (fl == "9999999.31")
+            if (fileNumber == "9999999.31")
                 return "BGPG GET ALL ADA^";
-            if (fl == "81")
+            if (fileNumber == "81")
                 return "BGPG GET ALL CPT^";
             return null;
         }
@@ -303,17 +303,17 @@ namespace GalvoZa.CRS
                     if (dialogResult == DialogResult.No)
                         return;
                 }
-                string values = (string)null;
-                string IEN = (string)null;
-                string file = (string)null;
-                string taxType = (string)null;
+                string values = null;
+                string IEN = null;
+                string file = null;
+                string taxType = null;
                 values = SetupTaxonomyFindIEN(SetupTaxonomySelect.Text, "Tax");
                 IEN = M.Piece(values, "~", 1);
                 file = M.Piece(values, "~", 2);
                 taxType = M.Piece(values, "~", 3);
                 string rpc = "BGPG SAVE TAXONOMY^" + SetupTaxonomySelect.Text + "|" + taxType;
                 string TableName = "SaveTaxonomy";
-                string ItemList = (string)null;
+                string ItemList = null;
                 // The request is "BGPG SAVE TAXONOMY^name|type" followed by "|item" for each
                 // selected item. With no items, nothing is appended.
                 foreach (ListViewItem item in SetupTaxonomyItemsSelected.Items)

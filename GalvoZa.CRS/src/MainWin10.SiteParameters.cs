@@ -62,19 +62,19 @@ namespace GalvoZa.CRS
                 emailRecI = SetupAreaAutomatedRecipientsList;
 
             }
-            string delete = null;
+            string task = null;
             string tmessage = null;
             // The task checkbox is read by its caption. The flag is "1" to schedule and "0" to
-            // unschedule, so changing the caption text makes both branches fail and leaves delete
+            // unschedule, so changing the caption text makes both branches fail and leaves task
             // null.
             if (SetupAreaAutomatedTask.Checked && SetupAreaAutomatedTask.Text == "Schedule the Auto Extract Task?")
             {
-                delete = "1";
+                task = "1";
                 tmessage = "/Area Extract Queued";
             }
             if (SetupAreaAutomatedTask.Checked && SetupAreaAutomatedTask.Text == "Delete/Unschedule the Auto Extract Task")
             {
-                delete = "0";
+                task = "0";
                 tmessage = "/Area Extract Queue Deleted";
             }
             string areaAutoExtract = null;
@@ -89,7 +89,7 @@ namespace GalvoZa.CRS
             // Unset null values join as empty fields, so "N|A|dir|sub||||" still has nine fields.
             string SetupAreaAutomatedIn = "BGPG SAVE AREA AUTO PARAMETERS^" +
                             nameI + "|" + typeI + "|" + dI + "|" + subdirI + "|" +
-                            alertI + "|" + delete + "|" + areaAutoExtract + "|" + facilityI + "|" + emailRecI;
+                            alertI + "|" + task + "|" + areaAutoExtract + "|" + facilityI + "|" + emailRecI;
 
             string savedataI = "SaveAreaAutomatedParameters";
 
@@ -1001,9 +1001,6 @@ namespace GalvoZa.CRS
 
                     if (fac.DialogResult == DialogResult.OK)
                     {
-                        AreaGPRAFacilities = new string[fac.AreaGPRAFacilitiesCount]; //  This is created here so we know how many facilities there are.
-                        // The array made just above is replaced right away, so the dialog's own
-                        // array is what is kept.
                         AreaGPRAFacilities = fac.AreaGPRAFacilities;
                         AreaGPRAFacilitySelect.Appearance.Image = Properties.Resources.chkmark4;
                     }

@@ -12,14 +12,14 @@ namespace GalvoZa.CRS
     {
         private void LabTaxonomyQueue_Click( object sender, EventArgs e)
         {
-            string ReportTitle = (string)null;
-            string EntryType = (string)null;
-            string OtherTitles = (string)null;
-            string ReportType = (string)null;
+            string ReportTitle = null;
+            string EntryType = null;
+            string OtherTitles = null;
+            string ReportType = null;
             TaxonomyReportsQueued = false;
             // Each checked box queues its own report. The boxes are independent, so ticking
             // several sends several requests with the same filename plus a different suffix.
-            if ((bool)LabTaxonomyElderCare.Checked)
+            if (LabTaxonomyElderCare.Checked)
             {
                ReportTitle = "BGP " + SelectedYear.ToString() + " LAB TAX REPORT ELDER";
                EntryType = "4";
@@ -30,7 +30,7 @@ namespace GalvoZa.CRS
                OtherTitles = OtherTitles + "\n\r" + LabTaxonomyElderCare.Text;
             }
 
-            if ((bool)LabTaxonomyGPRA.Checked)
+            if (LabTaxonomyGPRA.Checked)
             {
                ReportTitle = "BGP " + SelectedYear.ToString() + " LAB TAX REPORT GPRA";
                EntryType = "1";
@@ -39,7 +39,7 @@ namespace GalvoZa.CRS
                OtherTitles = OtherTitles + "\n\r" + LabTaxonomyGPRA.Text;
             }
 
-            if ((bool)LabTaxonomyONM.Checked)
+            if (LabTaxonomyONM.Checked)
             {
                ReportTitle = "BGP " + SelectedYear.ToString() + " LAB TAX REPORT ONM";
                EntryType = "7";
@@ -48,7 +48,7 @@ namespace GalvoZa.CRS
                OtherTitles = OtherTitles + "\n\r" + LabTaxonomyONM.Text;
             }
 
-            if ((bool)LabTaxonomySelectedMeasures.Checked)
+            if (LabTaxonomySelectedMeasures.Checked)
             {
                ReportTitle = "BGP " + SelectedYear.ToString() + " LAB TAX REPORT CRS";
                EntryType = "2";
@@ -57,7 +57,7 @@ namespace GalvoZa.CRS
                OtherTitles = OtherTitles + "\n\r" + LabTaxonomySelectedMeasures.Text;
             }
           
-            if ((bool)LabTaxonomyIPC.Checked)
+            if (LabTaxonomyIPC.Checked)
             {
                ReportTitle = "BGP " + SelectedYear.ToString() + " LAB TAX REPORT IPC";
                EntryType = "8";
@@ -104,17 +104,17 @@ namespace GalvoZa.CRS
             LabTaxonomyIPC.Checked = false;
             LabTaxonomyQueue.Enabled = true;
             LabTaxonomyRunDate.Value = DateTime.Now;
-            LabTaxonomyTab.Tag = (object)"";
+            LabTaxonomyTab.Tag = "";
             LabTaxonomyFilename.Text = "";
         }
         /// <summary>
-        /// Called once per checked box. The parameter named type is the full report title, flag is
+        /// Called once per checked box. reportTitle is the full report title, entryType is
         /// the numeric entry type, and suffix is appended directly to the filename, e.g. "Q1" plus
         /// "GPRA" gives "Q1GPRA".
         /// </summary>
-        private void LabTaxonomyQueueReport( string type,  string flag,  string suffix)
+        private void LabTaxonomyQueueReport( string reportTitle,  string entryType,  string suffix)
         {
-            string Filename = (string)null;
+            string Filename = null;
             // An empty filename stops this report only. The caller still goes on to the next
             // checked box, so the same message can appear once per box.
             if (LabTaxonomyFilename.Text == "")
@@ -139,7 +139,7 @@ namespace GalvoZa.CRS
                     // The request is the RPC name, a caret, then pipe-separated fields:
                     // title|rundate|flag|filename+suffix. A pipe inside the filename would shift
                     // the later fields.
-                    string Rpc = "BGPG " + SelectedYear.ToString() + " LAB TAXONOMY RPT^" + type + "|" + RunDate + "|" + flag + "|" + Filename + suffix;
+                    string Rpc = "BGPG " + SelectedYear.ToString() + " LAB TAXONOMY RPT^" + reportTitle + "|" + RunDate + "|" + entryType + "|" + Filename + suffix;
                     string TableName = "LabTaxonomy";
                     try
                     {
@@ -169,7 +169,7 @@ namespace GalvoZa.CRS
             else
             {
                 MedTaxonomyReset();
-                MedTaxonomyTab.Tag = (object)"1";
+                MedTaxonomyTab.Tag = "1";
             }
         }
         /// <summary>
@@ -178,10 +178,10 @@ namespace GalvoZa.CRS
         /// </summary>
         private void MedTaxonomyQueue_Click( object sender, EventArgs e)
         {
-            string ReportTitle = (string)null;
-            string EntryType = (string)null;
-            string OtherTitles = (string)null;
-            string ReportType = (string)null;
+            string ReportTitle = null;
+            string EntryType = null;
+            string OtherTitles = null;
+            string ReportType = null;
             TaxonomyReportsQueued = false;
             if (MedTaxonomyElderCare.Checked == true)
             {
@@ -264,16 +264,16 @@ namespace GalvoZa.CRS
             MedTaxonomyIPC.Checked = false;
             MedTaxonomyQueue.Enabled = true;
             MedTaxonomyRunDate.Value = DateTime.Now;
-            MedTaxonomyTab.Tag = (object)"";
+            MedTaxonomyTab.Tag = "";
             MedTaxonomyFilename.Text = "";
         }
         /// <summary>
         /// Same validation, run-date clamping and request layout as the lab helper. The server
         /// table name differs, so lab and med results are kept apart in the DataSet.
         /// </summary>
-        private void MedTaxonomyQueueReport( string type,  string flag,  string suffix)
+        private void MedTaxonomyQueueReport( string reportTitle,  string entryType,  string suffix)
         {
-            string Filename = (string)null;
+            string Filename = null;
             if (MedTaxonomyFilename.Text == "")
                 MessageBox.Show("You must select a filename", "Required", MessageBoxButtons.OK);
             else
@@ -288,7 +288,7 @@ namespace GalvoZa.CRS
                     if (DateTime.Compare(MedTaxonomyRunDate.Value, DateTime.Now) < 0)
                         MedTaxonomyRunDate.Value = DateTime.Now;
                     string RunDate = Ru.VBDateConvertertoIFM(M.Piece(MedTaxonomyRunDate.Value.ToString(), " ", 1)) + "." + Ru.VBtoIFMTime(MedTaxonomyRunDate.Value.Hour, MedTaxonomyRunDate.Value.Minute);
-                    string Rpc = "BGPG " + SelectedYear.ToString() + " MED TAXONOMY RPT^" + type + "|" + RunDate + "|" + flag + "|" + Filename + suffix;
+                    string Rpc = "BGPG " + SelectedYear.ToString() + " MED TAXONOMY RPT^" + reportTitle + "|" + RunDate + "|" + entryType + "|" + Filename + suffix;
                     string TableName = "MedTaxonomy";
                     try
                     {
@@ -311,7 +311,7 @@ namespace GalvoZa.CRS
             if (TaxonomyCheckTab.Tag != null)
                 return;
             TaxonomyCheckReset();
-            TaxonomyCheckTab.Tag = (object)"1";
+            TaxonomyCheckTab.Tag = "1";
         }
         private void TaxonomyCheckGPRA_CheckedChanged( object sender, EventArgs e)
         {
@@ -349,7 +349,7 @@ namespace GalvoZa.CRS
         {
             // The text box is cleared once here. Each checked taxonomy's result is then appended
             // in box order.
-            TaxonomyCheckRichText.Text = (string)null;
+            TaxonomyCheckRichText.Text = null;
             string RPC = null;
             if (TaxonomyCheckGPRA.Checked == true)
             {
@@ -410,15 +410,15 @@ namespace GalvoZa.CRS
             TaxonomyCheckSelectedMeasures.Checked = false;
             TaxonomyCheckIPC.Checked = false;
             TaxonomyCheckQueue.Enabled = false;
-            TaxonomyCheckTab.Tag = (object)"";
+            TaxonomyCheckTab.Tag = "";
         }
         /// <summary>
         /// The parameter is a server routine name built from RoutinePrefix. It is passed as the
         /// single argument after the caret.
         /// </summary>
-        private void TaxonomyCheckQueueReport( string type)
+        private void TaxonomyCheckQueueReport( string routine)
         {
-            string rpc = "BGPG GET TAXONOMIES^" + type;
+            string rpc = "BGPG GET TAXONOMIES^" + routine;
             string TableName = "TaxonomyCheck";
             try
             {
