@@ -318,7 +318,6 @@ namespace GalvoZa.CRS
             m.SetFormSelectedMeasures(SelectedYear, Ds, RemoteSession, false, ultraTabControlMain.SelectedTab.Key, true, true, null, SelectedMeasuresAllCommunitiesTypeOfMeasure.Text);
             if (m.DialogResult == DialogResult.OK)
             {
-                SelectedMeasuresAllCommunitiesMeasures = new string[1];
                 SelectedMeasuresAllCommunitiesMeasures = m.SelectedMeasuresAllCommunitiesMeasures;
                 foreach (string sm in SelectedMeasuresAllCommunitiesMeasures)
                 {
@@ -389,7 +388,6 @@ namespace GalvoZa.CRS
         {
             Measures m = new Measures();
             m.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, tom, ultraTabControlMain.SelectedTab.Key, "BGPG " + SelectedYear.ToString() + " COM INDICATORS^");
-            SelectedMeasuresAllCommunitiesMeasures = new string[m.SelectedMeasuresAllCommunitiesMeasuresCount];
             SelectedMeasuresAllCommunitiesMeasures = m.SelectedMeasuresAllCommunitiesMeasures;
 
             SelectedMeasuresAllCommunitiesMeasuresSelected = true;
@@ -507,7 +505,6 @@ namespace GalvoZa.CRS
             if (m.DialogResult == DialogResult.OK)
             {
                 SelectedMeasuresAllCommunitiesPatientListsSelected = true;
-                SelectedMeasuresAllCommunitiesPatientLists = new string[m.SelectedMeasuresAllCommunitiesPatientListsCount];
                 SelectedMeasuresAllCommunitiesPatientLists = m.SelectedMeasuresAllCommunitiesPatientLists;
                 SelectedMeasuresAllCommunitiesPatientListsSelect.Appearance.Image = global::GalvoZa.CRS.Properties.Resources.chkmark4;
             }

@@ -147,9 +147,6 @@ namespace GalvoZa.CRS
 					Fac.ShowDialog();
 					if (Fac.DialogResult == DialogResult.OK)
 					{
-						// The sized array is replaced at once by the dialog's own array. The field
-						// ends up referring to whatever the dialog returns.
-						AreaGPRAPerfFacilities = new string[Fac.AreaGPRAPerfFacilitiesCount];
 						AreaGPRAPerfFacilities = Fac.AreaGPRAPerfFacilities;
 						AreaGPRAPerfFacilitySelect.Appearance.Image = Resources.chkmark4;
 					}
@@ -285,7 +282,6 @@ namespace GalvoZa.CRS
 					Fac.ShowDialog();
 					if (Fac.DialogResult == DialogResult.OK)
 					{
-						AreaGPRAPartPerfFacilities = new string[Fac.AreaGPRAPartPerfFacilitiesCount];
 						AreaGPRAPartPerfFacilities = Fac.AreaGPRAPartPerfFacilities;
 						AreaGPRAPartPerfFacilitySelect.Appearance.Image = Resources.chkmark4;
 					}
@@ -463,7 +459,6 @@ namespace GalvoZa.CRS
 					Fac.ShowDialog();
 					if (Fac.DialogResult == DialogResult.OK)
 					{
-						AreaONMFacilities = new string[Fac.AreaONMFacilitiesCount];
 						AreaONMFacilities = Fac.AreaONMFacilities;
 						AreaONMFacilitySelect.Appearance.Image = Resources.chkmark4;
 					}
@@ -496,7 +491,7 @@ namespace GalvoZa.CRS
 					Facilities = Facilities + "*" + Fac;
 				}
 				string PatientType = M.Piece(AreaONMPatientType.Text, "-", 1);
-				string DataRange = M.Piece(AreaONMDateRange.Text,")",1);
+				string DateRange = M.Piece(AreaONMDateRange.Text,")",1);
 				string BaselineYear = FileManYear(AreaONMBaselineYear.Value.Year) + "0000";
 				string CurrentYear = null;
 				CurrentYear = Ru.VBDateConvertertoIFM(M.Piece(AreaONMReportYear.Value.ToString()," ",1));
@@ -522,7 +517,7 @@ namespace GalvoZa.CRS
 				// The field order matches the part-performance lookup, except that the ninth piece
 				// carries ReportType. ReportType is "H" unless User Defined is checked, in which
 				// case it is "U".
-				string ReportLookup = "BGPG " + SelectedYear.ToString() + " AREA ONM^" + DataRange + "|" + // remains string
+				string ReportLookup = "BGPG " + SelectedYear.ToString() + " AREA ONM^" + DateRange + "|" + // remains string
 					InterchargeParm + "|" +
 					DateRun + "|" + 
 					CurrentYear + "|" +
@@ -642,7 +637,6 @@ namespace GalvoZa.CRS
 					Fac.ShowDialog();
 					if (Fac.DialogResult == DialogResult.OK)
 					{
-						AreaElderFacilities = new string[Fac.AreaElderFacilitiesCount];
 						AreaElderFacilities = Fac.AreaElderFacilities;
 						AreaElderFacilitySelect.Appearance.Image = Resources.chkmark4;
 					}

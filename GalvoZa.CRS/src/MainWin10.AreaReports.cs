@@ -202,9 +202,6 @@ namespace GalvoZa.CRS
                     frm.ShowDialog();
                     if (frm.DialogResult == DialogResult.OK)
                     {
-                        // The sized array is replaced straight away by the form's own array. The
-                        // count only matters if the assignment that follows is removed.
-                        AreaPtEdFacilities = new string[frm.AreaPtEdFacilitiesCount];
                         AreaPtEdFacilities = frm.AreaPtEdFacilities;
                         AreaPtEdFacilitySelect.Appearance.Image = Properties.Resources.chkmark4;
                     }
@@ -366,7 +363,6 @@ namespace GalvoZa.CRS
                     frm.ShowDialog();
                     if (frm.DialogResult == DialogResult.OK)
                     {
-                        AreaHtWtFacilities = new string[frm.AreaHtWtFacilitiesCount];
                         AreaHtWtFacilities = frm.AreaHtWtFacilities;
                         AreaHtWtFacilitySelect.Appearance.Image = Properties.Resources.chkmark4;
                     }
@@ -512,7 +508,6 @@ namespace GalvoZa.CRS
                     frm.ShowDialog();
                     if (frm.DialogResult == DialogResult.OK)
                     {
-                        AreaDashboardFacilities = new string[frm.AreaDashboardFacilitiesCount];
                         AreaDashboardFacilities = frm.AreaDashboardFacilities;
                         AreaDashboardFacilitySelect.Appearance.Image = Properties.Resources.chkmark4;
                     }
@@ -611,15 +606,15 @@ namespace GalvoZa.CRS
         {
             // Fills the SiteParameter table for the given division. Failures only report through
             // GenericError and leave the table as it was.
-            string p = "BGPG GET SITE PARAMETERS^" + DUZ2;
-            string r = "SiteParameter";
+            string reportcall = "BGPG GET SITE PARAMETERS^" + DUZ2;
+            string reportcallreturn = "SiteParameter";
             try
             {
-                Rd.CheckTable(p, r, true, Ds, RemoteSession, RemoteSession.AppContext);
+                Rd.CheckTable(reportcall, reportcallreturn, true, Ds, RemoteSession, RemoteSession.AppContext);
             }
             catch (Exception exc)
             {
-                ShutdownNow = Ru.GenericError(exc, p);
+                ShutdownNow = Ru.GenericError(exc, reportcall);
             }
         }
         /// <summary>

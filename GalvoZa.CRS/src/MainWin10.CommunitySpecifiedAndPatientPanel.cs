@@ -69,9 +69,6 @@ public partial class MainWin10
             if (m.DialogResult == DialogResult.OK)
             {
                 SelectedMeasuresCommunitySpecifiedPatientListsSelected = true;
-                // This array is replaced right away by the dialog's array, so its length has no
-                // effect.
-                SelectedMeasuresCommunitySpecifiedPatientLists = new string[m.SelectedMeasuresCommunitySpecifiedPatientListsCount];
                 SelectedMeasuresCommunitySpecifiedPatientLists = m.SelectedMeasuresCommunitySpecifiedPatientLists;
                 SelectedMeasuresCommunitySpecifiedPatientListsSelect.Appearance.Image = Properties.Resources.chkmark4;
             }
@@ -167,14 +164,14 @@ public partial class MainWin10
         string ct = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
         if (!string.IsNullOrEmpty(ct))
         {
-            string[] headerColumns2 = new string[2];
-            headerColumns2[0] = "BMXIEN~0";
-            headerColumns2[1] = "Taxonomy~-2";
+            string[] headerColumns = new string[2];
+            headerColumns[0] = "BMXIEN~0";
+            headerColumns[1] = "Taxonomy~-2";
             string ien = BMXNet.M.Piece(ct, "~", 1);
-            string value = BMXNet.M.Piece(ct, "~", 2);
+            string taxonomyName = BMXNet.M.Piece(ct, "~", 2);
             // Columns are added before the row so the row has headers to fill.
-            Ru.AddToListViewColumn(SelectedMeasuresCommunitySpecifiedCommunityTaxonomy, headerColumns2);
-            Ru.AddToListView(SelectedMeasuresCommunitySpecifiedCommunityTaxonomy, ien, value, "");
+            Ru.AddToListViewColumn(SelectedMeasuresCommunitySpecifiedCommunityTaxonomy, headerColumns);
+            Ru.AddToListView(SelectedMeasuresCommunitySpecifiedCommunityTaxonomy, ien, taxonomyName, "");
         }
 
         SelectedMeasuresCommunityLogic.Checked = true;
@@ -217,7 +214,7 @@ public partial class MainWin10
             // The date range choice is the text before the first ")". An empty result means
             // nothing was chosen.
             string dr = BMXNet.M.Piece(SelectedMeasuresCommunitySpecifiedDateRange.Text, ")", 1);
-            string sdate = null;
+            string reportYear = null;
             if (dr == "")
             {
                 MessageBox.Show("You must select a date range", "Required", MessageBoxButtons.OK);
@@ -229,16 +226,16 @@ public partial class MainWin10
                     // Date range "5" takes the full date picked in the report year control and
                     // turns it into a FileMan date. Every other range sends only the year with
                     // "0000" for month and day, so the server works out the period itself.
-                    sdate = Ru.VBDateConvertertoIFM(BMXNet.M.Piece(SelectedMeasuresCommunitySpecifiedReportYear.Value.ToString(), " ", 1));
+                    reportYear = Ru.VBDateConvertertoIFM(BMXNet.M.Piece(SelectedMeasuresCommunitySpecifiedReportYear.Value.ToString(), " ", 1));
                 }
                 else
                 {
-                    sdate = FileManYear(SelectedMeasuresCommunitySpecifiedReportYear.Value.Year) + "0000";
+                    reportYear = FileManYear(SelectedMeasuresCommunitySpecifiedReportYear.Value.Year) + "0000";
                 }
 
                 // The baseline is always sent as a whole year with month and day "0000". The date
                 // part of the baseline picker is ignored.
-                string edate = FileManYear(SelectedMeasuresCommunitySpecifiedBaseLineYear.Value.Year) + "0000";
+                string baselineYear = FileManYear(SelectedMeasuresCommunitySpecifiedBaseLineYear.Value.Year) + "0000";
                 if (!Ru.CheckValidBaselineYear(SelectedMeasuresCommunitySpecifiedBaseLineYear.Value))
                 {
                     MessageBox.Show("Baseline Year is invalid", "Invalid", MessageBoxButtons.OK);
@@ -360,7 +357,7 @@ public partial class MainWin10
                     // each field by its place. Fields left null become empty, so a blank field
                     // still keeps its slot. For example, a taxonomy run with no provider produces
                     // "...|P||..." with nothing between those two bars.
-                    string parms = $"BGPG {SelectedYear} COM REPORT^{taxonomy}|{tom}|{dr}|{rdate}|{sdate}|{edate}|{focus}|{type}|{provider}|" + $"{outputType}|{patientLists}|{measures}|{locTax}|{fn}|{meth}|{community}|{provArray}|{taxonomyArray}";
+                    string parms = $"BGPG {SelectedYear} COM REPORT^{taxonomy}|{tom}|{dr}|{rdate}|{reportYear}|{baselineYear}|{focus}|{type}|{provider}|" + $"{outputType}|{patientLists}|{measures}|{locTax}|{fn}|{meth}|{community}|{provArray}|{taxonomyArray}";
                     string tag = "SelectedMeasuresCommunitySpecified";
                     try
                     {
@@ -399,10 +396,10 @@ public partial class MainWin10
         {
             SelectedMeasuresPatientPanelReset();
             SelectedMeasuresPatientPanelTab.Tag = "1";
-            BMXNet.LocalSession User = Framework.LocalSession;
+            BMXNet.LocalSession localSession = Framework.LocalSession;
             // Users without the BGPZ PATIENT LISTS key are forced to "No", so patient lists can
             // never be turned on.
-            if (User.User.HasSecurityKey("BGPZ PATIENT LISTS"))
+            if (localSession.User.HasSecurityKey("BGPZ PATIENT LISTS"))
             {
                 SelectedMeasuresPatientPanelPatientListsYes.Enabled = true;
             }
@@ -444,7 +441,6 @@ public partial class MainWin10
         m.SetFormSelectedMeasures(SelectedYear, Ds, RemoteSession, false, ultraTabControlMain.SelectedTab.Key, true, true, null, SelectedMeasuresPatientPanelTypeOfMeasure.Text);
         if (m.DialogResult == DialogResult.OK)
         {
-            SelectedMeasuresPatientPanelMeasures = new string[1];
             SelectedMeasuresPatientPanelMeasures = m.SelectedMeasuresPatientPanelMeasures;
             SelectedMeasuresRateofEducationbyProvider = false;
             foreach (var s in SelectedMeasuresPatientPanelMeasures)
@@ -519,7 +515,6 @@ public partial class MainWin10
         // Asks the server for every indicator of the chosen type through the COM INDICATORS call
         // for the selected year.
         m.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, tom, ultraTabControlMain.SelectedTab.Key, "BGPG " + SelectedYear + " COM INDICATORS^");
-        SelectedMeasuresPatientPanelMeasures = new string[m.SelectedMeasuresPatientPanelMeasuresCount];
         SelectedMeasuresPatientPanelMeasures = m.SelectedMeasuresPatientPanelMeasures;
         SelectedMeasuresPatientPanelMeasuresSelected = true;
         SelectedMeasuresPatientPanelTypeOfMeasureSelect.Appearance.Image = Properties.Resources.chkmark4;
@@ -646,7 +641,6 @@ public partial class MainWin10
             if (m.DialogResult == DialogResult.OK)
             {
                 SelectedMeasuresPatientPanelPatientListsSelected = true;
-                SelectedMeasuresPatientPanelPatientLists = new string[m.SelectedMeasuresPatientPanelPatientListsCount];
                 SelectedMeasuresPatientPanelPatientLists = m.SelectedMeasuresPatientPanelPatientLists;
                 SelectedMeasuresPatientPanelPatientListsSelect.Appearance.Image = Properties.Resources.chkmark4;
             }

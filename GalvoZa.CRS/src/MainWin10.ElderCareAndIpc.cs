@@ -16,9 +16,6 @@ namespace GalvoZa.CRS
 
             if (Mea.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                // The array sized here is replaced on the next line by the dialog's own array, so
-                // its length comes from the dialog and not from the count.
-                OtherElderCareMeasures = new string[Mea.OtherElderCareMeasuresCount];
                 OtherElderCareMeasures = Mea.OtherElderCareMeasures;
                 foreach (string x in OtherElderCareMeasures)
                 {
@@ -157,7 +154,6 @@ namespace GalvoZa.CRS
                 if (PL.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     OtherElderCarePatientListsSelected = true;
-                    OtherElderCarePatientLists = new string[PL.OtherElderCarePatientListsCount];
                     OtherElderCarePatientLists = PL.OtherElderCarePatientLists;
                     OtherElderCarePatientListsSelect.Appearance.Image = CRS.Properties.Resources.chkmark4;
                 }
@@ -197,10 +193,10 @@ namespace GalvoZa.CRS
             OtherElderCareRunDate.Value = System.DateTime.Now;
             ReportDateRange(OtherElderCareDateRange);
             OtherElderCareProvider.Items.Clear();
-            BMXNet.LocalSession R = Framework.LocalSession;
+            BMXNet.LocalSession Session = Framework.LocalSession;
             // Patient lists are offered only to users holding this security key; for anyone else
             // the group stays disabled with "No" checked.
-            if (R.User.HasSecurityKey("BGPZ PATIENT LISTS"))
+            if (Session.User.HasSecurityKey("BGPZ PATIENT LISTS"))
             {
                 OtherElderCarePatientListsGroup.Enabled = true;
             }
@@ -217,7 +213,7 @@ namespace GalvoZa.CRS
             // combos), so the combo item text must keep that code prefix for these comparisons to
             // work.
             String DateRange = BMXNet.M.Piece(OtherElderCareDateRange.Text, ")", 1);
-            String BaseLineDate = null;
+            String ReportYear = null;
             String MeasureID = "S";
             if (OtherElderCareAll.Checked)
             {
@@ -241,11 +237,11 @@ namespace GalvoZa.CRS
                 // with "0000" appended in place of month and day.
                 if (DateRange == "5")
                 {
-                    BaseLineDate = Ru.VBDateConvertertoIFM(BMXNet.M.Piece(OtherElderCareReportYear.Value.ToString(), " ", 1));
+                    ReportYear = Ru.VBDateConvertertoIFM(BMXNet.M.Piece(OtherElderCareReportYear.Value.ToString(), " ", 1));
                 }
                 else
                 {
-                    BaseLineDate = FileManYear(OtherElderCareReportYear.Value.Year) + "0000";
+                    ReportYear = FileManYear(OtherElderCareReportYear.Value.Year) + "0000";
                 }
                 // The baseline year is formatted before it is validated, but the check below
                 // returns before the value is used if it is invalid.
@@ -262,7 +258,7 @@ namespace GalvoZa.CRS
                 {
                     ProviderID = OtherElderCareProvider.Items[0].Text;
                 }
-                String ClinicID = null;
+                String CommunityTaxonomy = null;
                 // Community taxonomy is the one selection this report requires; provider is
                 // required only when the list type is "P", checked further down.
                 if (OtherElderCareCommunityTaxonomy.Items.Count == 0)
@@ -272,7 +268,7 @@ namespace GalvoZa.CRS
                 }
                 else
                 {
-                    ClinicID = OtherElderCareCommunityTaxonomy.Items[0].Text;
+                    CommunityTaxonomy = OtherElderCareCommunityTaxonomy.Items[0].Text;
                 }
 
                 String ExportType = BMXNet.M.Piece(OtherElderCareOutputType.Text, "-", 1);
@@ -361,8 +357,8 @@ namespace GalvoZa.CRS
                 // The queue request is one caret-led string: the report option name, then sixteen
                 // pipe-delimited fields in a fixed order. Adding, removing or reordering a field
                 // shifts every later position, so the server side must agree on this exact layout.
-                String InputParameters = "BGPG " + SelectedYear.ToString() + " ELDER CARE REPORT^" + ClinicID + "|" + MeasureID + "|" + DateRange +  "|" + RunDate + "|" 
-                    + BaseLineDate + "|" + BaselineYear + "|" + PatientReportType + "|" + PatientListType + "|" + ProviderID + "|" 
+                String InputParameters = "BGPG " + SelectedYear.ToString() + " ELDER CARE REPORT^" + CommunityTaxonomy + "|" + MeasureID + "|" + DateRange +  "|" + RunDate + "|" 
+                    + ReportYear + "|" + BaselineYear + "|" + PatientReportType + "|" + PatientListType + "|" + ProviderID + "|" 
                     + ExportToClinicStakeholders + "|" + ExportType + "|" + PatientLists + "|" + OtherElderCareMeasuresString + "|" + LocationID + "|" + FileName + "|" + Logic;
                 String TableName = "OtherElderCare";                
 
@@ -404,24 +400,24 @@ namespace GalvoZa.CRS
                 LoadSiteParameters(DUZ2);
                 // Site parameter values are "IEN~Name"; the first piece becomes the list key and
                 // the second the shown text.
-                String ClinicIEN = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
-                if (!string.IsNullOrEmpty(ClinicIEN))
+                String CommunityTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
+                if (!string.IsNullOrEmpty(CommunityTaxonomy))
                 {
-                    String[] HI = { "BMXIEN~0", "Taxonomy~-2" };
-                    string IEN = BMXNet.M.Piece(ClinicIEN, "~", 1);
-                    string Value = BMXNet.M.Piece(ClinicIEN, "~", 2);
-                    Ru.AddToListViewColumn(OtherIPCCommunityTaxonomy, HI);
-                    Ru.AddToListView(OtherIPCCommunityTaxonomy, IEN, Value, "");
+                    String[] HeaderValue = { "BMXIEN~0", "Taxonomy~-2" };
+                    string IEN = BMXNet.M.Piece(CommunityTaxonomy, "~", 1);
+                    string TaxonomyName = BMXNet.M.Piece(CommunityTaxonomy, "~", 2);
+                    Ru.AddToListViewColumn(OtherIPCCommunityTaxonomy, HeaderValue);
+                    Ru.AddToListView(OtherIPCCommunityTaxonomy, IEN, TaxonomyName, "");
                 }
                 String LocationIEN = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
                 if (!string.IsNullOrEmpty(LocationIEN))
                 {
                     String[] HeaderValue = { "BMXIEN~0", "Taxonomy~-2" };
                     string IEN = BMXNet.M.Piece(LocationIEN, "~", 1);
-                    string Value = BMXNet.M.Piece(LocationIEN, "~", 2);                    
+                    string TaxonomyName = BMXNet.M.Piece(LocationIEN, "~", 2);                    
                 }
                 String EISS = GetDataFromTable(Ds, "SiteParameter", "EISS");
-                BMXNet.LocalSession RemoteSession = Framework.LocalSession;
+                BMXNet.LocalSession Session = Framework.LocalSession;
                 ReportOutputTypes(OtherIPCOutputType);
                 ReportDateRange(OtherIPCDateRange);
                 OtherIPCSelection(OtherIPCSelectionType);
@@ -436,7 +432,6 @@ namespace GalvoZa.CRS
             // Loads every measure for the "All" choice. Entries are appended whole, unlike the
             // dialog path, which keeps only the text before "*".
             Mea.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, "", ultraTabControlMain.SelectedTab.Key, "BGPG " + SelectedYear.ToString() + " IPC ALL INDS^"); 
-                OtherIPCMeasures = new string[Mea.OtherIPCMeasuresCount];
                 OtherIPCMeasures = Mea.OtherIPCMeasures;
                 OtherIPCMeasuresSelected = true;
                 foreach (string x in OtherIPCMeasures)
@@ -489,7 +484,6 @@ namespace GalvoZa.CRS
             Mea.SetFormSelectedMeasuresIPC(SelectedYear, Ds, RemoteSession, false, ultraTabControlMain.SelectedTab.Key, true, true, null, "IPC");
             if (Mea.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                OtherIPCMeasures = new string[Mea.OtherIPCMeasuresCount];
                 OtherIPCMeasures = Mea.OtherIPCMeasures;
                 foreach (string x in OtherIPCMeasures)
                 {
@@ -515,7 +509,6 @@ namespace GalvoZa.CRS
             Mea.SetFormSelectedMeasuresIPC(SelectedYear, Ds, RemoteSession, false, ultraTabControlMain.SelectedTab.Key, true, true, null, "IPC");
             if (Mea.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                OtherIPCMeasures = new string[Mea.OtherIPCMeasuresCount];
                 OtherIPCMeasures = Mea.OtherIPCMeasures;
                 foreach (string x in OtherIPCMeasures)
                 {
@@ -567,8 +560,8 @@ namespace GalvoZa.CRS
        
         private void OtherIPCSelectionType_ValueChanged(object sender, System.EventArgs e)
         {
-            string OutType = Ru.GetPiece(OtherIPCSelectionType.Text, "-", 1);
-            switch (OutType)
+            string SelectionType = Ru.GetPiece(OtherIPCSelectionType.Text, "-", 1);
+            switch (SelectionType)
             {
                 case "A":
                     OtherIPCCommunityTaxonomy.Enabled = false;
@@ -650,14 +643,14 @@ namespace GalvoZa.CRS
         
         private void OtherIPCCommunityTaxonomyAddtoListView()
         {
-            String ClinicIEN = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
-            if (!string.IsNullOrEmpty(ClinicIEN))
+            String CommunityTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
+            if (!string.IsNullOrEmpty(CommunityTaxonomy))
             {
-                String[] HI = { "BMXIEN~0", "Taxonomy~-2" };
-                string IEN = BMXNet.M.Piece(ClinicIEN, "~", 1);
-                string Value = BMXNet.M.Piece(ClinicIEN, "~", 2);
-                Ru.AddToListViewColumn(OtherIPCCommunityTaxonomy, HI);
-                Ru.AddToListView(OtherIPCCommunityTaxonomy, IEN, Value, "");
+                String[] HeaderValue = { "BMXIEN~0", "Taxonomy~-2" };
+                string IEN = BMXNet.M.Piece(CommunityTaxonomy, "~", 1);
+                string TaxonomyName = BMXNet.M.Piece(CommunityTaxonomy, "~", 2);
+                Ru.AddToListViewColumn(OtherIPCCommunityTaxonomy, HeaderValue);
+                Ru.AddToListView(OtherIPCCommunityTaxonomy, IEN, TaxonomyName, "");
             }
         }
         
@@ -669,8 +662,8 @@ namespace GalvoZa.CRS
         private void OtherIPCSelection(Infragistics.Win.UltraWinEditors.UltraComboEditor uc)
         {
             // Item text uses "code-label"; the selection handler reads the letter before "-".
-            String[] strDateRange = {"A-All Patients", "O-One Community", "T-Taxonomy of Communities", "P-Patient Panel"};
-            Ru.AddToUltraComboBox(uc, strDateRange, 2);            
+            String[] strSelectionTypes = {"A-All Patients", "O-One Community", "T-Taxonomy of Communities", "P-Patient Panel"};
+            Ru.AddToUltraComboBox(uc, strSelectionTypes, 2);            
         }
         private void OtherIPCLocationTaxonomy_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {

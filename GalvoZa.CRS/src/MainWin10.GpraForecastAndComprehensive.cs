@@ -201,13 +201,13 @@ namespace GalvoZa.CRS
             // field between two pipes, which keeps every later field in its place. The text before
             // the caret picks the report routine for the selected year.
             string Parms = "BGPG " + SelectedYear.ToString() + " PAT FORECAST^" + SelectBy + "|" + Division + "|" + BeginAppointmentDate + "|" + EndAppointmentDate + "|" + ClinicIEN + "|" + PatientIEN + "|" + NationalGPRAForecastPatientListPatientIEN + "|" + RunDate + "|" + NationalGPRAForecastPatientListSearchTemplateIEN + "|" + FileName + "|" + IncludeNewWith + "|" + AddOn + "|" + AddOnDate + "|" + NationalGPRAForecastPatientListSearchTemplateNewIEN + "|" + GPRAYear;
-            string DataTable = "NationalGPRAForecastPatientList";
+            string TableName = "NationalGPRAForecastPatientList";
 
                 try
                 {
                     // Queuing happens through this call. Any exception goes to the catch below,
                     // and the success message is not shown.
-                    Rd.CheckTable(Parms, DataTable, true, Ds, RemoteSession, RemoteSession.AppContext);
+                    Rd.CheckTable(Parms, TableName, true, Ds, RemoteSession, RemoteSession.AppContext);
                    
                     {
                         // The Queue button stays disabled until a reset turns it back on, so one
@@ -364,10 +364,10 @@ namespace GalvoZa.CRS
 
             // The denominator report sends only the run date and file name, in this order.
             string Parms = "BGPG " + SelectedYear.ToString() + " PAT FOR DEN^" + RunDate + "|" + FileName;
-            string DataTable = "NationalGPRAForecastDenominators";
+            string TableName = "NationalGPRAForecastDenominators";
             try
             {
-                Rd.CheckTable(Parms, DataTable, true, Ds, RemoteSession, RemoteSession.AppContext);
+                Rd.CheckTable(Parms, TableName, true, Ds, RemoteSession, RemoteSession.AppContext);
                 
                 {
                     MessageBox.Show("Report has been queued", "Queued", MessageBoxButtons.OK);
@@ -581,7 +581,7 @@ namespace GalvoZa.CRS
 
             string RunDate = Ru.VBDateConvertertoIFM(M.Piece(NationalGPRACompPatientListRunDate.Value.ToString(), " ", 1)) + "." + Ru.VBtoIFMTime(NationalGPRACompPatientListRunDate.Value.Hour, NationalGPRACompPatientListRunDate.Value.Minute );
 
-            bool rpt = CheckCommunitiesInTaxonomy(CommunityTaxonomyIEN);
+            bool ValidCommunities = CheckCommunitiesInTaxonomy(CommunityTaxonomyIEN);
 
             int LogicalOperator = 0;
             // The logic checkbox sets the operator flag: checked sends 0 and unchecked sends 1.
@@ -594,11 +594,11 @@ namespace GalvoZa.CRS
             // The server reads these fields by position, so keep the order as written. The
             // operator flag is always the last field.
             string Parms = "BGPG " + SelectedYear.ToString() + " CMP PAT LIST^" + CommunityTaxonomyIEN + "|" + DateRange + "|" + RunDate + "|" + ReportYear + "|" + Type + "|" + ProviderIEN + "|" + OutputType + "|" + LocationTaxonomyIEN + "|" + BaseLine + "|" + PatientType + "|" + FileName + "|" + LogicalOperator.ToString();
-            string DataTable = "NationalGPRACompPatientList";
+            string TableName = "NationalGPRACompPatientList";
 
             try
             {
-                Rd.CheckTable(Parms, DataTable, true, Ds, RemoteSession, RemoteSession.AppContext);
+                Rd.CheckTable(Parms, TableName, true, Ds, RemoteSession, RemoteSession.AppContext);
                 
                 {
                     MessageBox.Show("Report has been queued", "Queued", MessageBoxButtons.OK);
@@ -706,10 +706,10 @@ namespace GalvoZa.CRS
             MUEPClinicalQAMeasuresReportTab.Tag = "1";
             LoadSiteParameters(DUZ2);
             string EISS = GetDataFromTable(Ds, "SiteParameter", "EISS");
-            LocalSession ibiza = Framework.LocalSession;
+            LocalSession Session = Framework.LocalSession;
             // Patient lists can only be chosen by users who hold this security key. Everyone else
             // is forced to No.
-            if (ibiza.User.HasSecurityKey("BGPZ PATIENT LISTS"))
+            if (Session.User.HasSecurityKey("BGPZ PATIENT LISTS"))
             {
                 MUEPClinicalQAMeasuresReportPatientListsYes.Enabled = true;
             }

@@ -65,9 +65,6 @@ namespace GalvoZa.CRS
                 if (measures.DialogResult == DialogResult.OK)
                 {
                     OtherIPCPatientListsSelected = true;
-                    // The sized array is replaced at once by the dialog's array, so only the
-                    // dialog's array is kept.
-                    OtherIPCPatientLists = new string[measures.OtherIPCPatientListsCount];
                     OtherIPCPatientLists = measures.OtherIPCPatientLists;
                     OtherIPCPatientListsSelect.Appearance.Image = Properties.Resources.chkmark4;
                 }
@@ -147,11 +144,11 @@ namespace GalvoZa.CRS
             // The date range code is the text before the first ")". An empty code means no range
             // was picked, and queuing stops.
             string dateRangeValue = M.Piece(OtherIPCDateRange.Text, ")", 1);
-            string param1 = null;
-            string patientType = "S";
+            string reportYear = null;
+            string measureType = "S";
             if (OtherIPCAll.Checked)
             {
-                patientType = "A";
+                measureType = "A";
             }
             if (OtherIPCSelected.Checked)
             {
@@ -174,11 +171,11 @@ namespace GalvoZa.CRS
                 // Every other choice sends only the year followed by "0000" for month and day.
                 if (dateRangeValue == "5")
                 {
-                    param1 = this.Ru.VBDateConvertertoIFM(M.Piece(OtherIPCReportYear.Value.ToString(), " ", 1));
+                    reportYear = this.Ru.VBDateConvertertoIFM(M.Piece(OtherIPCReportYear.Value.ToString(), " ", 1));
                 }
                 else
                 {
-                    param1 = this.FileManYear(OtherIPCReportYear.Value.Year) + "0000";
+                    reportYear = this.FileManYear(OtherIPCReportYear.Value.Year) + "0000";
                 }
 
                 string baselineyear = this.FileManYear(OtherIPCBaseLineYear.Value.Year) + "0000";
@@ -189,12 +186,12 @@ namespace GalvoZa.CRS
                 }
                 else
                 {
-                    string location = null;
+                    string provider = null;
                     // Only the first item of each list view is sent. Additional entries are
                     // ignored.
                     if (OtherIPCProvider.Items.Count > 0)
                     {
-                        location = OtherIPCProvider.Items[0].Text;
+                        provider = OtherIPCProvider.Items[0].Text;
                     }
 
                     string communityName = null;
@@ -276,10 +273,10 @@ namespace GalvoZa.CRS
                             {
                                 // "1" means export to area is on. It is "0" only when the No
                                 // option is checked.
-                                string labOnly = "1";
+                                string exportToArea = "1";
                                 if (OtherIPCExportToAreaNo.Checked)
                                 {
-                                    labOnly = "0";
+                                    exportToArea = "0";
                                 }
 
                                 // A run time already past is moved to now before being encoded.
@@ -293,21 +290,21 @@ namespace GalvoZa.CRS
                                 // The run date and time are joined into one value as date part "."
                                 // time part, built from the date text before the first space plus
                                 // the hour and minute.
-                                string queueType = this.Ru.VBDateConvertertoIFM(M.Piece(OtherIPCRunDate.Value.ToString(), " ", 1)) + "." + this.Ru.VBtoIFMTime(OtherIPCRunDate.Value.Hour, OtherIPCRunDate.Value.Minute);
+                                string runDate = this.Ru.VBDateConvertertoIFM(M.Piece(OtherIPCRunDate.Value.ToString(), " ", 1)) + "." + this.Ru.VBtoIFMTime(OtherIPCRunDate.Value.Hour, OtherIPCRunDate.Value.Minute);
 
-                                string queueTypeText = M.Piece(OtherIPCPatientType.Text, "-", 1);
+                                string patientType = M.Piece(OtherIPCPatientType.Text, "-", 1);
 
-                                string queueCategory = M.Piece(OtherIPCListType.Text, "-", 1);
-                                if (queueCategory == "P")
+                                string listType = M.Piece(OtherIPCListType.Text, "-", 1);
+                                if (listType == "P")
                                 {
-                                    if (string.IsNullOrEmpty(location))
+                                    if (string.IsNullOrEmpty(provider))
                                     {
                                         MessageBox.Show("You must select a Provider", "Required", MessageBoxButtons.OK);
                                         return;
                                     }
                                 }
 
-                                string queueOther = null;
+                                string patientLists = null;
                                 if (OtherIPCPatientListsYes.Checked)
                                 {
                                     if (!OtherIPCPatientListsSelected)
@@ -322,8 +319,8 @@ namespace GalvoZa.CRS
                                         {
                                             // Each list is prefixed with "*", so the result starts
                                             // with a separator. Example: lists A and B give
-                                            // "*A*B". An empty array leaves queueOther null.
-                                            queueOther = queueOther + "*" + patientList;
+                                            // "*A*B". An empty array leaves patientLists null.
+                                            patientLists = patientLists + "*" + patientList;
                                             count++;
                                         }
                                     }
@@ -338,26 +335,26 @@ namespace GalvoZa.CRS
                                 }
                                 string queueOther2 = null;
 
-                                int testPts = 0;
-                                // testPts is 1 when the Logic option is unchecked and 0 when it is
+                                int logic = 0;
+                                // logic is 1 when the Logic option is unchecked and 0 when it is
                                 // checked, which is the reset default.
                                 if (!OtherIPCLogic.Checked)
                                 {
-                                    testPts = 1;
+                                    logic = 1;
                                 }
 
                                 // The pipe-delimited argument string is positional. Each field's
                                 // place is fixed by this concatenation, and a null field becomes
                                 // an empty segment, so the field count stays the same. Reordering,
                                 // adding or removing a field shifts every field after it. Example:
-                                // with no patient lists chosen, queueOther is null and shows up as
-                                // "||" between labOnly/exportType and the measures string.
-                                string packageAndName = "BGPG " + SelectedYear.ToString() + " IPC REPORT^"
-                                                        + communityName + "|" + patientType + "|" + dateRangeValue + "|" + queueType + "|" + param1 + "|" +
-                                                        baselineyear + "|" + queueTypeText + "|" + queueCategory + "|" + location + "|" + labOnly
-                                                        + "|" + exportType + "|" + queueOther + "|" + OtherIPCMeasuresString + "|" + queueOther2 + "|" + filename + "|" + testPts.ToString() + "|" + selectionValue + "|" + searchTemplateName;
+                                // with no patient lists chosen, patientLists is null and shows up as
+                                // "||" between exportToArea/exportType and the measures string.
+                                string inputParameters = "BGPG " + SelectedYear.ToString() + " IPC REPORT^"
+                                                        + communityName + "|" + measureType + "|" + dateRangeValue + "|" + runDate + "|" + reportYear + "|" +
+                                                        baselineyear + "|" + patientType + "|" + listType + "|" + provider + "|" + exportToArea
+                                                        + "|" + exportType + "|" + patientLists + "|" + OtherIPCMeasuresString + "|" + queueOther2 + "|" + filename + "|" + logic.ToString() + "|" + selectionValue + "|" + searchTemplateName;
 
-                                string reportName = "OtherIPC";
+                                string tableName = "OtherIPC";
 
 
                                 // The steps after CheckTable run only if it does not throw. Any
@@ -366,7 +363,7 @@ namespace GalvoZa.CRS
                                 // was so the user can retry.
                                 try
                                 {
-                                    this.Rd.CheckTable(packageAndName, reportName, true, Ds, RemoteSession, RemoteSession.AppContext);
+                                    this.Rd.CheckTable(inputParameters, tableName, true, Ds, RemoteSession, RemoteSession.AppContext);
 
                                     MessageBox.Show("Report has been queued", "Queued", MessageBoxButtons.OK);
                                     OtherIPCQueue.Enabled = false;
@@ -380,7 +377,7 @@ namespace GalvoZa.CRS
                                 }
                                 catch (Exception ex)
                                 {
-                                    ShutdownNow = this.Ru.GenericError(ex, packageAndName);
+                                    ShutdownNow = this.Ru.GenericError(ex, inputParameters);
                                 }
                             }
                         }
@@ -440,7 +437,6 @@ namespace GalvoZa.CRS
             Measures measure = new Measures();
             measure.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, "", ultraTabControlMain.SelectedTab.Key, "BGPG " + SelectedYear.ToString() + " PAT ED ALL INDS^");
 
-            this.OtherPatientEducationCommunityMeasures = new string[measure.OtherPatientEducationCommunityMeasuresCount];
             this.OtherPatientEducationCommunityMeasures = measure.OtherPatientEducationCommunityMeasures;
             this.OtherPatientEducationCommunityMeasuresSelected = true;
 
@@ -481,7 +477,6 @@ namespace GalvoZa.CRS
 
             if (measures.DialogResult == DialogResult.OK)
             {
-                OtherPatientEducationCommunityMeasures = new string[measures.OtherPatientEducationCommunityMeasuresCount];
                 OtherPatientEducationCommunityMeasures = measures.OtherPatientEducationCommunityMeasures;
 
                 foreach (string measure in OtherPatientEducationCommunityMeasures)
@@ -639,7 +634,6 @@ namespace GalvoZa.CRS
                 if (measures.DialogResult == DialogResult.OK)
                 {
                     OtherPatientEducationCommunityPatientListsSelected = true;
-                    OtherPatientEducationCommunityPatientLists = new string[measures.OtherPatientEducationCommunityPatientListsCount];
                     OtherPatientEducationCommunityPatientLists = measures.OtherPatientEducationCommunityPatientLists;
                     OtherPatientEducationCommunityPatientListsSelect.Appearance.Image = Properties.Resources.chkmark4;
                 }
@@ -722,26 +716,26 @@ namespace GalvoZa.CRS
             string taxonomy = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
             if (!string.IsNullOrEmpty(taxonomy))
             {
-                string[] col2 = new string[2];
-                col2[0] = @"BMXIEN~0";
-                col2[1] = @"Taxonomy~-2";
-                // Site parameter taxonomies are stored as name~ien. Example: "X~12" becomes name
-                // "X" and ien "12".
-                string name = M.Piece(taxonomy, "~", 1);
-                string ien = M.Piece(taxonomy, "~", 2);
-                this.Ru.AddToListViewColumn(OtherPatientEducationCommunityTaxonomy, col2);
-                this.Ru.AddToListView(OtherPatientEducationCommunityTaxonomy, name, ien, "");
+                string[] columns = new string[2];
+                columns[0] = @"BMXIEN~0";
+                columns[1] = @"Taxonomy~-2";
+                // Site parameter taxonomies are stored as ien~name. Example: "12~X" becomes ien
+                // "12" and name "X".
+                string ien = M.Piece(taxonomy, "~", 1);
+                string name = M.Piece(taxonomy, "~", 2);
+                this.Ru.AddToListViewColumn(OtherPatientEducationCommunityTaxonomy, columns);
+                this.Ru.AddToListView(OtherPatientEducationCommunityTaxonomy, ien, name, "");
             }
             taxonomy = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
             if (!string.IsNullOrEmpty(taxonomy))
             {
-                string[] col2 = new string[2];
-                col2[0] = @"BMXIEN~0";
-                col2[1] = @"Taxonomy~-2";
-                string name = M.Piece(taxonomy, "~", 1);
-                string ien = M.Piece(taxonomy, "~", 2);
-                this.Ru.AddToListViewColumn(OtherPatientEducationCommunityLocationTaxonomy, col2);
-                this.Ru.AddToListView(OtherPatientEducationCommunityLocationTaxonomy, name, ien, "");
+                string[] columns = new string[2];
+                columns[0] = @"BMXIEN~0";
+                columns[1] = @"Taxonomy~-2";
+                string ien = M.Piece(taxonomy, "~", 1);
+                string name = M.Piece(taxonomy, "~", 2);
+                this.Ru.AddToListViewColumn(OtherPatientEducationCommunityLocationTaxonomy, columns);
+                this.Ru.AddToListView(OtherPatientEducationCommunityLocationTaxonomy, ien, name, "");
             }
             string site = GetDataFromTable(Ds, "SiteParameter", "EISS");
 

@@ -33,9 +33,6 @@ namespace GalvoZa.CRS
 
             if (measuresForm.DialogResult == DialogResult.OK)
             {
-                // This array is replaced on the next line by the form's array, so only that
-                // assignment decides what is kept.
-                MUEPClinicalQAMeasuresReportMeasures = new string[1];
                 MUEPClinicalQAMeasuresReportMeasures = measuresForm.MUEPClinicalQAMeasuresReportMeasures;
                 foreach (var m in MUEPClinicalQAMeasuresReportMeasures)
                 {
@@ -110,7 +107,6 @@ namespace GalvoZa.CRS
             // The indicator query name embeds the selected year, for example "BGPG 2023 MUEP
             // INDICATORS^" when the year is 2023.
             measuresForm.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, tom, ((ultraTabControlMain).SelectedTab).Key, "BGPG " + SelectedYear.ToString() + " MUEP INDICATORS^");
-            MUEPClinicalQAMeasuresReportMeasures = new string[measuresForm.MUEPClinicalQAMeasuresReportMeasuresCount];
             MUEPClinicalQAMeasuresReportMeasures = measuresForm.MUEPClinicalQAMeasuresReportMeasures;
             MUEPClinicalQAMeasuresReportMeasuresSelected = true;
             MUEPClinicalQAMeasuresReportTypeOfMeasureSelect.Appearance.Image = GalvoZa.CRS.Properties.Resources.chkmark4;
@@ -226,7 +222,6 @@ namespace GalvoZa.CRS
             if (measuresForm.DialogResult == DialogResult.OK)
             {
                 MUEPClinicalQAMeasuresReportPatientListsSelected = true;
-                MUEPClinicalQAMeasuresReportPatientLists = new string[measuresForm.MUEPClinicalQAMeasuresReportPatientListsCount];
                 MUEPClinicalQAMeasuresReportPatientLists = measuresForm.MUEPClinicalQAMeasuresReportPatientLists;
                 MUEPClinicalQAMeasuresReportPatientListsSelect.Appearance.Image = GalvoZa.CRS.Properties.Resources.chkmark4;
             }
@@ -328,7 +323,7 @@ namespace GalvoZa.CRS
             // providerFacility is sent as null, which concatenates as an empty first field.
             string providerFacility = null;
 
-            var o2 = GalvoZa.BMXNet.M.Piece(MUEPClinicalQAMeasuresReportOutputType.Text, "-", 1);
+            var outputType = GalvoZa.BMXNet.M.Piece(MUEPClinicalQAMeasuresReportOutputType.Text, "-", 1);
 
             var FN = MUEPClinicalQAMeasuresReportFilename.Text;
 
@@ -390,16 +385,16 @@ namespace GalvoZa.CRS
             // fields whose order is positional, so adding, removing or reordering a field shifts
             // every later one. With two measures and no patient lists, ms is "*a*b", pl is "", and
             // the tail reads "...|a-type|*a*b||FN".
-            var r = "BGPG " + SelectedYear.ToString() + " MUEP REPORT^" + providerFacility + "|" + typeOfMeasure + "|" + cyr + "|" + rd + "|" + sd + "|" + bl + "|" + PatType + "|" + lt + "|" + ep + "|" + o2 + "|" + pl + "|" + ms + "|" + gd + "|" + FN;
+            var request = "BGPG " + SelectedYear.ToString() + " MUEP REPORT^" + providerFacility + "|" + typeOfMeasure + "|" + cyr + "|" + rd + "|" + sd + "|" + bl + "|" + PatType + "|" + lt + "|" + ep + "|" + outputType + "|" + pl + "|" + ms + "|" + gd + "|" + FN;
 
-            var s = "MUEPClinicalQAMeasuresReport";
+            var tableName = "MUEPClinicalQAMeasuresReport";
 
             try
             {
-                Rd.CheckTable(r, s, true, Ds, RemoteSession, RemoteSession.AppContext);
+                Rd.CheckTable(request, tableName, true, Ds, RemoteSession, RemoteSession.AppContext);
 
                 // Output type "X" skips the confirmation message; all other types show it.
-                if (o2 != "X")
+                if (outputType != "X")
                 {
                     MessageBox.Show("Report has been queued", "Queued", System.Windows.Forms.MessageBoxButtons.OK);
                 }
@@ -418,7 +413,7 @@ namespace GalvoZa.CRS
             {
                 // Any failure while queuing goes to the shared error handler with the request
                 // string, and its result decides whether the application shuts down.
-                ShutdownNow = Ru.GenericError(e, r);
+                ShutdownNow = Ru.GenericError(e, request);
             }
         }
 

@@ -14,16 +14,13 @@ namespace GalvoZa.CRS
             // reset whether you select or not
             MUHosClinicalQAMeasuresReportResetMeasuresLists();
             Measures Form = new Measures();
-            string temp = this.MUHosClinicalQAMeasuresReportTypeOfMeasure.Text.Substring(0, 1);
-            Form.SetFormSelectedMeasuresMUHos(SelectedYear, Ds, RemoteSession, false, (this.ultraTabControlMain.SelectedTab.Key), true, true, null, MUHosClinicalQAMeasuresReportTypeOfMeasure.Text, temp);
+            string typeOfMeasure = this.MUHosClinicalQAMeasuresReportTypeOfMeasure.Text.Substring(0, 1);
+            Form.SetFormSelectedMeasuresMUHos(SelectedYear, Ds, RemoteSession, false, (this.ultraTabControlMain.SelectedTab.Key), true, true, null, MUHosClinicalQAMeasuresReportTypeOfMeasure.Text, typeOfMeasure);
             if (Form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                // This one-element array is replaced at once by the form's array, so only that
-                // array counts.
-                MUHosClinicalQAMeasuresReportMeasures = new string[1];
                 MUHosClinicalQAMeasuresReportMeasures = Form.MUHosClinicalQAMeasuresReportMeasures;
-                foreach (string temp1 in MUHosClinicalQAMeasuresReportMeasures)
-                    MUHosClinicalQAMeasuresReportMeasuresString = MUHosClinicalQAMeasuresReportMeasuresString + "|" + BMXNet.M.Piece(temp1, "*", 1);
+                foreach (string measure in MUHosClinicalQAMeasuresReportMeasures)
+                    MUHosClinicalQAMeasuresReportMeasuresString = MUHosClinicalQAMeasuresReportMeasuresString + "|" + BMXNet.M.Piece(measure, "*", 1);
                 MUHosClinicalQAMeasuresReportMeasuresSelected = true;
                 MUHosClinicalQAMeasuresReportPatientListsGroup.Enabled = true;
                 MUHosClinicalQAMeasuresReportTypeOfMeasureSelect.Appearance.Image = Properties.Resources.chkmark4;
@@ -89,7 +86,6 @@ namespace GalvoZa.CRS
         {
             Measures Form = new Measures();
             Form.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, tom, this.ultraTabControlMain.SelectedTab.Key, "BGPG " + SelectedYear.ToString() + " MUHOS INDICATORS^");
-            MUHosClinicalQAMeasuresReportMeasures = new string[Form.MUHosClinicalQAMeasuresReportMeasuresCount];
             MUHosClinicalQAMeasuresReportMeasures = Form.MUHosClinicalQAMeasuresReportMeasures;
             MUHosClinicalQAMeasuresReportMeasuresSelected = true;
             MUHosClinicalQAMeasuresReportTypeOfMeasureSelect.Appearance.Image = Properties.Resources.chkmark4;
@@ -120,9 +116,9 @@ namespace GalvoZa.CRS
 
         private void MUHosClinicalQAMeasuresReportListType_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            string temp = Ru.GetPiece(this.MUHosClinicalQAMeasuresReportListType.Text, "-", 1);
+            string listType = Ru.GetPiece(this.MUHosClinicalQAMeasuresReportListType.Text, "-", 1);
             // give an information box if they select all
-            if (temp == "A")
+            if (listType == "A")
                 MessageBox.Show("NOTE: If you select All Patients, your list may be hundreds of pages and take hours to print.", "Info", System.Windows.Forms.MessageBoxButtons.OK);
         }
 
@@ -170,15 +166,14 @@ namespace GalvoZa.CRS
                         return;
                 }
 
-                string temp = this.MUHosClinicalQAMeasuresReportTypeOfMeasure.Text.Substring(0, 1);
+                string typeOfMeasure = this.MUHosClinicalQAMeasuresReportTypeOfMeasure.Text.Substring(0, 1);
                 Measures Form = new Measures();
                 // The picker opens in patient-list mode and gets the pipe-led measure string, so
                 // it can offer lists only for the chosen measures.
-                Form.SetFormSelectedMeasuresMUHos(SelectedYear, Ds, RemoteSession, true, (this.ultraTabControlMain.SelectedTab.Key), true, false, MUHosClinicalQAMeasuresReportMeasuresString, MUHosClinicalQAMeasuresReportTypeOfMeasure.Text, temp);
+                Form.SetFormSelectedMeasuresMUHos(SelectedYear, Ds, RemoteSession, true, (this.ultraTabControlMain.SelectedTab.Key), true, false, MUHosClinicalQAMeasuresReportMeasuresString, MUHosClinicalQAMeasuresReportTypeOfMeasure.Text, typeOfMeasure);
                 if (Form.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     MUHosClinicalQAMeasuresReportPatientListsSelected = true;
-                    MUHosClinicalQAMeasuresReportPatientLists = new string[Form.MUHosClinicalQAMeasuresReportPatientListsCount];
                     MUHosClinicalQAMeasuresReportPatientLists = Form.MUHosClinicalQAMeasuresReportPatientLists;
                     MUHosClinicalQAMeasuresReportPatientListsSelect.Appearance.Image = Properties.Resources.chkmark4;
                 }
@@ -241,13 +236,13 @@ namespace GalvoZa.CRS
                     else
                     {
                         int i = 0;
-                        foreach (string temp in MUHosClinicalQAMeasuresReportMeasures)
+                        foreach (string measure in MUHosClinicalQAMeasuresReportMeasures)
                         {
                             // Each measure is prefixed with "*", so the result starts with a star:
                             // two measures "12" and "15" give "*12*15". The field is left null
                             // when the type is not "S", because only specific-measure runs carry a
                             // measure list.
-                            MeasureString = MeasureString + "*" + temp;
+                            MeasureString = MeasureString + "*" + measure;
                             i = i + 1;
                         }
                     }
@@ -306,12 +301,12 @@ namespace GalvoZa.CRS
                             else
                             {
                                 int i = 0;
-                                foreach (string temp in MUHosClinicalQAMeasuresReportPatientLists)
+                                foreach (string patientList in MUHosClinicalQAMeasuresReportPatientLists)
                                 {
                                     // Same star-led layout as the measure list, for example
                                     // "*A*B". The field stays null unless Yes is checked and lists
                                     // were actually picked.
-                                    PatientListString = PatientListString + "*" + temp;
+                                    PatientListString = PatientListString + "*" + patientList;
                                     i = i + 1;
                                 }
                             }
@@ -319,10 +314,10 @@ namespace GalvoZa.CRS
                         string ReservedPiece = null;
 
                         // Queue Report 
-                        string Piece = "BGPG " + SelectedYear.ToString() + " MUHOS REPORT^" + MeasureType + "|" + TypeOfMeasure + "|" + CalendarBased + "|" + RunDate + "|" + StartDate + "|" + BaselineYear + "|" + PatientType + "|" + ListType + "|" + ReportDividedBy + "|" + OutputType + "|" + PatientListString + "|" + MeasureString + "|" + ReservedPiece + "|" + FileName;
+                        string Request = "BGPG " + SelectedYear.ToString() + " MUHOS REPORT^" + MeasureType + "|" + TypeOfMeasure + "|" + CalendarBased + "|" + RunDate + "|" + StartDate + "|" + BaselineYear + "|" + PatientType + "|" + ListType + "|" + ReportDividedBy + "|" + OutputType + "|" + PatientListString + "|" + MeasureString + "|" + ReservedPiece + "|" + FileName;
                         try
                         {
-                            Rd.CheckTable(Piece, "MUHosClinicalQAMeasuresReport", true, Ds, RemoteSession, RemoteSession.AppContext);
+                            Rd.CheckTable(Request, "MUHosClinicalQAMeasuresReport", true, Ds, RemoteSession, RemoteSession.AppContext);
                             // Output type "X" is queued without the confirmation box; every other
                             // type shows it.
                             if (OutputType == "X")
@@ -342,7 +337,7 @@ namespace GalvoZa.CRS
                             // Any failure while queuing goes to the generic handler along with the
                             // request line, and its result decides whether the application shuts
                             // down. The tab is not reset, so the user's selections stay in place.
-                            ShutdownNow = Ru.GenericError(ex, Piece);
+                            ShutdownNow = Ru.GenericError(ex, Request);
                         }
                     }
                 }
@@ -355,7 +350,7 @@ namespace GalvoZa.CRS
         /// </summary>
         private void SelectedMeasuresProviderTypeLookup()
         {
-            string TempString = null;
+            string SelectedItems = null;
             ProviderTypeLookup Form = new ProviderTypeLookup();
             Form.SetFormProviderTypeLookup();
 
@@ -364,9 +359,9 @@ namespace GalvoZa.CRS
                 if (Form.Provider == true)
                 {
                     Search(this.SelectedMeasuresProviderLookupTypeList, false, 200, "AK.PROVIDER", 0.01, 0, "Provider", -2, "", 0, "Provider", "", 0, false, new string[] { "BMXIEN~0", "Provider~-2" });
-                    TempString = SearchItemsSelectedItemsString;
-                    if (TempString != null)
-                        SelectedMeasuresProviders = TempString.Replace("|", "*");
+                    SelectedItems = SearchItemsSelectedItemsString;
+                    if (SelectedItems != null)
+                        SelectedMeasuresProviders = SelectedItems.Replace("|", "*");
                     if (SelectedMeasuresProviders == null)
                         SelectedMeasuresExitReport = true;
                 }
@@ -375,9 +370,9 @@ namespace GalvoZa.CRS
                     // The taxonomy search only lists entries whose 15th caret piece of the zero
                     // node equals 200, the same file number used by the provider search above.
                     Search(this.SelectedMeasuresProviderLookupTypeList, true, 9002226, "B", 0.01, 0.02, "Taxonomy", -2, "Description", -2, "Taxonomy", "I $P($G(*(0)),U,15)=200", 0, true, new string[] { "BMXIEN~0", "Taxonomy~-2" });
-                    TempString = SearchItemsSelectedItemsString;
-                    if (TempString != null)
-                        SelectedMeasuresTaxonomy = TempString.Replace("|", "*");
+                    SelectedItems = SearchItemsSelectedItemsString;
+                    if (SelectedItems != null)
+                        SelectedMeasuresTaxonomy = SelectedItems.Replace("|", "*");
                     if (SelectedMeasuresTaxonomy == null)
                         SelectedMeasuresExitReport = true;
                 }
@@ -408,24 +403,24 @@ namespace GalvoZa.CRS
 
                 SelectedMeasuresCommunitySpecifiedCommunityTaxonomyAddtoListView();
 
-                string TempString = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
-                if (!string.IsNullOrEmpty(TempString))
+                string LocationTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
+                if (!string.IsNullOrEmpty(LocationTaxonomy))
                 {
-                    string[] CommunityTaxonomy = { "BMXIEN~0", "Taxonomy~-2" };
+                    string[] Headers = { "BMXIEN~0", "Taxonomy~-2" };
 
                     // The site parameter is stored as value "~" description, and each part goes
                     // into its own list view column.
-                    string TaxonomyString = BMXNet.M.Piece(TempString, "~", 1);
-                    string TaxonomyDescription = BMXNet.M.Piece(TempString, "~", 2);
-                    Ru.AddToListViewColumn(this.SelectedMeasuresCommunitySpecifiedLocationTaxonomy, CommunityTaxonomy);
+                    string TaxonomyString = BMXNet.M.Piece(LocationTaxonomy, "~", 1);
+                    string TaxonomyDescription = BMXNet.M.Piece(LocationTaxonomy, "~", 2);
+                    Ru.AddToListViewColumn(this.SelectedMeasuresCommunitySpecifiedLocationTaxonomy, Headers);
                     Ru.AddToListView(this.SelectedMeasuresCommunitySpecifiedLocationTaxonomy, TaxonomyString, TaxonomyDescription, "");
                 }
-                string TempString1 = GetDataFromTable(Ds, "SiteParameter", "EISS");
-                SetMFISite(this.SelectedMeasuresCommunitySpecifiedLocationTaxonomySelect, TempString1, this.SelectedMeasuresCommunitySpecifiedLocationTaxonomy);
-                BMXNet.LocalSession LocalSession1 = Framework.LocalSession;
+                string EISS = GetDataFromTable(Ds, "SiteParameter", "EISS");
+                SetMFISite(this.SelectedMeasuresCommunitySpecifiedLocationTaxonomySelect, EISS, this.SelectedMeasuresCommunitySpecifiedLocationTaxonomy);
+                BMXNet.LocalSession Session = Framework.LocalSession;
                 // Patient lists can only be turned on by users who hold this security key.
                 // Everyone else is forced to No.
-                if (LocalSession1.User.HasSecurityKey("BGPZ PATIENT LISTS"))
+                if (Session.User.HasSecurityKey("BGPZ PATIENT LISTS"))
                     SelectedMeasuresCommunitySpecifiedPatientListsYes.Enabled = true;
                 else
                 {
@@ -443,14 +438,14 @@ namespace GalvoZa.CRS
         }
         private void SelectedMeasuresCommunitySpecifiedCommunityTaxonomyAddtoListView()
         {
-            string TempString = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
-            if (!string.IsNullOrEmpty(TempString))
+            string CommunityTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
+            if (!string.IsNullOrEmpty(CommunityTaxonomy))
             {
-                string[] CommunityTaxonomy = { "BMXIEN~0", "Taxonomy~-2" };
+                string[] Headers = { "BMXIEN~0", "Taxonomy~-2" };
 
-                string TaxonomyString = BMXNet.M.Piece(TempString, "~", 1);
-                string TaxonomyDescription = BMXNet.M.Piece(TempString, "~", 2);
-                Ru.AddToListViewColumn(this.SelectedMeasuresCommunitySpecifiedCommunityTaxonomy, CommunityTaxonomy);
+                string TaxonomyString = BMXNet.M.Piece(CommunityTaxonomy, "~", 1);
+                string TaxonomyDescription = BMXNet.M.Piece(CommunityTaxonomy, "~", 2);
+                Ru.AddToListViewColumn(this.SelectedMeasuresCommunitySpecifiedCommunityTaxonomy, Headers);
                 Ru.AddToListView(this.SelectedMeasuresCommunitySpecifiedCommunityTaxonomy, TaxonomyString, TaxonomyDescription, "");
             }
         }
@@ -480,13 +475,12 @@ namespace GalvoZa.CRS
             Form.SetFormSelectedMeasures(SelectedYear, Ds, RemoteSession, false, (this.ultraTabControlMain.SelectedTab.Key), true, true, null, SelectedMeasuresCommunitySpecifiedTypeOfMeasure.Text);
             if (Form.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                SelectedMeasuresCommunitySpecifiedMeasures = new string[1];
                 SelectedMeasuresCommunitySpecifiedMeasures = Form.SelectedMeasuresCommunitySpecifiedMeasures;
-                foreach (string temp in SelectedMeasuresCommunitySpecifiedMeasures)
+                foreach (string measure in SelectedMeasuresCommunitySpecifiedMeasures)
                 {
-                    if (BMXNet.M.Piece(temp, "*", 1) == "340")
+                    if (BMXNet.M.Piece(measure, "*", 1) == "340")
                         SelectedMeasuresRateofEducationbyProvider = true;
-                    SelectedMeasuresCommunitySpecifiedMeasuresString = SelectedMeasuresCommunitySpecifiedMeasuresString + "|" + BMXNet.M.Piece(temp, "*", 1);
+                    SelectedMeasuresCommunitySpecifiedMeasuresString = SelectedMeasuresCommunitySpecifiedMeasuresString + "|" + BMXNet.M.Piece(measure, "*", 1);
                 }
                 SelectedMeasuresCommunitySpecifiedMeasuresSelected = true;
                 SelectedMeasuresCommunitySpecifiedPatientListsGroup.Enabled = true;
@@ -508,7 +502,7 @@ namespace GalvoZa.CRS
             if (SelectedMeasuresCommunitySpecifiedTypeOfMeasure.Text == "")
                 return;
             SelectedMeasuresCommunitySpecifiedResetMeasuresLists();
-            string Temp = null;
+            string TypeOfMeasure = null;
             // check to see if specific or all measures
             if (this.SelectedMeasuresCommunitySpecifiedTypeOfMeasure.Text.Substring(0, 1) == "S")
             {
@@ -521,8 +515,8 @@ namespace GalvoZa.CRS
                 SelectedMeasuresCommunitySpecifiedPatientListsGroup.Enabled = true;
                 // For any type other than "S", its first letter is passed as the type when loading
                 // measures, unlike the hospital tab, which always uses "H".
-                Temp = this.SelectedMeasuresCommunitySpecifiedTypeOfMeasure.Text.Substring(0, 1);
-                SelectedMeasuresCommunitySpecifiedGetMeasures(Temp);
+                TypeOfMeasure = this.SelectedMeasuresCommunitySpecifiedTypeOfMeasure.Text.Substring(0, 1);
+                SelectedMeasuresCommunitySpecifiedGetMeasures(TypeOfMeasure);
                 SelectedMeasuresCommunitySpecifiedPatientListsGroup.Enabled = true;
             }
         }
@@ -544,7 +538,6 @@ namespace GalvoZa.CRS
         {
             Measures Form = new Measures();
             Form.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, tom, this.ultraTabControlMain.SelectedTab.Key, "BGPG " + SelectedYear.ToString() + " COM INDICATORS^");
-            SelectedMeasuresCommunitySpecifiedMeasures = new string[Form.SelectedMeasuresCommunitySpecifiedMeasuresCount];
             SelectedMeasuresCommunitySpecifiedMeasures = Form.SelectedMeasuresCommunitySpecifiedMeasures;
             SelectedMeasuresCommunitySpecifiedMeasuresSelected = true;
             this.SelectedMeasuresCommunitySpecifiedTypeOfMeasureSelect.Appearance.Image = Properties.Resources.chkmark4;

@@ -667,12 +667,12 @@ namespace GalvoZa.CRS
                 // selection and stops the loop.
                 int index = i;
 
-            String Command2 = "BGPG " + SelectedYear.ToString() + " GET SUB INDICATORS^1|" + measureselected.ToString();
-            string table2 = "lists";
+            String Command = "BGPG " + SelectedYear.ToString() + " GET SUB INDICATORS^1|" + measureselected.ToString();
+            string table = "lists";
 
             try
             {
-                Rd.CheckTable(Command2, table2, true, Ds, RemoteSession, RemoteSession.AppContext);
+                Rd.CheckTable(Command, table, true, Ds, RemoteSession, RemoteSession.AppContext);
                 Measures n = new Measures();
                 string[] keys = new string[3];
                 keys[0] = "BMXIEN~0";
@@ -683,11 +683,11 @@ namespace GalvoZa.CRS
                 // number of measures.
                 if (index == lastone - 1)
                 {
-                    n.SetForm(table2, Ds, keys, true, ultraTabControlMain.SelectedTab.Key, index, measurename, true);
+                    n.SetForm(table, Ds, keys, true, ultraTabControlMain.SelectedTab.Key, index, measurename, true);
                 }
                 else
                 {
-                    n.SetForm(table2, Ds, keys, true, ultraTabControlMain.SelectedTab.Key, index, measurename);
+                    n.SetForm(table, Ds, keys, true, ultraTabControlMain.SelectedTab.Key, index, measurename);
                 }
 
                 n.ShowDialog();
@@ -718,7 +718,7 @@ namespace GalvoZa.CRS
             {
                 // An exception is caught per item and the loop carries on. Because i is not
                 // incremented, the next measure reuses the same index.
-                ShutdownNow = Ru.GenericError(er, Command2);
+                ShutdownNow = Ru.GenericError(er, Command);
             }
 
 

@@ -96,19 +96,19 @@ namespace GalvoZa.CRS
             // cancels.
             OtherNationalMeasuresPatientListQueue.Enabled = true;
 
-            Measures M = new Measures();
+            Measures measuresForm = new Measures();
             string[] columns = { "BMXIEN~0", "Sort~0", "Measure~-2" };
-            M.SetForm(table, Ds, columns, true, ultraTabControlMain.SelectedTab.Key, false);
-            M.ShowDialog();
+            measuresForm.SetForm(table, Ds, columns, true, ultraTabControlMain.SelectedTab.Key, false);
+            measuresForm.ShowDialog();
 
-            if (M.DialogResult == DialogResult.OK)
+            if (measuresForm.DialogResult == DialogResult.OK)
             {
                 OtherNationalMeasuresPatientListMeasuresSelected = true;
                 // This array allocation is replaced on line 101 by the dialog's array; only the
                 // count on line 100 comes from the list items.
-                OtherNationalMeasuresPatientListMeasures = new string[M.MeasureSelected.Items.Count];
-                OtherNationalMeasuresPatientListMeasuresSelectedCount = M.MeasureSelected.Items.Count;
-                OtherNationalMeasuresPatientListMeasures = M.OtherNationalMeasuresPatientListMeasures;
+                OtherNationalMeasuresPatientListMeasures = new string[measuresForm.MeasureSelected.Items.Count];
+                OtherNationalMeasuresPatientListMeasuresSelectedCount = measuresForm.MeasureSelected.Items.Count;
+                OtherNationalMeasuresPatientListMeasures = measuresForm.OtherNationalMeasuresPatientListMeasures;
             }
             else //Cancel button
             {
@@ -125,12 +125,12 @@ namespace GalvoZa.CRS
             int count = 0;
             foreach (string measure in measuresarray)
             {
-                string measureplustemplates = null;
+                string lists = null;
                 // Each entry is "ien*title"; Convert.ToInt32 throws on a non-numeric piece, and
                 // the catch below reports it and continues with the next measure.
                 int measureien = Convert.ToInt32(measure.Piece("*", 1));
                 string measuretitle = measure.Piece("*", 2);
-                int val = count;
+                int index = count;
                 string rpc = "BGPG " + SelectedYear + " GET SUB INDICATORS^" + 7 + "|" +
                              measureien;
                 string table = "lists";
@@ -139,28 +139,28 @@ namespace GalvoZa.CRS
                 {
                     Rd.CheckTable(rpc, table, true, Ds, RemoteSession, RemoteSession.AppContext);
 
-                    Measures M = new Measures();
+                    Measures measuresForm = new Measures();
                     string[] columns = {"BMXIEN~0", "Sort~0", "List~-2"};
-                    M.SetForm(table, Ds, columns, true, ultraTabControlMain.SelectedTab.Key,
-                        val, measuretitle);
-                    M.ShowDialog();
+                    measuresForm.SetForm(table, Ds, columns, true, ultraTabControlMain.SelectedTab.Key,
+                        index, measuretitle);
+                    measuresForm.ShowDialog();
 
-                    if (M.DialogResult == DialogResult.OK)
+                    if (measuresForm.DialogResult == DialogResult.OK)
                     {
                         OtherNationalMeasuresPatientListListsSelected = true;
-                        foreach (string m in M.OtherNationalMeasuresPatientListLists)
+                        foreach (string m in measuresForm.OtherNationalMeasuresPatientListLists)
                         {
-                            measureplustemplates = measureplustemplates + m + "~";
+                            lists = lists + m + "~";
                         }
 
                         // Appends the chosen lists to the measure entry at the same position,
                         // counting only confirmed dialogs, so entry N gets the lists from the Nth
                         // OK; a cancel breaks out and clears the measures array.
-                        OtherNationalMeasuresPatientListMeasures[count] = OtherNationalMeasuresPatientListMeasures[count] + "~" + measureplustemplates;
+                        OtherNationalMeasuresPatientListMeasures[count] = OtherNationalMeasuresPatientListMeasures[count] + "~" + lists;
                         OtherNationalMeasuresPatientListListsSelected = true;
-                        OtherNationalMeasuresPatientListLists = new string[M.MeasureSelected.Items.Count];
-                        OtherNationalMeasuresPatientListListsCount = M.MeasureSelected.Items.Count;
-                        OtherNationalMeasuresPatientListLists = M.OtherNationalMeasuresPatientListLists;
+                        OtherNationalMeasuresPatientListLists = new string[measuresForm.MeasureSelected.Items.Count];
+                        OtherNationalMeasuresPatientListListsCount = measuresForm.MeasureSelected.Items.Count;
+                        OtherNationalMeasuresPatientListLists = measuresForm.OtherNationalMeasuresPatientListLists;
                         OtherNationalMeasuresPatientListMeasuresSelect.Appearance.Image = Properties.Resources.chkmark4;
 
                         count++;
@@ -196,32 +196,32 @@ namespace GalvoZa.CRS
         private void OtherNationalMeasuresPatientListsGetTemplates(string[] listsarray, int lastone)
         {
             int count = 0;
-            foreach (string listtitle in listsarray)
+            foreach (string list in listsarray)
             {
-                int listien = Convert.ToInt32(listtitle.Piece("*", 1));
-                string listtitle1 = listtitle.Piece("*", 2);
-                int val = count;
+                int listien = Convert.ToInt32(list.Piece("*", 1));
+                string listtitle = list.Piece("*", 2);
+                int index = count;
 
                 try
                 {
-                    bool qr = false;
+                    bool selected = false;
                     string[] columns = {"BMXIEN~0", "List~-2"};
                     // Only the last list (position lastone - 1) passes true as the final argument;
                     // every earlier list passes false.
-                    if (val == lastone - 1)
+                    if (index == lastone - 1)
                     {
-                        qr = OtherNationalMeasuresPatientListSearch(true, 0.401, "B", 0.01, 0, "Search Template", -2, "", 0,
-                                listtitle1, "I $P($G(*(0)),U,4)=9000001!($P($G(*(0)),U,4)=2)", 0, true, columns, ultraTabControlMain.SelectedTab.Key,
-                            val, true);
+                        selected = OtherNationalMeasuresPatientListSearch(true, 0.401, "B", 0.01, 0, "Search Template", -2, "", 0,
+                                listtitle, "I $P($G(*(0)),U,4)=9000001!($P($G(*(0)),U,4)=2)", 0, true, columns, ultraTabControlMain.SelectedTab.Key,
+                            index, true);
                     }
                     else
                     {
-                        qr = OtherNationalMeasuresPatientListSearch(true, 0.401, "B", 0.01, 0, "Search Template", -2, "", 0,
-                                listtitle1, "I $P($G(*(0)),U,4)=9000001!($P($G(*(0)),U,4)=2)", 0, true, columns, ultraTabControlMain.SelectedTab.Key,
-                            val, false);
+                        selected = OtherNationalMeasuresPatientListSearch(true, 0.401, "B", 0.01, 0, "Search Template", -2, "", 0,
+                                listtitle, "I $P($G(*(0)),U,4)=9000001!($P($G(*(0)),U,4)=2)", 0, true, columns, ultraTabControlMain.SelectedTab.Key,
+                            index, false);
                     }
 
-                    if (qr)
+                    if (selected)
                     {
                         // Every confirmed template is appended to entry 0 with an "&" separator,
                         // whatever list it belongs to, so all template IENs accumulate on the
@@ -398,9 +398,9 @@ namespace GalvoZa.CRS
             CheckCommunitiesInTaxonomy(community);
             #endregion
 
-            int report = 0;
+            int logic = 0;
             // The Logic box checked sends 0, unchecked sends 1.
-            if (!OtherNationalMeasuresPatientListLogic.Checked) report = 1;
+            if (!OtherNationalMeasuresPatientListLogic.Checked) logic = 1;
 
             // The queued request is one caret-joined RPC: name, then thirteen pipe-separated
             // fields in fixed positional order ending with the measures string; reordering or
@@ -408,7 +408,7 @@ namespace GalvoZa.CRS
             string rpc = "BGPG " + SelectedYear + " ONM LIST REPORT^" + community + "|" + reportyear + "|" +
                        provider + "|" + outputtype + "|" + queuedate + "|" + daterangetype + "|" +
                        selectby + "|" + facility + "|" + baselineyear + "|" + patienttype + "|" +
-                       filename + "|" + report + "|" + measures;
+                       filename + "|" + logic + "|" + measures;
 
             string table = "OtherNationalMeasuresPatientList";
             try
@@ -447,16 +447,16 @@ namespace GalvoZa.CRS
                 }
             }
 
-            Measures M = new Measures();
-            M.SetForm(SelectedYear, Ds, RemoteSession, false, ultraTabControlMain.SelectedTab.Key, true);
+            Measures measuresForm = new Measures();
+            measuresForm.SetForm(SelectedYear, Ds, RemoteSession, false, ultraTabControlMain.SelectedTab.Key, true);
             // The dialog is not shown here, so DialogResult is read as left by SetForm.
-            if (M.DialogResult == DialogResult.OK)
+            if (measuresForm.DialogResult == DialogResult.OK)
             {
                 OtherNationalMeasuresPatientListMeasuresSelected = true;
-                OtherNationalMeasuresPatientListMeasures = new string[M.MeasureSelected.Items.Count];
-                OtherNationalMeasuresPatientListMeasuresSelectedCount = M.MeasureSelected.Items.Count;
-                OtherNationalMeasuresPatientListMeasures = M.OtherNationalMeasuresPatientListMeasures;
-                OtherNationalMeasuresPatientListLists = M.OtherNationalMeasuresPatientListLists;
+                OtherNationalMeasuresPatientListMeasures = new string[measuresForm.MeasureSelected.Items.Count];
+                OtherNationalMeasuresPatientListMeasuresSelectedCount = measuresForm.MeasureSelected.Items.Count;
+                OtherNationalMeasuresPatientListMeasures = measuresForm.OtherNationalMeasuresPatientListMeasures;
+                OtherNationalMeasuresPatientListLists = measuresForm.OtherNationalMeasuresPatientListLists;
                 OtherNationalMeasuresPatientListMeasuresSelect.Appearance.Image = Properties.Resources.chkmark4;
             }
             else //cancel
@@ -584,11 +584,10 @@ namespace GalvoZa.CRS
         /// </summary>
         private void OtherElderCareGetMeasures()
         {
-            Measures M = new Measures();
-            M.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, "", ultraTabControlMain.SelectedTab.Key,
+            Measures measuresForm = new Measures();
+            measuresForm.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, "", ultraTabControlMain.SelectedTab.Key,
                 "BGPG " + SelectedYear + " ELDER CARE ALL INDS^");
-            OtherElderCareMeasures = new string[M.OtherElderCareMeasuresCount];
-            OtherElderCareMeasures = M.OtherElderCareMeasures;
+            OtherElderCareMeasures = measuresForm.OtherElderCareMeasures;
             OtherElderCareMeasuresSelected = true;
             OtherElderCareMeasuresString = null;
             foreach (string s in OtherElderCareMeasures)
@@ -642,12 +641,11 @@ namespace GalvoZa.CRS
             }
 
 
-            Measures M = new Measures();
-            M.SetFormSelectedMeasuresElder(SelectedYear, Ds, RemoteSession, false, ultraTabControlMain.SelectedTab.Key, true, true, null, "Elder Care");
-            if (M.DialogResult == DialogResult.OK)
+            Measures measuresForm = new Measures();
+            measuresForm.SetFormSelectedMeasuresElder(SelectedYear, Ds, RemoteSession, false, ultraTabControlMain.SelectedTab.Key, true, true, null, "Elder Care");
+            if (measuresForm.DialogResult == DialogResult.OK)
             {
-                OtherElderCareMeasures = new string[M.OtherElderCareMeasuresCount];
-                OtherElderCareMeasures = M.OtherElderCareMeasures;
+                OtherElderCareMeasures = measuresForm.OtherElderCareMeasures;
                 foreach (string measure in OtherElderCareMeasures)
                 {
                     // Only the IEN piece before "*" is kept in the string sent to the server,

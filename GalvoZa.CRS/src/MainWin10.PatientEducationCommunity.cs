@@ -17,9 +17,9 @@ namespace GalvoZa.CRS
 	{
 		private void OtherPatientEducationCommunityQueueReport()
 		{
-			// Same date-range coding as the elder care report; here report type "5" also sends an
+			// Same date-range coding as the elder care report; here date range "5" also sends an
 			// explicit visit end date.
-			string reportType = M.Piece(OtherPatientEducationCommunityDateRange.Text, ")", 1);
+			string dateRange = M.Piece(OtherPatientEducationCommunityDateRange.Text, ")", 1);
 			string beginDate = null;
 			if (OtherPatientEducationCommunitySelected.Checked)
 			{
@@ -30,13 +30,13 @@ namespace GalvoZa.CRS
 				}
 			}
 			string endDate = null;
-			if (string.Compare(reportType, "") == 0)
+			if (string.Compare(dateRange, "") == 0)
 			{
 				MessageBox.Show("You must select a date range", "Required", MessageBoxButtons.OK);
 			}
 			else
 			{
-				if (string.Compare(reportType, "5") == 0)
+				if (string.Compare(dateRange, "5") == 0)
 				{
 					beginDate = Ru.VBDateConvertertoIFM(M.Piece(OtherPatientEducationCommunityReportYear.Value.ToString(), " ", 1));
 					endDate = Ru.VBDateConvertertoIFM(M.Piece(OtherPatientEducationCommunityVisitEndDate.Value.ToString(), " ", 1));
@@ -51,11 +51,11 @@ namespace GalvoZa.CRS
 				}
 				else
 				{
-					beginDate = FileManYear(Convert.ToInt32(OtherPatientEducationCommunityReportYear.Value.Year)) + "0000";
+					beginDate = FileManYear(OtherPatientEducationCommunityReportYear.Value.Year) + "0000";
 					// For year ranges the end date is the same year value as the begin date.
 					endDate = beginDate;
 				}
-				string baselineDate = FileManYear(Convert.ToInt32(OtherPatientEducationCommunityBaseLineYear.Value.Year)) + "0000";
+				string baselineDate = FileManYear(OtherPatientEducationCommunityBaseLineYear.Value.Year) + "0000";
 				if (Ru.CheckValidBaselineYear(OtherPatientEducationCommunityBaseLineYear.Value) == false)
 				{
 					MessageBox.Show("Baseline Year is invalid", "Invalid", MessageBoxButtons.OK);
@@ -91,10 +91,10 @@ namespace GalvoZa.CRS
 						}
 						else
 						{
-							string logic = "S";
+							string measureType = "S";
 							if (OtherPatientEducationCommunityAll.Checked)
 							{
-								logic = "A";
+								measureType = "A";
 							}
 							string exportToArea = "1";
 							if (OtherPatientEducationCommunityExportToAreaNo.Checked)
@@ -117,7 +117,7 @@ namespace GalvoZa.CRS
 									return;
 								}
 							}
-							string OtherPatientEducationCommunityPatientLists = null;
+							string patientLists = null;
 							if (OtherPatientEducationCommunityPatientListsYes.Checked)
 							{
 								if (OtherPatientEducationCommunityPatientListsSelected == false)
@@ -128,7 +128,7 @@ namespace GalvoZa.CRS
 								int plCnt =  0;
 								foreach (string pl in this.OtherPatientEducationCommunityPatientLists)
 								{
-									OtherPatientEducationCommunityPatientLists = OtherPatientEducationCommunityPatientLists + "*" + pl;
+									patientLists = patientLists + "*" + pl;
 									plCnt += 1;
 								}
 
@@ -142,14 +142,14 @@ namespace GalvoZa.CRS
 							{
 								locationTaxonomy = OtherPatientEducationCommunityLocationTaxonomy.Items[0].Text;
 							}
-							int logicMartinii = 0;
+							int logic = 0;
 							if (!OtherPatientEducationCommunityLogic.Checked)
 							{
-								logicMartinii = 1;
+								logic = 1;
 							}
 							// This layout differs from the elder care one: endDate sits before the
 							// file name, so the server reads one more field.
-							string theParm = "BGPG " + SelectedYear + " PAT ED RPT^" + communityTaxonomy + "|" + logic + "|" + reportType + "|" + runDate + "|" + beginDate + "|" + baselineDate + "|" + patientType + "|" + listType + "|" + provider + "|" + exportToArea + "|" + outputType + "|" + OtherPatientEducationCommunityPatientLists + "|" + OtherPatientEducationCommunityMeasuresString + "|" + locationTaxonomy + "|" + endDate + "|" + theFileName + "|" + logicMartinii;
+							string theParm = "BGPG " + SelectedYear + " PAT ED RPT^" + communityTaxonomy + "|" + measureType + "|" + dateRange + "|" + runDate + "|" + beginDate + "|" + baselineDate + "|" + patientType + "|" + listType + "|" + provider + "|" + exportToArea + "|" + outputType + "|" + patientLists + "|" + OtherPatientEducationCommunityMeasuresString + "|" + locationTaxonomy + "|" + endDate + "|" + theFileName + "|" + logic;
 							string tableName = "OtherPatientEducationCommunity";
 							try
 							{
@@ -188,10 +188,10 @@ namespace GalvoZa.CRS
 				string locationTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
 				if (!string.IsNullOrEmpty(locationTaxonomy))
 				{
-					string[] strHeaderArray2 = new string[] { "BMXIEN~0", "Taxonomy~-2" };
+					string[] strHeaderArray = new string[] { "BMXIEN~0", "Taxonomy~-2" };
 					string locIEN = M.Piece(locationTaxonomy, "~", 1);
 					string locName = M.Piece(locationTaxonomy, "~", 2);
-					Ru.AddToListViewColumn(OtherPatientEducationPanelLocationTaxonomy, strHeaderArray2);
+					Ru.AddToListViewColumn(OtherPatientEducationPanelLocationTaxonomy, strHeaderArray);
 					Ru.AddToListView(OtherPatientEducationPanelLocationTaxonomy, locIEN, locName, "");
 				}
 				string eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");

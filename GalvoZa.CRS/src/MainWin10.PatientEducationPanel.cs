@@ -44,17 +44,16 @@ namespace GalvoZa.CRS
          /// </summary>
          private void OtherPatientEducationPanelGetMeasures()
          {
-             Measures P = new Measures();
+             Measures measures = new Measures();
 
-             P.SelectedMeasuresGetMeasures(SelectedYear, 
+             measures.SelectedMeasuresGetMeasures(SelectedYear, 
                  Ds, 
                  RemoteSession, 
                  "", 
                  ultraTabControlMain.SelectedTab.Key,
                  "BGPG "+SelectedYear.ToString()+" PAT ED ALL INDS^");
 
-             OtherPatientEducationPanelMeasures = new string[P.OtherPatientEducationPanelMeasuresCount];
-             OtherPatientEducationPanelMeasures = P.OtherPatientEducationPanelMeasures;
+             OtherPatientEducationPanelMeasures = measures.OtherPatientEducationPanelMeasures;
              OtherPatientEducationPanelMeasuresSelected = true;
              OtherPatientEducationPanelMeasuresString = null;
              foreach (string item in OtherPatientEducationPanelMeasures)
@@ -75,8 +74,8 @@ namespace GalvoZa.CRS
              // opens; No keeps them.
              if (OtherPatientEducationPanelMeasuresSelected)
              {
-                 DialogResult R = MessageBox.Show("You have already selected Measures, Start Over?", "Start Over?", MessageBoxButtons.YesNo);
-                 if (R == DialogResult.Yes)
+                 DialogResult result = MessageBox.Show("You have already selected Measures, Start Over?", "Start Over?", MessageBoxButtons.YesNo);
+                 if (result == DialogResult.Yes)
                  {
                      OtherPatientEducationPanelMeasuresSelected = false;
                      OtherPatientEducationPanelMeasures = null;
@@ -89,8 +88,8 @@ namespace GalvoZa.CRS
                  }
              }
              {
-                 Measures P = new Measures();
-                 P.SetFormSelectedMeasuresPatientEducation(SelectedYear,
+                 Measures measures = new Measures();
+                 measures.SetFormSelectedMeasuresPatientEducation(SelectedYear,
                      Ds,
                      RemoteSession,
                      false,
@@ -98,10 +97,9 @@ namespace GalvoZa.CRS
                      true,
                      true,
                      null,"Patient Education");
-                 if (P.DialogResult == DialogResult.OK)
+                 if (measures.DialogResult == DialogResult.OK)
                  {
-                     OtherPatientEducationPanelMeasures = new string[P.OtherPatientEducationPanelMeasuresCount];
-                     OtherPatientEducationPanelMeasures = P.OtherPatientEducationPanelMeasures;
+                     OtherPatientEducationPanelMeasures = measures.OtherPatientEducationPanelMeasures;
                      foreach (string item in OtherPatientEducationPanelMeasures)
                      {
                          // Only the first "*"-delimited piece of each selected entry is kept, so
@@ -230,8 +228,8 @@ namespace GalvoZa.CRS
                  // Yes only clears the earlier choice first.
                  if (OtherPatientEducationPanelPatientListsSelected)
                  {
-                     DialogResult R = MessageBox.Show("You have already selected Patient Lists, Start Over?", "Start Over?", MessageBoxButtons.YesNo);
-                     if (R == DialogResult.Yes)
+                     DialogResult result = MessageBox.Show("You have already selected Patient Lists, Start Over?", "Start Over?", MessageBoxButtons.YesNo);
+                     if (result == DialogResult.Yes)
                      {
                          OtherPatientEducationPanelMeasuresSelected = false;
                          OtherPatientEducationPanelPatientListsSelected = false;
@@ -240,10 +238,10 @@ namespace GalvoZa.CRS
                          OtherPatientEducationPanelPatientListsSelect.Appearance.Image = Resources.ZoomHS;
                      }
                  }
-                 Measures P = new Measures();
+                 Measures measures = new Measures();
                  // The current measure string is passed in so the patient lists offered match the
                  // chosen measures.
-                 P.SetFormSelectedMeasuresPatientEducation(SelectedYear, 
+                 measures.SetFormSelectedMeasuresPatientEducation(SelectedYear, 
                      Ds, 
                      RemoteSession, 
                      true, //return patient lists
@@ -254,11 +252,10 @@ namespace GalvoZa.CRS
                      "Patient Education"  //report type (String)
                      ); 
 
-                 if (P.DialogResult == DialogResult.OK)
+                 if (measures.DialogResult == DialogResult.OK)
                  {
                      OtherPatientEducationPanelPatientListsSelected = true;
-                     OtherPatientEducationPanelPatientLists = new string[P.OtherPatientEducationPanelPatientListsCount];
-                     OtherPatientEducationPanelPatientLists = P.OtherPatientEducationPanelPatientLists;
+                     OtherPatientEducationPanelPatientLists = measures.OtherPatientEducationPanelPatientLists;
                      OtherPatientEducationPanelPatientListsSelect.Appearance.Image = Resources.chkmark4;
                  }
                  else
@@ -296,10 +293,10 @@ namespace GalvoZa.CRS
              OtherPatientEducationPanelVisitEndDate.Value = DateTime.Now;
              OtherPatientEducationPanelSearchTemplate.Items.Clear();
              ReportDateRange(OtherPatientEducationPanelDateRange);
-             LocalSession S = Framework.LocalSession;
+             LocalSession localSession = Framework.LocalSession;
              // Patient lists can be chosen only by users holding this security key. Everyone else
              // is forced to No.
-             if (S.User.HasSecurityKey("BGPZ PATIENT LISTS"))
+             if (localSession.User.HasSecurityKey("BGPZ PATIENT LISTS"))
              {
                  OtherPatientEducationPanelPatientListsGroup.Enabled = true;
              }
@@ -340,14 +337,14 @@ namespace GalvoZa.CRS
                  // the end equal to the begin.
                  if (dateRange == "5")
                  {
-                     DateTime visitDate = OtherPatientEducationPanelReportYear.Value;
-                     DateTime visitendDate = OtherPatientEducationPanelVisitEndDate.Value;
+                     DateTime beginDate = OtherPatientEducationPanelReportYear.Value;
+                     DateTime endDate = OtherPatientEducationPanelVisitEndDate.Value;
                      reportBeginDate = Ru.VBDateConvertertoIFM(OtherPatientEducationPanelReportYear.Value.ToString().Piece(" ", 1));
                      visitEndDate = Ru.VBDateConvertertoIFM(OtherPatientEducationPanelVisitEndDate.Value.ToString().Piece(" ", 1));
 
                      // The raw DateTime values are compared, not the converted strings. If begin
                      // is after end, nothing is sent.
-                     if (visitDate > visitendDate)
+                     if (beginDate > endDate)
                      {
                          MessageBox.Show("Visit end date can not be before begin date", "Error", MessageBoxButtons.OK);
                          return;
@@ -426,10 +423,10 @@ namespace GalvoZa.CRS
                              // converted by Ru.
                              string runDateAndTime = Ru.VBDateConvertertoIFM(OtherPatientEducationPanelRunDate.Value.ToString().Piece(" ", 1)) + "." + Ru.VBtoIFMTime(OtherPatientEducationPanelRunDate.Value.Hour, OtherPatientEducationPanelRunDate.Value.Minute);
                              string patientType = OtherPatientEducationPanelPatientType.Text.Piece("-", 1);
-                             string measuresPopulationType = OtherPatientEducationPanelListType.Text.Piece("-", 1);
+                             string listType = OtherPatientEducationPanelListType.Text.Piece("-", 1);
                              // List type "P" needs a provider. Only the first provider in the list
                              // is sent.
-                             if (measuresPopulationType == "P")
+                             if (listType == "P")
                              {
                                  if (string.IsNullOrEmpty(provider))
                                  {
@@ -478,7 +475,7 @@ namespace GalvoZa.CRS
                              // provider, patientLists or locationTaxonomy when nothing was chosen,
                              // adds nothing in C# concatenation and leaves an empty slot between
                              // two bars.
-                             string msg = "BGPG " + SelectedYear.ToString() +" PAT ED RPT PP^" +
+                             string request = "BGPG " + SelectedYear.ToString() +" PAT ED RPT PP^" +
                                  searchTemplate +
                                  "|" +
                                  allMeasures + "|" +
@@ -487,7 +484,7 @@ namespace GalvoZa.CRS
                                  reportBeginDate + "|" +
                                  baseDate + "|" +
                                  patientType + "|" +
-                                 measuresPopulationType + "|" +
+                                 listType + "|" +
                                  provider + "|" +
                                  exportToArea + "|" +
                                  outputType + "|" +
@@ -502,7 +499,7 @@ namespace GalvoZa.CRS
                              // refreshed before the panel is reset.
                              try
                              {
-                                 Rd.CheckTable(msg, tab, true, Ds, RemoteSession, RemoteSession.AppContext);
+                                 Rd.CheckTable(request, tab, true, Ds, RemoteSession, RemoteSession.AppContext);
                                  MessageBox.Show("Report has been queued", "Queued", MessageBoxButtons.OK);
                                  OtherPatientEducationPanelQueue.Enabled = false;
                                  GetReportStatus();
@@ -515,7 +512,7 @@ namespace GalvoZa.CRS
                              {
                                  // Any failure while sending is passed to Ru.GenericError, and its
                                  // result decides whether the application should shut down.
-                                 ShutdownNow = Ru.GenericError(ex, msg);
+                                 ShutdownNow = Ru.GenericError(ex, request);
                              }
                          }
                      }
