@@ -1147,7 +1147,7 @@ namespace GalvoZa.CRS
             int x = 0;
             string IEN = null;
             DataTable dt = d.Tables[tab];
-            string[] M = new string[dt.Columns.Count - 1];
+            string[] values = new string[dt.Columns.Count - 1];
             DataRow dr = null;
             ListViewItem item;
             for (int t = 0; t < dt.Rows.Count; t++)
@@ -1161,13 +1161,13 @@ namespace GalvoZa.CRS
                     }
                     else
                     {
-                        M[x] = dr[c].ToString();
+                        values[x] = dr[c].ToString();
                         x = x + 1;
                     }
                 }
                 item = new ListViewItem(IEN);
                 item.SubItems.Add(SortIndexNumber.ToString());
-                foreach (string s in M)
+                foreach (string s in values)
                 {
                     item.SubItems.Add(s);
                 }
