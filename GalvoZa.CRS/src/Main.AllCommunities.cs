@@ -108,7 +108,6 @@ namespace GalvoZa.CRS
             // that is not "S", using the selected year.
             Measures.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, tom, ultraTabControlMain.SelectedTab.Key, "BGPG " + SelectedYear + " COM INDICATORS^");
 
-            SelectedMeasuresAllCommunitiesMeasures = new string[Measures.SelectedMeasuresAllCommunitiesMeasuresCount];
             SelectedMeasuresAllCommunitiesMeasures = Measures.SelectedMeasuresAllCommunitiesMeasures;
             SelectedMeasuresAllCommunitiesMeasuresSelected = true;
             SelectedMeasuresAllCommunitiesTypeOfMeasureSelect.Appearance.Image = Resources.chkmark4;
@@ -237,7 +236,6 @@ namespace GalvoZa.CRS
             if (Measures.DialogResult == DialogResult.OK)
             {
                 SelectedMeasuresAllCommunitiesPatientListsSelected = true;
-                SelectedMeasuresAllCommunitiesPatientLists = new string[Measures.SelectedMeasuresAllCommunitiesPatientListsCount];
                 SelectedMeasuresAllCommunitiesPatientLists = Measures.SelectedMeasuresAllCommunitiesPatientLists;
                 SelectedMeasuresAllCommunitiesPatientListsSelect.Appearance.Image = Resources.chkmark4;
             }
@@ -489,7 +487,7 @@ namespace GalvoZa.CRS
             LoadSiteParameters(DUZ2);
             OtherGPRAPerformanceReportCommunityTaxonomyAddtoListView();
            
-            // Site parameter values have the form "name~IEN".
+            // Site parameter values have the form "IEN~name".
             string d = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
             if (string.IsNullOrEmpty(d) == false)
             {
@@ -497,11 +495,11 @@ namespace GalvoZa.CRS
                 fields[0] = "BMXIEN~0";
                 fields[1] = "Taxonomy~-2";
 
-                string name = ME.Piece(d, "~", 1);
-                string IEN = ME.Piece(d, "~", 2);
+                string IEN = ME.Piece(d, "~", 1);
+                string name = ME.Piece(d, "~", 2);
 
                 Ru.AddToListViewColumn(OtherGPRAPerformanceReportLocationTaxonomy, fields);
-                Ru.AddToListView(OtherGPRAPerformanceReportLocationTaxonomy, name, IEN, "");
+                Ru.AddToListView(OtherGPRAPerformanceReportLocationTaxonomy, IEN, name, "");
             }
             string eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");
 
@@ -524,11 +522,11 @@ namespace GalvoZa.CRS
                 fields[0] = "BMXIEN~0";
                 fields[1] = "Taxonomy~-2";
 
-                string name = ME.Piece(d, "~", 1);
-                string IEN = ME.Piece(d, "~", 2);
+                string IEN = ME.Piece(d, "~", 1);
+                string name = ME.Piece(d, "~", 2);
 
                 Ru.AddToListViewColumn(OtherGPRAPerformanceReportCommunityTaxonomy, fields);
-                Ru.AddToListView(OtherGPRAPerformanceReportCommunityTaxonomy, name, IEN, "");
+                Ru.AddToListView(OtherGPRAPerformanceReportCommunityTaxonomy, IEN, name, "");
             }
         }
 

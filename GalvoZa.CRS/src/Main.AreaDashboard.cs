@@ -405,7 +405,6 @@ namespace GalvoZa.CRS
 
                     if (ms.DialogResult == DialogResult.OK)
                     {
-                        AreaDashboardFacilities = new string[ms.AreaDashboardFacilitiesCount];
                         AreaDashboardFacilities = ms.AreaDashboardFacilities;
                         AreaDashboardFacilitySelect.Appearance.Image = Resources.chkmark4;
                     }

@@ -594,7 +594,6 @@ namespace GalvoZa.CRS
                     // icon, so the queue check below will fail.
                     if (m.DialogResult == DialogResult.OK)
                     {
-                        AreaGPRAFacilities = new string[m.AreaGPRAFacilitiesCount];
                         AreaGPRAFacilities = m.AreaGPRAFacilities;
                         // The check-mark image shows that facilities are selected.
                         AreaGPRAFacilitySelect.Appearance.Image = Properties.Resources.chkmark4;
@@ -789,7 +788,6 @@ namespace GalvoZa.CRS
                     // Cancelling clears the selection and restores the search icon.
                     if (m.DialogResult == DialogResult.OK)
                     {
-                        AreaGPRAPerfFacilities = new string[m.AreaGPRAPerfFacilitiesCount];
                         AreaGPRAPerfFacilities = m.AreaGPRAPerfFacilities;
                         AreaGPRAPerfFacilitySelect.Appearance.Image = Properties.Resources.chkmark4;
                     }

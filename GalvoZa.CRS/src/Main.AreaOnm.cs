@@ -276,7 +276,6 @@ namespace GalvoZa.CRS
                     select.ShowDialog();
                     if (select.DialogResult == DialogResult.OK)
                     {
-                        AreaONMFacilities = new string[select.AreaONMFacilitiesCount];
                         AreaONMFacilities = select.AreaONMFacilities;
                         AreaONMFacilitySelect.Appearance.Image = Resources.chkmark4;
                     }
@@ -482,7 +481,6 @@ namespace GalvoZa.CRS
                     select.ShowDialog();
                     if (select.DialogResult == DialogResult.OK)
                     {
-                        AreaElderFacilities = new string[select.AreaElderFacilitiesCount];
                         AreaElderFacilities = select.AreaElderFacilities;
                         AreaElderFacilitySelect.Appearance.Image = Resources.chkmark4;
                     }
@@ -654,7 +652,6 @@ namespace GalvoZa.CRS
                     select.ShowDialog();
                     if (select.DialogResult == DialogResult.OK)
                     {
-                        AreaPtEdFacilities = new string[select.AreaPtEdFacilitiesCount];
                         AreaPtEdFacilities = select.AreaPtEdFacilities;
                         AreaPtEdFacilitySelect.Appearance.Image = Resources.chkmark4;
                     }

@@ -195,8 +195,8 @@ namespace GalvoZa.CRS
                 Ru.AddToListView(SelectedMeasuresCommunitySpecifiedLocationTaxonomy, installationIen, taxonomyName, "");
             }
 
-            var val = GetDataFromTable(Ds, "SiteParameter", "EISS");
-            SetMFISite(SelectedMeasuresCommunitySpecifiedLocationTaxonomySelect, val, SelectedMeasuresCommunitySpecifiedLocationTaxonomy);
+            var eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");
+            SetMFISite(SelectedMeasuresCommunitySpecifiedLocationTaxonomySelect, eiss, SelectedMeasuresCommunitySpecifiedLocationTaxonomy);
             
             // Patient lists are offered only to users who hold this security key. Everyone else is
             // forced to "No".
@@ -252,7 +252,6 @@ namespace GalvoZa.CRS
 
             if (f.DialogResult == DialogResult.OK)
             {
-                SelectedMeasuresCommunitySpecifiedMeasures = new string[1];
                 SelectedMeasuresCommunitySpecifiedMeasures = f.SelectedMeasuresCommunitySpecifiedMeasures;
                 foreach (var measure in SelectedMeasuresCommunitySpecifiedMeasures)
                 {
@@ -324,7 +323,6 @@ namespace GalvoZa.CRS
         {
             var m = new Measures();
             m.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, tom, ultraTabControlMain.SelectedTab.Key, "BGPG " + SelectedYear.ToString() + " COM INDICATORS^");
-            SelectedMeasuresCommunitySpecifiedMeasures = new string[m.SelectedMeasuresCommunitySpecifiedMeasuresCount];
             SelectedMeasuresCommunitySpecifiedMeasures = m.SelectedMeasuresCommunitySpecifiedMeasures;
             SelectedMeasuresCommunitySpecifiedMeasuresSelected = true;
             SelectedMeasuresCommunitySpecifiedTypeOfMeasureSelect.Appearance.Image = Properties.Resources.chkmark4;
@@ -458,7 +456,6 @@ namespace GalvoZa.CRS
                 if (f.DialogResult == DialogResult.OK)
                 {
                     SelectedMeasuresCommunitySpecifiedPatientListsSelected = true;
-                    SelectedMeasuresCommunitySpecifiedPatientLists = new string[f.SelectedMeasuresCommunitySpecifiedPatientListsCount];
                     SelectedMeasuresCommunitySpecifiedPatientLists = f.SelectedMeasuresCommunitySpecifiedPatientLists;
                     SelectedMeasuresCommunitySpecifiedPatientListsSelect.Appearance.Image = Properties.Resources.chkmark4;
                 }

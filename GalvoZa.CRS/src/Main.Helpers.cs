@@ -59,31 +59,31 @@ namespace GalvoZa.CRS
             // The start picker keeps its own year and moves to the first day of the quarter that
             // range selects. The end picker always gets year 2010, and only its month follows the
             // range. For example, a year of 2023 with range "3" gives 2023-07-01 and 2010-07-01.
-            var value = dtp.Value.Year;
+            var year = dtp.Value.Year;
 
-            var value2 = new DateTime(value, 1, 1);
+            var startDate = new DateTime(year, 1, 1);
             var enddate = new DateTime(2010, 1, 1);
 
             // Any range other than "2", "3" or "4" (null included) keeps the January 1 defaults.
             if (range == "2")
             {
-                value2 = new DateTime(value, 4, 1);
+                startDate = new DateTime(year, 4, 1);
                 enddate = new DateTime(2010, 4, 1);
             }
 
             if (range == "3")
             {
-                value2 = new DateTime(value, 7, 1);
+                startDate = new DateTime(year, 7, 1);
                 enddate = new DateTime(2010, 7, 1);
             }
 
             if (range == "4")
             {
-                value2 = new DateTime(value, 10, 1);
+                startDate = new DateTime(year, 10, 1);
                 enddate = new DateTime(2010, 10, 1);
             }
 
-            dtp.Value = value2;
+            dtp.Value = startDate;
             dtpb.Value = enddate;
         }
 

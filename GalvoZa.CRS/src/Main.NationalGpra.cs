@@ -150,34 +150,34 @@ namespace GalvoZa.CRS
 			NationalGPRAPatientListTab.Tag = "1";
 			LoadSiteParameters(DUZ2);
 			//Community  taxonomy
-			string dataFromTable1 = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
+			string communityTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
 			// Site parameter values take the form "ien~name". The ien is stored in the hidden
 			// first column and the name in the visible one.
-			if (!string.IsNullOrEmpty(dataFromTable1))
+			if (!string.IsNullOrEmpty(communityTaxonomy))
 			{
 				string[] rpclistheader = {
 				"BMXIEN~0",
 				"Taxonomy~-2"};
-				string dtIEN = M.Piece(dataFromTable1, "~", 1);
-				string dtValue = M.Piece(dataFromTable1, "~", 2);
+				string dtIEN = M.Piece(communityTaxonomy, "~", 1);
+				string dtValue = M.Piece(communityTaxonomy, "~", 2);
 				Ru.AddToListViewColumn(NationalGPRAPatientListCommunityTaxonomy, rpclistheader);
 				Ru.AddToListView(NationalGPRAPatientListCommunityTaxonomy, dtIEN, dtValue, "");
 			}
-			string text = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
-			if (!string.IsNullOrEmpty(text))
+			string locationTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
+			if (!string.IsNullOrEmpty(locationTaxonomy))
 			{
 				string[] rpclistheader = {
 				"BMXIEN~0",
 				"Taxonomy~-2"};
-				string dtIEN = M.Piece(text, "~", 1);
-				string dtValue = M.Piece(text, "~", 2);
+				string dtIEN = M.Piece(locationTaxonomy, "~", 1);
+				string dtValue = M.Piece(locationTaxonomy, "~", 2);
 				Ru.AddToListViewColumn(NationalGPRAPatientListLocationTaxonomy, rpclistheader);
 				Ru.AddToListView(NationalGPRAPatientListLocationTaxonomy, dtIEN, dtValue, "");
 			}
-			string dataFromTable2 = GetDataFromTable(Ds, "SiteParameter", "EISS");
+			string eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");
 			// The EISS site parameter decides, through SetMFISite, how location taxonomy selection
 			// works. MFISite later controls whether a location taxonomy is sent.
-			SetMFISite(NationalGPRAPatientListSelectLocationTaxonomy, dataFromTable2, NationalGPRAPatientListLocationTaxonomy);
+			SetMFISite(NationalGPRAPatientListSelectLocationTaxonomy, eiss, NationalGPRAPatientListLocationTaxonomy);
 			ReportList(NationalGPRAPatientListSelectBy);
 			ReportOutputTypes(NationalGPRAPatientListOutputType);
 			ReportDateRange(NationalGPRAPatientListDateRange);
@@ -269,7 +269,7 @@ namespace GalvoZa.CRS
 		}
 
 		/// <summary>
-		/// For each "num*name" measure entry, asks the user to pick sub-lists and appends them as
+		/// For each "number*name" measure entry, asks the user to pick sub-lists and appends them as
 		/// "~list1~list2~" to the matching slot. The dialog at index lastone - 1 gets the extra
 		/// flag that marks it as the last one.
 		/// </summary>
@@ -277,17 +277,17 @@ namespace GalvoZa.CRS
 		{
 			//Get sub indicators
 			int i = 0;
-			foreach (string arr in measuresarray)
+			foreach (string measure in measuresarray)
 			{
 				string lists = null;
 				// A measure entry with no numeric first piece makes Convert.ToInt32 throw. The
 				// catch below reports that as a generic error and moves on to the next measure.
-				int num = Convert.ToInt32(M.Piece(arr, "*", 1));
-				string name = M.Piece(arr, "*", 2);
+				int number = Convert.ToInt32(M.Piece(measure, "*", 1));
+				string name = M.Piece(measure, "*", 2);
 				// j copies i before the dialog, and i only advances when a dialog returns OK, so
 				// the index stays lined up with the measure being edited.
 				int j = i;
-				string nrcommand = "BGPG " + SelectedYear.ToString() + " GET SUB INDICATORS^" + 1.ToString() + "|" + num.ToString();
+				string nrcommand = "BGPG " + SelectedYear.ToString() + " GET SUB INDICATORS^" + 1.ToString() + "|" + number.ToString();
 				string table = "lists";
 				try
 				{
@@ -334,9 +334,9 @@ namespace GalvoZa.CRS
 			}
 		}
 
-		private void NationalGPRAPatientListClearIndicators(int num)
+		private void NationalGPRAPatientListClearIndicators(int count)
 		{
-			ClearMeasuresListsArray(NationalGPRAPatientListMeasures, num);
+			ClearMeasuresListsArray(NationalGPRAPatientListMeasures, count);
 		}
 
 		private void NationalGPRAPatientListEnableBoxes()
@@ -594,38 +594,38 @@ namespace GalvoZa.CRS
 				NationalGPRADesignatedProviderReportReset();
 				NationalGPRADesignatedProviderTab.Tag = "1";
 				LoadSiteParameters(DUZ2);
-				string v2 = GetDataFromTable(Ds, "SiteParameter", "HeightWeight");
+				string heightWeight = GetDataFromTable(Ds, "SiteParameter", "HeightWeight");
 				// HeightWeightSiteParameter is only ever set to true here and never cleared in
 				// this code. The summaries queue reads it for hw.
-				if (v2 == "1")
+				if (heightWeight == "1")
 				{
 					HeightWeightSiteParameter = true;
 				}
 				//Community  taxonomy
-				string dataFromTable = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
-				if (!string.IsNullOrEmpty(dataFromTable))
+				string communityTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
+				if (!string.IsNullOrEmpty(communityTaxonomy))
 				{
 					string[] rpclistheader = {
 					"BMXIEN~0",
 					"Taxonomy~-2"};
-					string dtIEN = M.Piece(dataFromTable, "~", 1);
-					string dtValue = M.Piece(dataFromTable, "~", 2);
+					string dtIEN = M.Piece(communityTaxonomy, "~", 1);
+					string dtValue = M.Piece(communityTaxonomy, "~", 2);
 					Ru.AddToListViewColumn(NationalGPRADesignatedProviderCommunityTaxonomy, rpclistheader);
 					Ru.AddToListView(NationalGPRADesignatedProviderCommunityTaxonomy, dtIEN, dtValue, "");
 				}
-				string text = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
-				if (!string.IsNullOrEmpty(text))
+				string locationTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
+				if (!string.IsNullOrEmpty(locationTaxonomy))
 				{
 					string[] rpclistheader = {
 					"BMXIEN~0",
 					"Taxonomy~-2"};
-					string dtIEN = M.Piece(text, "~", 1);
-					string dtValue = M.Piece(text, "~", 2);
+					string dtIEN = M.Piece(locationTaxonomy, "~", 1);
+					string dtValue = M.Piece(locationTaxonomy, "~", 2);
 					Ru.AddToListViewColumn(NationalGPRADesignatedProviderLocationTaxonomy, rpclistheader);
 					Ru.AddToListView(NationalGPRADesignatedProviderLocationTaxonomy, dtIEN, dtValue, "");
 				}
-				string dataFromTable2 = GetDataFromTable(Ds, "SiteParameter", "EISS");
-				SetMFISite(NationalGPRADesignatedProviderLocationTaxonomySelect, dataFromTable2, NationalGPRADesignatedProviderLocationTaxonomy);
+				string eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");
+				SetMFISite(NationalGPRADesignatedProviderLocationTaxonomySelect, eiss, NationalGPRADesignatedProviderLocationTaxonomy);
 				NationalGPRADesignatedProviderReportOutputs();
 			}
 

@@ -34,26 +34,26 @@ namespace GalvoZa.CRS
             ReportPatientType(OtherGPRAPerformanceReportPatientType);
             
             // Get the Community Taxonomy and display it
-            string PV16 = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
+            string communityTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
             // The site parameter is stored as "IEN~Description"; piece 1 becomes the list item's
             // value and piece 2 its displayed text. No default is shown when the parameter is
             // empty.
-            if (!string.IsNullOrEmpty(PV16))
+            if (!string.IsNullOrEmpty(communityTaxonomy))
             {
                 string[] columns = { "BMXIEN~0", "Taxonomy~-2" };
-                var tVal = Piece(PV16, "~", 1);
-                var tDescription = Piece(PV16, "~", 2);
+                var tVal = Piece(communityTaxonomy, "~", 1);
+                var tDescription = Piece(communityTaxonomy, "~", 2);
                 Ru.AddToListViewColumn(OtherGPRAPerformanceReportCommunityTaxonomy, columns);
                 Ru.AddToListView(OtherGPRAPerformanceReportCommunityTaxonomy, tVal, tDescription);
             }
 
             // Get the Location Taxonomy and display it
-            string PV20 = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
-            if (!string.IsNullOrEmpty(PV20))
+            string locationTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
+            if (!string.IsNullOrEmpty(locationTaxonomy))
             {
                 string[] columns = { "BMXIEN~0", "Taxonomy~-2" };
-                var tVal = Piece(PV20, "~", 1);
-                var tDescription = Piece(PV20, "~", 2);
+                var tVal = Piece(locationTaxonomy, "~", 1);
+                var tDescription = Piece(locationTaxonomy, "~", 2);
                 Ru.AddToListViewColumn(OtherGPRAPerformanceReportLocationTaxonomy, columns);
                 Ru.AddToListView(OtherGPRAPerformanceReportLocationTaxonomy, tVal, tDescription);
             }

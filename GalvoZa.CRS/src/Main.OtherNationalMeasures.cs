@@ -24,28 +24,28 @@ namespace GalvoZa.CRS
             OtherNationalMeasuresReset();
             OtherNationalMeasuresTab.Tag = "1";
             LoadSiteParameters(DUZ2);
-            string PV16 = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
-            if (!string.IsNullOrEmpty(PV16))
+            string communityTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
+            if (!string.IsNullOrEmpty(communityTaxonomy))
             {
                 string[] columns = { "BMXIEN~0", "Taxonomy~-2" };
-                var tVal = Piece(PV16, "~", 1);
-                var tDescription = Piece(PV16, "~", 2);
+                var tVal = Piece(communityTaxonomy, "~", 1);
+                var tDescription = Piece(communityTaxonomy, "~", 2);
                 Ru.AddToListViewColumn(OtherNationalMeasuresCommunityTaxonomy, columns);
                 Ru.AddToListView(OtherNationalMeasuresCommunityTaxonomy, tVal, tDescription);
             }
-            string PV20 = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
-            if (!string.IsNullOrEmpty(PV20))
+            string locationTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
+            if (!string.IsNullOrEmpty(locationTaxonomy))
             {
                 string[] columns = { "BMXIEN~0", "Taxonomy~-2" };
-                var tVal = Piece(PV20, "~", 1);
-                var tDescription = Piece(PV20, "~", 2);
+                var tVal = Piece(locationTaxonomy, "~", 1);
+                var tDescription = Piece(locationTaxonomy, "~", 2);
                 Ru.AddToListViewColumn(OtherNationalMeasuresLocationTaxonomy, columns);
                 Ru.AddToListView(OtherNationalMeasuresLocationTaxonomy, tVal, tDescription);
             }
             // The "EISS" site parameter is passed to SetMFISite together with the location select
             // button and its list.
-            var SiteIEN = GetDataFromTable(Ds, "SiteParameter", "EISS");
-            SetMFISite(OtherNationalMeasuresLocationTaxonomySelect, SiteIEN, OtherNationalMeasuresLocationTaxonomy);
+            var eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");
+            SetMFISite(OtherNationalMeasuresLocationTaxonomySelect, eiss, OtherNationalMeasuresLocationTaxonomy);
             LocalSession Mgr = Framework.LocalSession;
             ReportOutputTypes(OtherNationalMeasuresOutputType);
             ReportDateRange(OtherNationalMeasuresDateRange);
@@ -268,28 +268,28 @@ namespace GalvoZa.CRS
             OtherNationalMeasuresPatientListTab.Tag = "1";
             LoadSiteParameters(DUZ2);
 
-            string PV16 = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
-            if (!string.IsNullOrEmpty(PV16))
+            string communityTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Community Taxonomy");
+            if (!string.IsNullOrEmpty(communityTaxonomy))
             {
                 string[] columns = { "BMXIEN~0", "Taxonomy~-2" };
-                var tVal = Piece(PV16, "~", 1);
-                var tDescription = Piece(PV16, "~", 2);
+                var tVal = Piece(communityTaxonomy, "~", 1);
+                var tDescription = Piece(communityTaxonomy, "~", 2);
                 Ru.AddToListViewColumn(OtherNationalMeasuresPatientListCommunityTaxonomy, columns);
                 Ru.AddToListView(OtherNationalMeasuresPatientListCommunityTaxonomy, tVal, tDescription);
             }
 
-            string PV20 = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
-            if (!string.IsNullOrEmpty(PV20))
+            string locationTaxonomy = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
+            if (!string.IsNullOrEmpty(locationTaxonomy))
             {
                 string[] columns = { "BMXIEN~0", "Taxonomy~-2" };
-                var tVal = Piece(PV20, "~", 1);
-                var tDescription = Piece(PV20, "~", 2);
+                var tVal = Piece(locationTaxonomy, "~", 1);
+                var tDescription = Piece(locationTaxonomy, "~", 2);
                 Ru.AddToListViewColumn(OtherNationalMeasuresPatientListLocationTaxonomy, columns);
                 Ru.AddToListView(OtherNationalMeasuresPatientListLocationTaxonomy, tVal, tDescription);
             }
 
-            var SiteIEN = GetDataFromTable(Ds, "SiteParameter", "EISS");
-            SetMFISite(OtherNationalMeasuresPatientListLocationTaxonomySelect, SiteIEN, OtherNationalMeasuresPatientListLocationTaxonomy);
+            var eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");
+            SetMFISite(OtherNationalMeasuresPatientListLocationTaxonomySelect, eiss, OtherNationalMeasuresPatientListLocationTaxonomy);
             ReportList(OtherNationalMeasuresPatientListSelectBy); 
             ReportOutputTypes(OtherNationalMeasuresPatientListOutputType);
             ReportDateRange(OtherNationalMeasuresPatientListDateRange);
@@ -467,9 +467,9 @@ namespace GalvoZa.CRS
             OtherNationalMeasuresPatientListMeasuresSelect.Appearance.Image = Properties.Resources.chkmark4;
         }
 
-        private void OtherNationalMeasuresPatientListClearIndicators(int num)
+        private void OtherNationalMeasuresPatientListClearIndicators(int count)
         {
-            ClearMeasuresListsArray(OtherNationalMeasuresPatientListMeasures, num);
+            ClearMeasuresListsArray(OtherNationalMeasuresPatientListMeasures, count);
         }
 
         private void OtherNationalMeasuresPatientListProvider_MouseDown(object sender, MouseEventArgs e)

@@ -330,7 +330,6 @@ namespace GalvoZa.CRS
 			measures.SetFormSelectedMeasuresPatientEducation(this.SelectedYear, this.Ds, RemoteSession, false, this.ultraTabControlMain.SelectedTab.Key, true, true, null, "Patient Education");
 			if (measures.DialogResult == DialogResult.OK)
 			{
-				OtherPatientEducationCommunityMeasures = new string[measures.OtherPatientEducationCommunityMeasuresCount];
 				OtherPatientEducationCommunityMeasures = measures.OtherPatientEducationCommunityMeasures;
 				foreach (var i in OtherPatientEducationCommunityMeasures)
 				{

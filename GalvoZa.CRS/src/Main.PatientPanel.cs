@@ -243,7 +243,6 @@ namespace GalvoZa.CRS
                 null, SelectedMeasuresPatientPanelTypeOfMeasure.Text);
             if (measure.DialogResult == DialogResult.OK)
             {
-                SelectedMeasuresPatientPanelMeasures = new string[1];
                 SelectedMeasuresPatientPanelMeasures = measure.SelectedMeasuresPatientPanelMeasures;
                 foreach (var measuresPatientPanelMeasure in SelectedMeasuresPatientPanelMeasures)
                     SelectedMeasuresPatientPanelMeasuresString = SelectedMeasuresPatientPanelMeasuresString +
@@ -307,7 +306,6 @@ namespace GalvoZa.CRS
             measure.SelectedMeasuresGetMeasures(SelectedYear, Ds, RemoteSession, tom,
                 ultraTabControlMain.SelectedTab.Key, "BGPG " + SelectedYear + " COM INDICATORS^");
 
-            SelectedMeasuresPatientPanelMeasures = new string[measure.SelectedMeasuresPatientPanelMeasuresCount];
             SelectedMeasuresPatientPanelMeasures = measure.SelectedMeasuresPatientPanelMeasures;
             SelectedMeasuresPatientPanelMeasuresSelected = true;
             SelectedMeasuresPatientPanelTypeOfMeasureSelect.Appearance.Image = Properties.Resources.chkmark4;
@@ -442,7 +440,6 @@ namespace GalvoZa.CRS
             if (measure.DialogResult == DialogResult.OK)
             {
                 SelectedMeasuresPatientPanelPatientListsSelected = true;
-                SelectedMeasuresPatientPanelPatientLists = new string[measure.SelectedMeasuresPatientPanelPatientListsCount];
                 SelectedMeasuresPatientPanelPatientLists = measure.SelectedMeasuresPatientPanelPatientLists;
                 SelectedMeasuresPatientPanelPatientListsSelect.Appearance.Image = Properties.Resources.chkmark4;
             }
@@ -672,11 +669,11 @@ namespace GalvoZa.CRS
             if (!string.IsNullOrEmpty(locationTaxonomy))
             {
                 string[] parameters = {"BMXIEN~0", "Taxonomy~-2"};
-                var taxonomyName = locationTaxonomy.Piece("~");
-                var taxonomyIEN = locationTaxonomy.Piece("~", 2);
+                var taxonomyIEN = locationTaxonomy.Piece("~");
+                var taxonomyName = locationTaxonomy.Piece("~", 2);
                 SelectedMeasuresAllCommunitiesLocationTaxonomy.AddToListViewColumn(parameters);
 
-                SelectedMeasuresAllCommunitiesLocationTaxonomy.AddToListView(taxonomyName, taxonomyIEN);
+                SelectedMeasuresAllCommunitiesLocationTaxonomy.AddToListView(taxonomyIEN, taxonomyName);
             }
 
             var eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");

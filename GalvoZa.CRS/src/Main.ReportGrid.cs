@@ -657,10 +657,10 @@ namespace GalvoZa.CRS
                 string[] c = { "BMXIEN~0", "Taxonomy~-2" }; // puts the name under Description column but key is taxonomy
                 // The site parameter is "ien~name": piece 1 becomes the key and piece 2 the
                 // displayed name.
-                string s1 = M.Piece(ct, "~", 1);
-                string s2 = M.Piece(ct, "~", 2);
+                string ien = M.Piece(ct, "~", 1);
+                string name = M.Piece(ct, "~", 2);
                 Ru.AddToListViewColumn(NationalGPRACommunityTaxonomy, c);
-                Ru.AddToListView(NationalGPRACommunityTaxonomy, s1, s2, "");
+                Ru.AddToListView(NationalGPRACommunityTaxonomy, ien, name, "");
             }
 
             string lt = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
@@ -668,17 +668,17 @@ namespace GalvoZa.CRS
             {
                 // 1=taxonomy ien 2 = taxonomy name
                 string[] c = { "BMXIEN~0", "Taxonomy~-2" }; // puts the name under Description column but key is taxonomy
-                string s1 = M.Piece(lt, "~", 1);
-                string s2 = M.Piece(lt, "~", 2);
+                string ien = M.Piece(lt, "~", 1);
+                string name = M.Piece(lt, "~", 2);
                 Ru.AddToListViewColumn(NationalGPRALocationTaxonomy, c);
-                Ru.AddToListView(NationalGPRALocationTaxonomy, s1, s2, "");
+                Ru.AddToListView(NationalGPRALocationTaxonomy, ien, name, "");
             }
 
-            string ss = GetDataFromTable(Ds, "SiteParameter", "EISS");
+            string eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");
 
             // The EISS site parameter goes to SetMFISite together with the location taxonomy
             // picker and its list.
-            SetMFISite(NationalGPRASelectLocationTaxonomy, ss, NationalGPRALocationTaxonomy);
+            SetMFISite(NationalGPRASelectLocationTaxonomy, eiss, NationalGPRALocationTaxonomy);
 
             NationalGPRAReportOutputs();
         }
@@ -940,10 +940,10 @@ namespace GalvoZa.CRS
             {
                 // 1=taxonomy ien 2 = taxonomy name
                 string[] c = { "BMXIEN~0", "Taxonomy~-2" }; // puts the name under Description column but key is taxonomy
-                string s1 = M.Piece(ct, "~", 1);
-                string s2 = M.Piece(ct, "~", 2);
+                string ien = M.Piece(ct, "~", 1);
+                string name = M.Piece(ct, "~", 2);
                 Ru.AddToListViewColumn(NationalGPRAClinicalReportSummariesCommunityTaxonomy, c);
-                Ru.AddToListView(NationalGPRAClinicalReportSummariesCommunityTaxonomy, s1, s2, "");
+                Ru.AddToListView(NationalGPRAClinicalReportSummariesCommunityTaxonomy, ien, name, "");
             }
 
             string lt = GetDataFromTable(Ds, "SiteParameter", "Location Taxonomy");
@@ -951,15 +951,15 @@ namespace GalvoZa.CRS
             {
                 // 1=taxonomy ien 2 = taxonomy name
                 string[] c = { "BMXIEN~0", "Taxonomy~-2" }; // puts the name under Description column but key is taxonomy
-                string s1 = M.Piece(lt, "~", 1);
-                string s2 = M.Piece(lt, "~", 2);
+                string ien = M.Piece(lt, "~", 1);
+                string name = M.Piece(lt, "~", 2);
                 Ru.AddToListViewColumn(NationalGPRAClinicalReportSummariesLocationTaxonomy, c);
-                Ru.AddToListView(NationalGPRAClinicalReportSummariesLocationTaxonomy, s1, s2, "");
+                Ru.AddToListView(NationalGPRAClinicalReportSummariesLocationTaxonomy, ien, name, "");
             }
 
-            string ss = GetDataFromTable(Ds, "SiteParameter", "EISS");
+            string eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");
 
-            SetMFISite(NationalGPRAClinicalReportSummariesSelectLocationTaxonomy, ss, NationalGPRAClinicalReportSummariesLocationTaxonomy);
+            SetMFISite(NationalGPRAClinicalReportSummariesSelectLocationTaxonomy, eiss, NationalGPRAClinicalReportSummariesLocationTaxonomy);
 
             NationalGPRAClinicalReportSummariesOutputs();
         }

@@ -16,7 +16,7 @@ namespace GalvoZa.CRS
 
         private void SetupAutomatedGPRAOK_Click(Object sender,EventArgs e)
         {
-            String NetList = null;
+            String location = null;
             if (this.SetupAutomatedGPRALocation.Items.Count == 0)
             {
                 MessageBox.Show("You did not select a location", "Required", MessageBoxButtons.OK);
@@ -25,7 +25,7 @@ namespace GalvoZa.CRS
             {
                 // Only the first list item is used. Its Text holds the hidden BMXIEN column, not
                 // the name shown to the user.
-                NetList = this.SetupAutomatedGPRALocation.Items[0].Text;
+                location = this.SetupAutomatedGPRALocation.Items[0].Text;
                 String taxonomy = null;
                 if (this.SetupAutomatedGPRADefaultTaxonomy.Items.Count > 0)
                 {
@@ -41,7 +41,7 @@ namespace GalvoZa.CRS
                 }
                 else
                 {
-                    String name = SetupAutomatedGPRADirectory.Text;
+                    String directory = SetupAutomatedGPRADirectory.Text;
                     String ipAddress = SetupAutomatedGPRAIPAddress.Text;
                     String username = SetupAutomatedGPRAUsername.Text;
                     String password = SetupAutomatedGPRAPassword.Text;
@@ -58,7 +58,7 @@ namespace GalvoZa.CRS
                     // drop fields. In C#, a null string concatenates as empty, so an unset
                     // taxonomy or an unchecked task leaves an empty slot: "BGPG SAVE AUTOMATED
                     // PARAMETERS^12|||..." still keeps all eight positions.
-                    String request = "BGPG SAVE AUTOMATED PARAMETERS^" + NetList + "|" + taxonomy + "|" + type + "|" + name + "|" + ipAddress + "|" + username + "|" + password + "|" + task;
+                    String request = "BGPG SAVE AUTOMATED PARAMETERS^" + location + "|" + taxonomy + "|" + type + "|" + directory + "|" + ipAddress + "|" + username + "|" + password + "|" + task;
                     String table = "SaveAutomatedParameters";
                     try
                     {
@@ -279,14 +279,14 @@ namespace GalvoZa.CRS
 
         private void SetupManualGPRAQueue_Click(Object sender,EventArgs e)
         {
-            String NetList = null;
+            String location = null;
             if (this.SetupManualGPRALocation.Items.Count == 0)
             {
                 MessageBox.Show("You did not select a location", "Required", MessageBoxButtons.OK);
             }
             else
             {
-                NetList = this.SetupManualGPRALocation.Items[0].Text;
+                location = this.SetupManualGPRALocation.Items[0].Text;
                 String taxonomy = null;
                 if (this.SetupManualGPRADefaultTaxonomy.Items.Count > 0)
                 {
@@ -299,7 +299,7 @@ namespace GalvoZa.CRS
                 String queueDate = Ru.VBDateConvertertoIFM(M.Piece(this.SetupManualGPRARunDate.Value.ToString()," ",1)) + "." + Ru.VBtoIFMTime(this.SetupManualGPRARunDate.Value.Hour,this.SetupManualGPRARunDate.Value.Minute);
                 // Three positional fields are sent: the location ien, the taxonomy (empty when
                 // none is chosen), and the date-time.
-                String request = "BGPG 13 QUEUE MANUAL EXTRACT^" + NetList + "|" + taxonomy + "|" + queueDate;
+                String request = "BGPG 13 QUEUE MANUAL EXTRACT^" + location + "|" + taxonomy + "|" + queueDate;
                 String table = "QueueManualExtract";
                 try
                 {

@@ -825,11 +825,11 @@ namespace GalvoZa.CRS
 
         private void SetupAutomatedGPRALoadColumns()
         {
-            var location = new []{"BMXIEN~0", "Value~-2"};
-            Ru.AddToListViewColumn(SetupAutomatedGPRADefaultTaxonomy, location);
-            Ru.AddToListViewColumn(SetupAutomatedGPRALocation, location);
-            Ru.AddToListViewColumn(SetupManualGPRADefaultTaxonomy, location);
-            Ru.AddToListViewColumn(SetupManualGPRALocation, location);
+            var columns = new []{"BMXIEN~0", "Value~-2"};
+            Ru.AddToListViewColumn(SetupAutomatedGPRADefaultTaxonomy, columns);
+            Ru.AddToListViewColumn(SetupAutomatedGPRALocation, columns);
+            Ru.AddToListViewColumn(SetupManualGPRADefaultTaxonomy, columns);
+            Ru.AddToListViewColumn(SetupManualGPRALocation, columns);
         }
 
         private void LoadSetupAutomatedGPRAParameters(string location, string table)

@@ -321,9 +321,9 @@ namespace GalvoZa.CRS
 
         private void ActivateTool(ToolBase tb)
         {
-            var n = default(AppearanceData);
+            var appearance = default(AppearanceData);
             var flags = AppearancePropFlags.AllRender;
-            tb.ResolveAppearance(ref n, ref flags, true, true);
+            tb.ResolveAppearance(ref appearance, ref flags, true, true);
         }
 
         private void RedrawTabBar(string k)
