@@ -7,8 +7,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
-using ME = GalvoZa.BMXNet.M;
-using LSN = GalvoZa.BMXNet.LocalSession;
+using M = GalvoZa.BMXNet.M;
+using LocalSession = GalvoZa.BMXNet.LocalSession;
 using System.Drawing;
 using GalvoZa.CRS.Properties;
 using Infragistics.Win.UltraWinListView;
@@ -43,7 +43,7 @@ namespace GalvoZa.CRS
                 {
                     // Only the first "*" piece of each measure is kept in the "|"-joined string.
                     // That string is what the patient-list picker is later filtered by.
-                    SelectedMeasuresAllCommunitiesMeasuresString += "|" + ME.Piece(s, "*", 1);
+                    SelectedMeasuresAllCommunitiesMeasuresString += "|" + M.Piece(s, "*", 1);
                 }
                 SelectedMeasuresAllCommunitiesMeasuresSelected = true;
                 SelectedMeasuresAllCommunitiesPatientListsGroup.Enabled = true;
@@ -120,7 +120,7 @@ namespace GalvoZa.CRS
         }
         private void SelectedMeasuresAllCommunitiesListType_ValueChanged(object sender, EventArgs e)
         {
-            if (ME.Piece(SelectedMeasuresAllCommunitiesListType.Text, "-", 1) == "P")
+            if (M.Piece(SelectedMeasuresAllCommunitiesListType.Text, "-", 1) == "P")
             {
                 SelectedMeasuresAllCommunitiesProviderSelect.Enabled = true;
             }
@@ -163,7 +163,7 @@ namespace GalvoZa.CRS
             ReportDateRangeChanged(SelectedMeasuresAllCommunitiesDateRange, SelectedMeasuresAllCommunitiesReportYear, SelectedMeasuresAllCommunitiesReportYearLabel);
             // The first piece before ")" of the date range text is the code also tested in the
             // queue step, where "5" means an exact end date.
-            DefaultDateTimePicker(SelectedMeasuresAllCommunitiesReportYear, SelectedMeasuresAllCommunitiesBaseLineYear, ME.Piece(SelectedMeasuresAllCommunitiesDateRange.Text, ")", 1));
+            DefaultDateTimePicker(SelectedMeasuresAllCommunitiesReportYear, SelectedMeasuresAllCommunitiesBaseLineYear, M.Piece(SelectedMeasuresAllCommunitiesDateRange.Text, ")", 1));
         }
         private void SelectedMeasuresAllCommunitiesLocationTaxonomySelect_Click(object sender, EventArgs e)
         {
@@ -308,7 +308,7 @@ namespace GalvoZa.CRS
                     cnt++;
                 }
             }
-            string daterange = ME.Piece(SelectedMeasuresAllCommunitiesDateRange.Text, ")", 1);
+            string daterange = M.Piece(SelectedMeasuresAllCommunitiesDateRange.Text, ")", 1);
             string endDate = null;
             if (daterange == "")
             {
@@ -322,7 +322,7 @@ namespace GalvoZa.CRS
                 // Date range code "5" uses the exact report date picked by the user. Every other
                 // code sends only the year as FileMan year followed by "0000", meaning no month
                 // and no day.
-                endDate = Ru.VBDateConvertertoIFM (ME.Piece(SelectedMeasuresAllCommunitiesReportYear.Value.ToString(), " ", 1));
+                endDate = Ru.VBDateConvertertoIFM (M.Piece(SelectedMeasuresAllCommunitiesReportYear.Value.ToString(), " ", 1));
             }
             else
             {
@@ -349,7 +349,7 @@ namespace GalvoZa.CRS
                 provider = SelectedMeasuresAllCommunitiesProvider.Items[0].Text;
             }
            
-            string type = ME.Piece(SelectedMeasuresAllCommunitiesOutputType.Text, "-", 1);
+            string type = M.Piece(SelectedMeasuresAllCommunitiesOutputType.Text, "-", 1);
 
             string filename = SelectedMeasuresAllCommunitiesFilename.Text;
             if (filename == "")
@@ -386,12 +386,12 @@ namespace GalvoZa.CRS
             // The run time is sent as an internal date, a ".", then the hour and minute. The date
             // is taken as the first space-separated piece of DateTime.ToString(), so it depends on
             // the current culture writing the date before a space.
-            d = Ru.VBDateConvertertoIFM (ME.Piece(SelectedMeasuresAllCommunitiesRunDate.Value.ToString(), " ", 1)) + "." + Ru.VBtoIFMTime(SelectedMeasuresAllCommunitiesRunDate.Value.Hour, SelectedMeasuresAllCommunitiesRunDate.Value.Minute);
+            d = Ru.VBDateConvertertoIFM (M.Piece(SelectedMeasuresAllCommunitiesRunDate.Value.ToString(), " ", 1)) + "." + Ru.VBtoIFMTime(SelectedMeasuresAllCommunitiesRunDate.Value.Hour, SelectedMeasuresAllCommunitiesRunDate.Value.Minute);
 
-            string patType = ME.Piece(SelectedMeasuresAllCommunitiesPatientType.Text, "-", 1);
+            string patType = M.Piece(SelectedMeasuresAllCommunitiesPatientType.Text, "-", 1);
 
             //Select by
-            string listtype = ME.Piece(SelectedMeasuresAllCommunitiesListType.Text, "-", 1);
+            string listtype = M.Piece(SelectedMeasuresAllCommunitiesListType.Text, "-", 1);
             if (listtype == "P")
             {
                 if (string.IsNullOrEmpty(provider))
@@ -495,8 +495,8 @@ namespace GalvoZa.CRS
                 fields[0] = "BMXIEN~0";
                 fields[1] = "Taxonomy~-2";
 
-                string IEN = ME.Piece(d, "~", 1);
-                string name = ME.Piece(d, "~", 2);
+                string IEN = M.Piece(d, "~", 1);
+                string name = M.Piece(d, "~", 2);
 
                 Ru.AddToListViewColumn(OtherGPRAPerformanceReportLocationTaxonomy, fields);
                 Ru.AddToListView(OtherGPRAPerformanceReportLocationTaxonomy, IEN, name, "");
@@ -504,7 +504,7 @@ namespace GalvoZa.CRS
             string eiss = GetDataFromTable(Ds, "SiteParameter", "EISS");
 
             SetMFISite(OtherGPRAPerformanceReportLocationTaxonomySelect, eiss, OtherGPRAPerformanceReportLocationTaxonomy);
-            LSN LocalSession = Framework.LocalSession;
+            LocalSession session = Framework.LocalSession;
             
             //Report Options
             ReportOutputTypes(OtherGPRAPerformanceReportOutputType);
@@ -522,8 +522,8 @@ namespace GalvoZa.CRS
                 fields[0] = "BMXIEN~0";
                 fields[1] = "Taxonomy~-2";
 
-                string IEN = ME.Piece(d, "~", 1);
-                string name = ME.Piece(d, "~", 2);
+                string IEN = M.Piece(d, "~", 1);
+                string name = M.Piece(d, "~", 2);
 
                 Ru.AddToListViewColumn(OtherGPRAPerformanceReportCommunityTaxonomy, fields);
                 Ru.AddToListView(OtherGPRAPerformanceReportCommunityTaxonomy, IEN, name, "");
@@ -533,7 +533,7 @@ namespace GalvoZa.CRS
         private void OtherGPRAPerformanceReportDateRange_ValueChanged(object sender, System.EventArgs e)
         {
             ReportDateRangeChanged(OtherGPRAPerformanceReportDateRange, OtherGPRAPerformanceReportReportYear, OtherGPRAPerformanceReportYearLabel);
-            DefaultDateTimePicker(OtherGPRAPerformanceReportReportYear, OtherGPRAPerformanceReportBaseLineYear, ME.Piece(OtherGPRAPerformanceReportDateRange.Text, ")", 1));
+            DefaultDateTimePicker(OtherGPRAPerformanceReportReportYear, OtherGPRAPerformanceReportBaseLineYear, M.Piece(OtherGPRAPerformanceReportDateRange.Text, ")", 1));
         }
         private void OtherGPRAPerformanceReportPatientPanelYes_CheckedChanged(object sender, EventArgs e)
         {

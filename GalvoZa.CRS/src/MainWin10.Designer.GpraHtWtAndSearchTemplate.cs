@@ -2,7 +2,7 @@ using Infragistics.Win;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Condition = Infragistics.Win.Appearance;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace GalvoZa.CRS
 {
@@ -77,7 +77,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRADashboardLocationTaxonomySelect
             // 
-            Condition ak = new Condition();
+            Appearance ak = new Appearance();
             ak.Image = (global::GalvoZa.CRS.Properties.Resources.ZoomHS);
 
             this.NationalGPRADashboardLocationTaxonomySelect.Appearance = ak;
@@ -226,7 +226,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRAHtWtHelp
             // 
-            Condition am = new Condition();
+            Appearance am = new Appearance();
             am.Image = (global::GalvoZa.CRS.Properties.Resources.Help);
             this.NationalGPRAHtWtHelp.Appearance = am;
             this.NationalGPRAHtWtHelp.Location = new System.Drawing.Point(2856, 507);
@@ -237,7 +237,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRAHtWtCommunityTaxonomySelect
             // 
-            Condition an = new Condition();
+            Appearance an = new Appearance();
             an.Image = (global::GalvoZa.CRS.Properties.Resources.ZoomHS);
             this.NationalGPRAHtWtCommunityTaxonomySelect.Appearance = an;
             this.NationalGPRAHtWtCommunityTaxonomySelect.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -249,7 +249,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRAHtWtCancel
             // 
-            Condition ao = new Condition();
+            Appearance ao = new Appearance();
             ao.Image = (global::GalvoZa.CRS.Properties.Resources.DeleteHS);
             this.NationalGPRAHtWtCancel.Appearance = ao;
             this.NationalGPRAHtWtCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -262,7 +262,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRAHtWtQueue
             // 
-            Condition ap = new Condition();
+            Appearance ap = new Appearance();
             ap.Image = (global::GalvoZa.CRS.Properties.Resources.saveHS);
             this.NationalGPRAHtWtQueue.Appearance = ap;
             this.NationalGPRAHtWtQueue.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -346,7 +346,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRAHtWtLocationTaxonomySelect
             // 
-            Condition aq = new Condition();
+            Appearance aq = new Appearance();
             aq.Image = (global::GalvoZa.CRS.Properties.Resources.ZoomHS);
             this.NationalGPRAHtWtLocationTaxonomySelect.Appearance = aq;
             this.NationalGPRAHtWtLocationTaxonomySelect.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -549,7 +549,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRASearchTemplateProviderSelect
             // 
-            Condition @as = new Condition();
+            Appearance @as = new Appearance();
             @as.Image = (global::GalvoZa.CRS.Properties.Resources.ZoomHS);
             this.NationalGPRASearchTemplateProviderSelect.Appearance = @as;
             this.NationalGPRASearchTemplateProviderSelect.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -610,7 +610,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRASearchTemplateMeasuresSelect
             // 
-            Condition at = new Condition();
+            Appearance at = new Appearance();
             at.Image = (global::GalvoZa.CRS.Properties.Resources.ZoomHS);
             this.NationalGPRASearchTemplateMeasuresSelect.Appearance = at;
             this.NationalGPRASearchTemplateMeasuresSelect.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -643,7 +643,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRASearchTemplateHelp
             // 
-            Condition au = new Condition();
+            Appearance au = new Appearance();
             au.Image = (global::GalvoZa.CRS.Properties.Resources.Help);
             this.NationalGPRASearchTemplateHelp.Appearance = au;
             this.NationalGPRASearchTemplateHelp.Location = new System.Drawing.Point(2856, 575);
@@ -654,7 +654,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRASearchTemplateCommunityTaxonomySelect
             // 
-            Condition av = new Condition();
+            Appearance av = new Appearance();
             av.Image = (global::GalvoZa.CRS.Properties.Resources.ZoomHS);
             this.NationalGPRASearchTemplateCommunityTaxonomySelect.Appearance = av;
             this.NationalGPRASearchTemplateCommunityTaxonomySelect.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -666,7 +666,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRASearchTemplateCancel
             // 
-            Condition aw = new Condition();
+            Appearance aw = new Appearance();
             aw.Image = (global::GalvoZa.CRS.Properties.Resources.DeleteHS);
             this.NationalGPRASearchTemplateCancel.Appearance = aw;
             this.NationalGPRASearchTemplateCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -679,7 +679,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRASearchTemplateQueue
             // 
-            Condition ax = new Condition();
+            Appearance ax = new Appearance();
             ax.Image = (global::GalvoZa.CRS.Properties.Resources.saveHS);
             this.NationalGPRASearchTemplateQueue.Appearance = ax;
             this.NationalGPRASearchTemplateQueue.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -744,7 +744,7 @@ namespace GalvoZa.CRS
             // 
             // NationalGPRASearchTemplateLocationTaxonomySelect
             // 
-            Condition ay = new Condition();
+            Appearance ay = new Appearance();
             ay.Image = (global::GalvoZa.CRS.Properties.Resources.ZoomHS);
             this.NationalGPRASearchTemplateLocationTaxonomySelect.Appearance = ay;
             this.NationalGPRASearchTemplateLocationTaxonomySelect.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
