@@ -2239,11 +2239,7 @@ namespace GalvoZa.CRS
         /// </summary>
         private void CancelButton_Click(object sender, EventArgs e)
         {
-            if (Caller == "gprapatlist")
-            {
-                // The reset runs in Measures_FormClosing after the cancel is confirmed.
-            }
-            else
+            if (Caller != "gprapatlist")
                 this.Close();
         }
         /// <summary>
