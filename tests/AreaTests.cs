@@ -58,9 +58,10 @@ namespace CRS.Tests
                     crs.Set("AreaGPRAFacility", true);
                     Facilities(crs, "areagpra", 2);
                     crs.Set("AreaGPRAOutputType", "D-Microsoft Excel Format");
+                    crs.Set("AreaGPRALogic", false);
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areagpra", "ag"));
 
-                    Assert.Matches(Crs.Like("F|D|1|?|*1001~DEMO HOSPITAL*1002~DEMO HEALTH CENTER||ag"), crs.Sent("ag"));
+                    Assert.Matches(Crs.Like("F|D|1|?|*1001~DEMO HOSPITAL*1002~DEMO HEALTH CENTER||ag|1"), crs.Sent("ag"));
                     Assert.Contains("ag", crs.GridNames());
                     Assert.Empty(crs.Errors);
                 }
@@ -98,6 +99,7 @@ namespace CRS.Tests
                     Open(crs, "areagpraperf");
                     UserDefinedPeriod(crs, "areagpraperf", end);
                     crs.Set("AreaGPRAPartPerfLogic", false);
+                    crs.Set("AreaGPRAFacility", true);
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areagpraperf", "agp"));
 
                     Assert.Matches(Crs.Like("5|A|?|3250000|3160000|1|P|" + Hospital + "||" + end + "|agp|1"), crs.Sent("agp"));
@@ -159,9 +161,10 @@ namespace CRS.Tests
                     DateTime end = new DateTime(2025, 6, 30);
                     Open(crs, "areaelder");
                     UserDefinedPeriod(crs, "areaelder", end);
+                    crs.Set("AreaElderLogic", false);
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areaelder", "ael"));
 
-                    Assert.Matches(Crs.Like("5|A|?|3250000|3160000|1|P|" + Hospital + "||" + end + "|ael"), crs.Sent("ael"));
+                    Assert.Matches(Crs.Like("5|A|?|3250000|3160000|1|P|" + Hospital + "||" + end + "|ael|1"), crs.Sent("ael"));
                     Assert.Contains("ael", crs.GridNames());
                     Assert.Empty(crs.Errors);
                 }
@@ -179,6 +182,7 @@ namespace CRS.Tests
                     Open(crs, "areapted");
                     UserDefinedPeriod(crs, "areapted", end);
                     crs.Set("AreaPtEdOutputType", "D-Microsoft Excel Format");
+                    crs.Set("AreaGPRAFacility", true);
                     Assert.Equal(new[] { Crs.Done }, Queue(crs, "areapted", "ape"));
 
                     Assert.Matches(Crs.Like("5|A|?|3250000|3160000|1|D|" + Hospital + "||" + end + "|ape|0"), crs.Sent("ape"));

@@ -34,12 +34,8 @@ namespace GalvoZa.CRS
 
         private void AreaPtEdQueue_Click(object sender, EventArgs e)
         {
+            // Always "A": this tab offers no facility view choice.
             string outputType = "A";
-
-            if (AreaGPRAFacility.Checked)
-            {
-                outputType = "F";
-            }
 
             if (AreaPtEdFacilities == null)
             {

@@ -683,9 +683,9 @@ namespace GalvoZa.CRS
             // date + "." + converted time.
             string RunAt = Ru.VBDateConvertertoIFM(GalvoZa.BMXNet.M.Piece(AreaGPRARunDate.Value.ToString(), " ", 1)) + "." + Ru.VBtoIFMTime(AreaGPRARunDate.Value.Hour, AreaGPRARunDate.Value.Minute);
             string Numberofdays = "1";
-            // Fields are Report | OutputType | days | RunAt | FacDat | empty | Filename. Report is
-            // "F" for the facility option and "A" otherwise.
-            string Lookup = "BGPG " + SelectedYear + " AREA AGP^" + Report + "|" + OutputType + "|" + Numberofdays + "|" + RunAt + "|" + FacDat + "||" + Filename;
+            // Fields are Report | OutputType | days | RunAt | FacDat | empty | Filename | logic.
+            // Report is "F" for the facility option and "A" otherwise.
+            string Lookup = "BGPG " + SelectedYear + " AREA AGP^" + Report + "|" + OutputType + "|" + Numberofdays + "|" + RunAt + "|" + FacDat + "||" + Filename + "|" + LogicatStart;
             string Table = "AreaGPRA";
 
             try

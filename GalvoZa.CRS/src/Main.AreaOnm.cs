@@ -71,11 +71,8 @@ namespace GalvoZa.CRS
         }
         private void AreaGPRAPartPerfQueue_Click(object sender, EventArgs e)
         {
+            // Always "A": this tab offers no facility view choice.
             var viewby = "A";
-            if (AreaGPRAFacility.Checked)
-            {
-                viewby = "F";
-            }
             if (AreaGPRAPartPerfFacilities == null)
             {
                 MessageBox.Show("You must select a facility", "Required", MessageBoxButtons.OK);
@@ -551,11 +548,10 @@ namespace GalvoZa.CRS
                     string runDate = Ru.VBDateConvertertoIFM(AreaElderRunDate.Value.ToString().Piece(" ", 1)) + "." +
                         Ru.VBtoIFMTime(AreaElderRunDate.Value.Hour, AreaElderRunDate.Value.Minute);
 
-                    // Elder care sends no force flag. The request ends with the report name.
                     var query = "BGPG " + SelectedYear + " AREA ELDER CARE^" + dateRange +
                         "|" + viewby + "|" + runDate + "|" + reportDate +
                         "|" + baselineDate + "|" + patientType + "|" + outputType +
-                        "|" + facilityList + "||" + dateString + "|" + reportName;
+                        "|" + facilityList + "||" + dateString + "|" + reportName + "|" + forceFlag;
                     const string table = "AreaElder";
 
                     try

@@ -46,7 +46,6 @@ namespace GalvoZa.CRS
 				// report is therefore never queued to run earlier than the click. The adjusted
 				// value also shows in the picker.
 				if (AreaGPRARunDate.Value < DateTime.Now) { AreaGPRARunDate.Value = DateTime.Now; }
-				// Logic is computed here but is not part of this lookup string.
 				int Logic = 0; if (!AreaGPRALogic.Checked) { Logic = 1; }
 				// The run date is built as the converted date piece, then ".", then the converted
 				// hour and minute. Seconds are dropped. It relies on ToString() putting the date
@@ -54,7 +53,7 @@ namespace GalvoZa.CRS
 				string DateRun = Ru.VBDateConvertertoIFM(M.Piece(AreaGPRARunDate.Value.ToString()," ",1)) + "." + Ru.VBtoIFMTime(AreaGPRARunDate.Value.Hour,AreaGPRARunDate.Value.Minute);
 				string OutputChoice = "1";
 				// The piece order after "^" is positional: flag | output type | output choice |
-				// run date | facilities | empty | file name. Reordering or dropping a "|" shifts
+				// run date | facilities | empty | file name | logic. Reordering or dropping a "|" shifts
 				// every later field. OutputChoice is always "1" here.
 				string ReportLookup = "BGPG " + SelectedYear.ToString() + " AREA AGP^" + InterchargeParm + "|" +
 					OutputType + "|" +
@@ -62,7 +61,8 @@ namespace GalvoZa.CRS
 					DateRun + "|" +
 					Facilities + "|" +
 					"" + "|" + 
-					FileName;
+					FileName + "|" +
+					Logic;
 				string DataSetName = "AreaGPRA";
 				try
 				{
@@ -299,11 +299,8 @@ namespace GalvoZa.CRS
 		}
 		private void AreaGPRAPartPerfQueue_Click(object sender, System.EventArgs e)
 		{
+			// Always "A": this tab offers no facility view choice.
 			string InterchargeParm = "A";
-			// The facility-or-area flag here is read from AreaGPRAFacility, the radio on the Area
-			// GPRA tab, not from a control on this tab. So the flag sent follows whatever is
-			// checked on that other tab.
-			if (AreaGPRAFacility.Checked) { InterchargeParm = "F"; }
 			if (AreaGPRAPartPerfFacilities == null) 
 			{ MessageBox.Show("You must select a facility","Required",MessageBoxButtons.OK);  }
 			else

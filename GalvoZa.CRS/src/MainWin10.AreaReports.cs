@@ -81,7 +81,7 @@ namespace GalvoZa.CRS
 
                     // Server call
                     string reportcall = "BGPG " + SelectedYear.ToString() + " AREA ELDER CARE^" + dateRange + "|" + outType + "|" + qst + "|" +
-                        rdate + "|" + baseline + "|" + pt + "|" + outputFileType + "|" + facilities + "||" + qendDate + "|" + fn;
+                        rdate + "|" + baseline + "|" + pt + "|" + outputFileType + "|" + facilities + "||" + qendDate + "|" + fn + "|" + nosite;
                     // Names the DataSet table that CheckTable fills for this call.
                     string reportcallreturn = "AreaElder";
                     try
@@ -221,9 +221,8 @@ namespace GalvoZa.CRS
         }
         private void AreaPtEdQueue_Click(object sender, EventArgs e)
         {
+            // Always "A": this tab offers no facility view choice.
             string outType = "A";
-            if (AreaGPRAFacility.Checked)
-                outType = "F";
             // Check mandatory fields (Facility Filter and File Name)
             if (AreaPtEdFacilities == null)
             {
