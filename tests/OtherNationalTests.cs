@@ -216,6 +216,56 @@ namespace CRS.Tests
             });
         }
 
+        [Theory]
+        [InlineData("otheldercare", "61")]
+        [InlineData("othptedcomm", "91")]
+        [InlineData("othptedpp", "91")]
+        [InlineData("othipc", "81")]
+        public void PatientListsStartOverKeepsTheMeasuresAndSendsEachOnce(string tab, string measure)
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start())
+                {
+                    string prefix = Prefix[tab];
+                    Open(crs, tab);
+                    Prepare(crs, tab);
+                    crs.Set(prefix + "Selected", true);
+                    crs.Measures();
+                    crs.Click(prefix + "MeasuresSelect");
+                    crs.Set(prefix + "PatientListsYes", true);
+                    crs.Measures();
+                    crs.Click(prefix + "PatientListsSelect");
+                    crs.Answer(DialogResult.Yes);
+                    crs.Measures();
+                    crs.Click(prefix + "PatientListsSelect");
+                    crs.Answer(DialogResult.Yes);
+                    crs.Measures();
+                    crs.Click(prefix + "MeasuresSelect");
+                    Assert.Equal(new[] { Crs.Done }, crs.Queue(prefix, "so"));
+
+                    Assert.Contains("|*" + measure + "|", crs.Sent("so"));
+                }
+            });
+        }
+
+        [Fact]
+        public void IpcOneCommunityLeftUnpickedGoesBackToTheSiteCommunityTaxonomy()
+        {
+            Ui.Run(() =>
+            {
+                using (Crs crs = Crs.Start())
+                {
+                    Open(crs, "othipc");
+                    crs.Set("OtherIPCSelectionType", "O-One Community");
+                    crs.Click("OtherIPCCommunityTaxonomySelect");
+                    Assert.Equal(new[] { Crs.Done }, crs.Queue("OtherIPC", "ipco"));
+
+                    Assert.EndsWith("|ipco|0|T|", crs.Sent("ipco"));
+                }
+            });
+        }
+
         /// <summary>The selections a tab needs before its file name is checked.</summary>
         private static void Prepare(Crs crs, string tab)
         {

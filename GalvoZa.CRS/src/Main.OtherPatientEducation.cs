@@ -464,11 +464,7 @@ namespace GalvoZa.CRS
 					DialogResult dr = MessageBox.Show("You have already selected Patient Lists, Start Over?", "Start Over?", MessageBoxButtons.YesNo);
 					if (dr == DialogResult.Yes)
 					{
-						// Starting over also clears the measures; if All is unchecked, the call
-						// below then gets a null measure string.
-						OtherPatientEducationCommunityMeasuresSelected = false;
 						OtherPatientEducationCommunityPatientListsSelected = false;
-						OtherPatientEducationCommunityMeasures = null;
 						OtherPatientEducationCommunityPatientLists = null;
 						this.OtherPatientEducationCommunityPatientListsSelect.Appearance.Image = Properties.Resources.ZoomHS;
 					}

@@ -133,16 +133,14 @@ namespace GalvoZa.CRS
             else
             {
                 Proceed = true;
-                // If the user answers Yes, prior selections are cleared but the measure string is
+                // If the user answers Yes, the patient lists are cleared but the measures are
                 // kept, so the dialog below is still opened with the earlier measure IDs.
                 if (OtherElderCarePatientListsSelected)
                 {
                     System.Windows.Forms.DialogResult Ans = System.Windows.Forms.MessageBox.Show("You have already selected Patient Lists, Start Over?", "Start Over?", System.Windows.Forms.MessageBoxButtons.YesNo);
                     if (Ans == System.Windows.Forms.DialogResult.Yes)
                     {
-                        OtherElderCareMeasuresSelected = false;
                         OtherElderCarePatientListsSelected = false;
-                        OtherElderCareMeasures = null;
                         OtherElderCarePatientLists = null;
                         OtherElderCarePatientListsSelect.Appearance.Image = CRS.Properties.Resources.ZoomHS;
                     }
@@ -625,10 +623,11 @@ namespace GalvoZa.CRS
             {
                 String[] HeaderValue = { "BMXIEN~0", "Taxonomy~-2" };
                 Search(OtherIPCCommunityTaxonomy, true, 9999999.05, "B", 0.01,0.02, "Community", -2, "Description", -2, "Community", "", 0, true, HeaderValue);
-                // If the search leaves nothing picked, the site default community taxonomy is put
-                // back.
+                // If the search leaves nothing picked, the selection goes back to a taxonomy of
+                // communities and the site default community taxonomy is put back.
                 if (OtherIPCCommunityTaxonomy.Items.Count == 0)
                 {
+                    OtherIPCSelectionType.Text = "T-Taxonomy of Communities";
                     OtherIPCCommunityTaxonomyAddtoListView();
                     OtherIPCCommunityTaxonomySelect.Enabled = true;
                 }

@@ -51,9 +51,7 @@ namespace GalvoZa.CRS
                     DialogResult start = MessageBox.Show("You have already selected Patient Lists, Start Over?", "Start Over?", MessageBoxButtons.YesNo);
                     if (start == DialogResult.Yes)
                     {
-                        OtherIPCMeasuresSelected = false;
                         OtherIPCPatientListsSelected = false;
-                        OtherIPCMeasures = null;
                         OtherIPCPatientLists = null;
                         OtherIPCPatientListsSelect.Appearance.Image = Properties.Resources.ZoomHS;
                     }
@@ -619,9 +617,7 @@ namespace GalvoZa.CRS
                     DialogResult start = MessageBox.Show("You have already selected Patient Lists, Start Over?", "Start Over?", MessageBoxButtons.YesNo);
                     if (start == DialogResult.Yes)
                     {
-                        OtherPatientEducationCommunityMeasuresSelected = false;
                         OtherPatientEducationCommunityPatientListsSelected = false;
-                        OtherPatientEducationCommunityMeasures = null;
                         OtherPatientEducationCommunityPatientLists = null;
 
                         OtherPatientEducationCommunityPatientListsSelect.Appearance.Image = Properties.Resources.ZoomHS;

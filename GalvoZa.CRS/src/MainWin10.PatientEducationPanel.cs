@@ -225,15 +225,13 @@ namespace GalvoZa.CRS
              if (gotMeasures)
              {
                  // After answering "Start Over", the selection dialog below still opens. Choosing
-                 // Yes only clears the earlier choice first.
+                 // Yes only clears the earlier lists first; the measures stay.
                  if (OtherPatientEducationPanelPatientListsSelected)
                  {
                      DialogResult result = MessageBox.Show("You have already selected Patient Lists, Start Over?", "Start Over?", MessageBoxButtons.YesNo);
                      if (result == DialogResult.Yes)
                      {
-                         OtherPatientEducationPanelMeasuresSelected = false;
                          OtherPatientEducationPanelPatientListsSelected = false;
-                         OtherPatientEducationPanelMeasures = null;
                          OtherPatientEducationPanelPatientLists = null;
                          OtherPatientEducationPanelPatientListsSelect.Appearance.Image = Resources.ZoomHS;
                      }
